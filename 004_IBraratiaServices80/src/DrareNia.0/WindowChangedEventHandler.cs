@@ -1,0 +1,4 @@
+namespace LanlaZa {
+
+    public delegate void WindowChangedEventHandler(WindowState vicWindowState);
+}

@@ -1,0 +1,7 @@
+using Microsoft.VisualStudio.Tools.Applications.Runtime;
+
+namespace LanlaZa
+{
+    public delegate void BeginQuitEventHandler(out bool Cancel);
+
+}

@@ -1,0 +1,7 @@
+using Microsoft.VisualStudio.Tools.Applications.Runtime;
+
+namespace LanlaZa
+{
+    public delegate void DeactivateEventHandler();
+
+}

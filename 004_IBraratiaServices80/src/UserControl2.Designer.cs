@@ -1,0 +1,4 @@
+namespace BraratiaXSheetDeadline {
+    partial class UserControl2 {
+    }
+}

@@ -1,0 +1,13 @@
+namespace Teigha.DatabaseServices
+{
+  [Teigha.Runtime.Wrapper("OdDbViewport::ShadePlotType")]
+  public enum ShadePlotType
+  {
+    VisualStyle = 4,
+    Wireframe = 1,
+    RenderPreset = 5,
+    Rendered = 3,
+    Hidden = 2,
+    AsDisplayed = 0,
+  }
+}

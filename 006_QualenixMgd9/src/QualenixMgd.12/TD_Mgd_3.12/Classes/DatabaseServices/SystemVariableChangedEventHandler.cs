@@ -1,0 +1,4 @@
+namespace Teigha.DatabaseServices
+{
+  public delegate void SystemVariableChangedEventHandler(object sender, SystemVariableChangedEventArgs e);
+}

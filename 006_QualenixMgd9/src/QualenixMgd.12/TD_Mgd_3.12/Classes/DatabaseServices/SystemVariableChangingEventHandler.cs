@@ -1,0 +1,4 @@
+namespace Teigha.DatabaseServices
+{
+  public delegate void SystemVariableChangingEventHandler(object sender, SystemVariableChangingEventArgs e);
+}

@@ -1,0 +1,9 @@
+namespace Teigha.DatabaseServices
+{
+  public enum UpdateAction
+  {
+    UpdateRequired = 2,
+    Ignore = 1,
+    None = 0,
+  }
+}

@@ -1,0 +1,8 @@
+namespace Teigha.DatabaseServices
+{
+  public enum UpdateDirection
+  {
+    DataToSource = 2,
+    SourceToData = 1,
+  }
+}

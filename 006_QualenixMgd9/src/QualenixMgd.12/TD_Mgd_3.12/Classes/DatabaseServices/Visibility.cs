@@ -1,0 +1,8 @@
+namespace Teigha.DatabaseServices
+{
+  public enum Visibility
+  {
+    Invisible = 1,
+    Visible = 0,
+  }
+}

@@ -1,0 +1,4 @@
+namespace Teigha.DatabaseServices
+{
+  public delegate void ObjectClosedEventHandler(object sender, ObjectClosedEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace Teigha.DatabaseServices
+{
+  public delegate void ObjectErasedEventHandler(object sender, ObjectErasedEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace Teigha.DatabaseServices
+{
+  public delegate void ObjectEventHandler(object sender, ObjectEventArgs e);
+}

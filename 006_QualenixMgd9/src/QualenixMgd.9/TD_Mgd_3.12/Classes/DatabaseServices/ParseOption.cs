@@ -1,0 +1,9 @@
+namespace Teigha.DatabaseServices
+{
+  public enum ParseOption
+  {
+    PreserveMtextFormat = 2,
+    SetDefaultFormat = 1,
+    ParseOptionNone = 0,
+  }
+}

@@ -1,0 +1,4 @@
+namespace Teigha.DatabaseServices
+{
+  public delegate void PlotStyleTableChangedEventHandler(object sender, PlotStyleTableChangedEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace Teigha.DatabaseServices
+{
+  public delegate void ProxyResurrectionCompletedEventHandler(object sender, ProxyResurrectionCompletedEventArgs e);
+}

@@ -1,0 +1,11 @@
+namespace Teigha.DatabaseServices
+{
+  public enum RotationAngle
+  {
+    Degrees090 = 1,
+    Degrees270 = 3,
+    Degrees180 = 2,
+    Degrees000 = 0,
+    DegreesUnknown = -1,
+  }
+}

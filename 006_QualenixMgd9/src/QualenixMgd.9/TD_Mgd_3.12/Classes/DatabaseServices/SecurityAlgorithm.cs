@@ -1,0 +1,7 @@
+namespace Teigha.DatabaseServices
+{
+  public enum SecurityAlgorithm
+  {
+    RC4 = 26625,
+  }
+}

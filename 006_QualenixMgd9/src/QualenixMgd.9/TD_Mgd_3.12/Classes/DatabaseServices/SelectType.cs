@@ -1,0 +1,8 @@
+namespace Teigha.DatabaseServices
+{
+  public enum SelectType
+  {
+    Window = 1,
+    Crossing = 2,
+  }
+}
