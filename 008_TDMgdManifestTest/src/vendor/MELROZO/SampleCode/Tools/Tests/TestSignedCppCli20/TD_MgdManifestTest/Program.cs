@@ -117,7 +117,7 @@ namespace TD_MgdManifestTest
                                 version = version.Substring(0, version.IndexOf(","));
                                 version = version.Substring(0, version.LastIndexOf("."));
 
-                                string folder = sFileName.Substring(0, sFileName.LastIndexOf("\\"));
+                                string folder = Path.GetDirectoryName(sFileName);
                                 string[] filesTdMgd = Directory.GetFiles(folder, "TD_Mgd_*.dll");
 
                                 if (filesTdMgd.Length == 1)
