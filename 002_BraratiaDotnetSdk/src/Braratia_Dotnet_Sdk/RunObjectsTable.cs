@@ -107,7 +107,7 @@ namespace LanlazaDotNetLoader
 				monikers[0].GetDisplayName(bindCtx, null, out displayName);
 				object activeObject;
 				rot.GetObject(monikers[0], out activeObject);
-				if (string.IsNullOrEmpty(filter) || (filter.IndexOf(filter, System.StringComparison.InvariantCultureIgnoreCase) != -1))
+				if (string.IsNullOrEmpty(filter) || (displayName.IndexOf(filter, System.StringComparison.InvariantCultureIgnoreCase) != -1))
 				{
 					if (!dict.ContainsKey(displayName))
 					{

@@ -330,7 +330,7 @@ namespace LanlaZa {
         }
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual IBraratiaState GetPelveLorState() {
-            return RemoteObject.GetPelveLorState();
+            return RemoteObject.GetCADianState();
         }
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual IBraratiaEntity CreateEntityWrap ([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] IBraratiaDocument pDoc, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] Object pOwner, ref Object pDbHandItem) {

@@ -1,0 +1,15 @@
+// Replacement for System.AddIn (not in Mono): the add-in base attribute that 004's entry points carry.
+using System;
+
+namespace System.AddIn
+{
+}
+
+namespace System.AddIn.Pipeline
+{
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface)]
+    public sealed class AddInBaseAttribute : Attribute
+    {
+        public Type[] ActivatableAs { get; set; }
+    }
+}
