@@ -3,6 +3,7 @@ using System.CodeDom.Compiler;
 using System.IO;
 using LanlaZa;
 using LanlazaDotNetSdk;
+using LanlazaStandIn;
 using Microsoft.CSharp;
 using Microsoft.VisualStudio.Tools.Applications.Runtime;
 using Xunit;
@@ -11,9 +12,16 @@ namespace Tests
 {
     public class IntelliCadTests
     {
-        // A VSTA host whose item provider has no host object to give.
-        class EmptyHost : IServiceProvider, IHostItemProvider
+        // A VSTA host whose item provider hands out the given application and its active document.
+        class Host : IServiceProvider, IHostItemProvider
         {
+            private readonly Application application;
+
+            public Host(Application application)
+            {
+                this.application = application;
+            }
+
             public object GetService(Type serviceType)
             {
                 return serviceType == typeof(IHostItemProvider) ? this : null;
@@ -21,7 +29,9 @@ namespace Tests
 
             public object GetHostObject(Type primaryType, string primaryCookie)
             {
-                return null;
+                if (application == null)
+                    return null;
+                return primaryType == typeof(Application) ? application : (object)application.ActiveDocument;
             }
         }
 
@@ -30,9 +40,55 @@ namespace Tests
         {
             foreach (IEntryPoint entryPoint in new IEntryPoint[] { new ApplicationEntryPoint(), new DocumentEntryPoint() })
             {
-                Exception error = Assert.Throws<Exception>(() => entryPoint.Initialize(new EmptyHost()));
+                Exception error = Assert.Throws<Exception>(() => entryPoint.Initialize(new Host(null)));
                 Assert.Equal("Failed to get host object during Entry Point creation", error.Message);
             }
+        }
+
+        [Fact]
+        public void ApplicationEntryPointForwardsToTheHostApplication()
+        {
+            CadApplication cad = new CadApplication("LanlaZa");
+            ApplicationEntryPoint entryPoint = new ApplicationEntryPoint();
+            string added = null;
+            entryPoint.New += document => added = document.Name;
+
+            ((IEntryPoint)entryPoint).Initialize(new Host(cad.Application));
+            entryPoint.Documents.Add("");
+
+            Assert.Equal("LanlaZa", entryPoint.Caption);
+            Assert.Equal("Drawing1.dwg", added);
+            Assert.Equal("Drawing1.dwg", entryPoint.ActiveDocument.Name);
+        }
+
+        [Fact]
+        public void DocumentEntryPointForwardsToTheActiveDocument()
+        {
+            CadApplication cad = new CadApplication("LanlaZa");
+            cad.Application.Documents.Add("");
+            cad.Application.Documents.Add("");
+            DocumentEntryPoint entryPoint = new DocumentEntryPoint();
+            IBraratiaDbItem added = null;
+            entryPoint.ObjectAdded += entity => added = entity;
+
+            ((IEntryPoint)entryPoint).Initialize(new Host(cad.Application));
+            IBraratiaLine line = entryPoint.ModelSpace.AddLine(cad.Application.CreatePointInterface(0, 0, 0), cad.Application.CreatePointInterface(3, 4, 0));
+
+            Assert.Equal("Drawing2.dwg", entryPoint.Name);
+            Assert.Same(line, added);
+            Assert.Equal(5, line.Length);
+            Assert.Equal(1, cad.Application.ActiveDocument.ModelSpace.Count);
+        }
+
+        [Fact]
+        public void ProxyClassesDispatchToTheHostObjectByHostMember()
+        {
+            IBraratiaPoint hostPoint = new CadApplication("LanlaZa").Application.CreatePointInterface(1, 2, 3);
+
+            Point point = HostProxy.Create<Point>(hostPoint);
+
+            Assert.Equal(new[] { 1.0, 2.0, 3.0 }, new[] { point.x, point.y, point.z });
+            Assert.Throws<NotImplementedException>(() => new Point().x);
         }
 
         [Fact]
