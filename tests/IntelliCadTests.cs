@@ -10,8 +10,16 @@ using Xunit;
 
 namespace Tests
 {
-    public class IntelliCadTests
+    public class IntelliCadTests : IDisposable
     {
+        // The application's stand-in, running (registered in the running object table) while a test runs.
+        private readonly CadApplication cad = new CadApplication("LanlaZa");
+
+        public void Dispose()
+        {
+            cad.Application.Quit();
+        }
+
         // A VSTA host whose item provider hands out the given application and its active document.
         class Host : IServiceProvider, IHostItemProvider
         {
@@ -48,7 +56,6 @@ namespace Tests
         [Fact]
         public void ApplicationEntryPointForwardsToTheHostApplication()
         {
-            CadApplication cad = new CadApplication("LanlaZa");
             ApplicationEntryPoint entryPoint = new ApplicationEntryPoint();
             string added = null;
             entryPoint.New += document => added = document.Name;
@@ -64,7 +71,6 @@ namespace Tests
         [Fact]
         public void DocumentEntryPointForwardsToTheActiveDocument()
         {
-            CadApplication cad = new CadApplication("LanlaZa");
             cad.Application.Documents.Add("");
             cad.Application.Documents.Add("");
             DocumentEntryPoint entryPoint = new DocumentEntryPoint();
@@ -83,7 +89,7 @@ namespace Tests
         [Fact]
         public void ProxyClassesDispatchToTheHostObjectByHostMember()
         {
-            IBraratiaPoint hostPoint = new CadApplication("LanlaZa").Application.CreatePointInterface(1, 2, 3);
+            IBraratiaPoint hostPoint = cad.Application.CreatePointInterface(1, 2, 3);
 
             Point point = HostProxy.Create<Point>(hostPoint);
 
@@ -106,6 +112,14 @@ namespace Tests
 
             Assert.Equal("SamplePlugin", BraratiaInteraction.InstantiatePlugin(path).GetType().FullName);
             Assert.Null(BraratiaInteraction.InstantiatePlugin(Path.Combine(folder, "Missing.dll")));
+        }
+
+        [Fact]
+        public void StartPluginFindsNoApplicationWhenNoneIsRunning()
+        {
+            cad.Application.Quit();
+
+            Assert.False(new LanlazaPluginManager().StartPlugin(0, null, EventArgs.Empty));
         }
     }
 }

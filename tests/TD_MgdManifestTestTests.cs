@@ -10,7 +10,7 @@ namespace Tests
 {
     public class TD_MgdManifestTestTests
     {
-        static readonly string BinDir = AppDomain.CurrentDomain.BaseDirectory;
+        static readonly string BinDir = Path.GetDirectoryName(typeof(TD_MgdManifestTestTests).Assembly.Location);
         static readonly string MtDir = Path.GetFullPath(Path.Combine(BinDir, "..", "..", "..", "..", "stubs", "mt"));
 
         static string Run(params string[] args)

@@ -1,9 +1,13 @@
 // Stand-in for the IntelliCAD-style CAD application, which can't be had here: an in-memory application with its
 // documents, their model spaces and the lines and circles added there. It raises the events the real application
 // raises: New when a document is added, ObjectAdded when an entity is added, BeginSave and EndSave on SaveAs.
+// As the real application does, it registers its Application in the running object table under a display name
+// holding "LanlaZa" when it starts, and revokes it on Quit.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 using LanlaZa;
 
 namespace LanlazaStandIn
@@ -13,6 +17,12 @@ namespace LanlazaStandIn
         private readonly HostItem application = new HostItem(typeof(Application));
         private readonly HostItem documents = new HostItem(typeof(IBraratiaDocuments));
         private readonly List<Document> open = new List<Document>();
+
+        [DllImport("ole32.dll")]
+        private static extern int GetRunningObjectTable(int reserved, out IRunningObjectTable prot);
+
+        [DllImport("ole32.dll", CharSet = CharSet.Unicode)]
+        private static extern int CreateItemMoniker(string delimiter, string item, out IMoniker ppmk);
 
         public CadApplication(string caption)
         {
@@ -24,6 +34,19 @@ namespace LanlazaStandIn
             documents.Answer("get_Count", args => open.Count);
             documents.Answer("Item", args => open[Convert.ToInt32(args[0])]);
             documents.Answer("Add", args => AddDocument());
+
+            IRunningObjectTable table;
+            IMoniker moniker;
+            GetRunningObjectTable(0, out table);
+            CreateItemMoniker("!", "LanlaZa.Application." + Process.GetCurrentProcess().Id, out moniker);
+            int cookie = table.Register(0, Application, moniker);
+            application.Answer("Quit", args =>
+            {
+                if (cookie != 0)
+                    table.Revoke(cookie);
+                cookie = 0;
+                return null;
+            });
         }
 
         public Application Application
