@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using System.IO;
 
-using TeighaX;
+using IxsaTro;
 
 namespace ActiveXRegressionTest
 {

@@ -276,5 +276,18 @@ namespace IxsaTro {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(60)]
         public virtual extern void SetGridVisibility2([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType gridLineTypes, [System.Runtime.InteropServices.In()] bool bValue);
+
+        [System.Runtime.InteropServices.DispId(1024)]
+        public virtual extern string Handle {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+
+        public virtual extern string Name {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
     }
 }

@@ -47,5 +47,9 @@ namespace IxsaTro
         public virtual extern void Editable([In] int dispID, out int bEditable);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ShowProperty([In] int dispID, out int pShow);
+
+        // Properties
+        [DispId(0x400)]
+        public virtual extern string Handle { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 }

@@ -281,4 +281,11 @@ public interface IAcadTableStyle : IAcadObject
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(66)]
     void SetTemplateId32([In] int val, [ComAliasName("IxsaTro.AcMergeCellStyleOption")] AcMergeCellStyleOption option);
+
+    string Name
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+    }
 }
