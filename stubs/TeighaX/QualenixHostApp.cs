@@ -1,14 +1,14 @@
 // Stands in for QualenixHostApp, the creatable host class of the TeighaX ActiveX server (a CAD system
-// behind COM that can't be had here).
+// behind COM that can't be had here). Each host holds one application of the in-memory stand-in.
 namespace IxsaTro
 {
-    using System;
-
     public class QualenixHostApp : IQualenixHostApp3
     {
+        readonly HostApplication application = new HostApplication();
+
         public IAcadApplication Application
         {
-            get { throw new NotImplementedException(); }
+            get { return application; }
         }
     }
 }
