@@ -10,24 +10,12 @@ namespace Tests
 {
     public class TD_MgdManifestTestTests
     {
-        static readonly string BinDir = Path.GetDirectoryName(typeof(TD_MgdManifestTestTests).Assembly.Location);
+        static readonly string BinDir = Programs.BinDir;
         static readonly string MtDir = Path.GetFullPath(Path.Combine(BinDir, "..", "..", "..", "..", "stubs", "mt"));
 
         static string Run(params string[] args)
         {
-            MethodInfo main = Assembly.Load("TD_MgdManifestTest").EntryPoint;
-            TextWriter console = Console.Out;
-            StringWriter output = new StringWriter();
-            Console.SetOut(output);
-            try
-            {
-                main.Invoke(null, new object[] { args });
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
-            return output.ToString();
+            return Programs.Run("TD_MgdManifestTest", args);
         }
 
         static string NewFolder()

@@ -1,0 +1,30 @@
+using System;
+using System.IO;
+using System.Reflection;
+
+namespace Tests
+{
+    static class Programs
+    {
+        // Where the build put the programs and this test assembly.
+        public static readonly string BinDir = Path.GetDirectoryName(typeof(Programs).Assembly.Location);
+
+        // Runs a program's Main as its command line would, and returns what it printed.
+        public static string Run(string program, params string[] args)
+        {
+            MethodInfo main = Assembly.Load(program).EntryPoint;
+            TextWriter console = Console.Out;
+            StringWriter output = new StringWriter();
+            Console.SetOut(output);
+            try
+            {
+                main.Invoke(null, new object[] { args });
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            return output.ToString();
+        }
+    }
+}
