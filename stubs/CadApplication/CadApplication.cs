@@ -63,6 +63,7 @@ namespace LanlazaStandIn
             document.Set("Application", Application);
             document.Set("Name", name);
             document.Set("FullName", "");
+            document.Set("Path", "");
             document.Set("ModelSpace", modelSpace.Object);
             document.Answer("SaveAs", args =>
             {
@@ -70,6 +71,7 @@ namespace LanlazaStandIn
                 document.Raise("BeginSave", file);
                 document.Set("Name", System.IO.Path.GetFileName(file));
                 document.Set("FullName", System.IO.Path.GetFullPath(file));
+                document.Set("Path", System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(file)));
                 document.Raise("EndSave", file);
                 return null;
             });

@@ -116,8 +116,8 @@ namespace LanlazaVSTA.Integration
                 projectLanguage = "CSharp";
                 projectName = System.IO.Path.GetFileNameWithoutExtension(docStatus.Document.Name);
                 projectPath = docStatus.Document.Path;
-                projectPath = projectPath + "\\" + projectName + "_VSTA";
-                projectPathName = projectPath + "\\" + projectName + projectExtension;
+                projectPath = projectPath + Path.DirectorySeparatorChar + projectName + "_VSTA";
+                projectPathName = projectPath + Path.DirectorySeparatorChar + projectName + projectExtension;
 
                 // Temporary path.
                 if (String.IsNullOrEmpty(docStatus.Document.Path) || Directory.Exists(projectPath) == false || File.Exists(projectPathName) == false)
@@ -318,7 +318,7 @@ namespace LanlazaVSTA.Integration
                 isSaved = IsProjectSaved(project);
 
                 oldName = System.IO.Path.GetFileNameWithoutExtension(docStatus.Document.Name);
-                projNewPath = docPath + "\\" + oldName + "_VSTA";
+                projNewPath = docPath + Path.DirectorySeparatorChar + oldName + "_VSTA";
 
                 if (projNewPath == projPath)
                 {
@@ -889,7 +889,7 @@ namespace LanlazaVSTA.Integration
                 projectPath = BraratiaVSTA.GetCommonProjectPath();
                 projectPathName = projectPath + "\\" + projectName + projectExtension;
 
-                if (File.Exists(projectPathName) == false)
+                if (File.Exists(projectPathName.Replace('\\', Path.DirectorySeparatorChar)) == false)
                 {
                     for (int i = 0; i < 10; i++)
                     {

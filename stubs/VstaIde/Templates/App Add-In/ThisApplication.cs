@@ -1,0 +1,15 @@
+using System;
+using LanlaZa;
+
+public partial class ThisApplication : ApplicationEntryPoint
+{
+    protected override void FinishInitialization()
+    {
+        Console.WriteLine("ThisApplication: running in " + Application.Caption);
+    }
+
+    protected override void OnShutdown()
+    {
+        Console.WriteLine("ThisApplication: shut down");
+    }
+}
