@@ -1,9 +1,15 @@
 // Plays the VSTA host of the IntelliCAD-style application: it loads 004's entry points as VSTA would, hands them the
 // application's stand-in and its active document, and uses the add-in's view of them.
+// Then it makes the native application's calls to its VSTA integration (005).
 using System;
+using System.CodeDom.Compiler;
+using System.IO;
 using LanlaZa;
 using LanlazaStandIn;
+using LanlazaVSTA.Integration;
+using Microsoft.CSharp;
 using Microsoft.VisualStudio.Tools.Applications.Runtime;
+using VSTADTEProvider.Interop;
 
 namespace IntelliCadHost
 {
@@ -69,6 +75,39 @@ namespace IntelliCadHost
             documentAddIn.OnShutdown();
             applicationAddIn.OnShutdown();
             Console.WriteLine("Shut down");
+
+            string drawings = Path.Combine(Path.GetTempPath(), "IntelliCadHost");
+            if (Directory.Exists(drawings))
+                Directory.Delete(drawings, true);
+            Directory.CreateDirectory(drawings);
+            VstaIntegration vsta = new VstaIntegration();
+            vsta.InitVSTA(cad.Application, "LanlaZa", @"Software\LanlaZa\VSTA");
+
+            string hello = Path.Combine(drawings, "Hello.dll");
+            new CSharpCodeProvider().CompileAssemblyFromSource(new CompilerParameters(new string[0], hello),
+                "public class Hello { public static void Run() { System.Console.WriteLine(\"Hello.Run: run by LoadDotnetDll\"); } }");
+            vsta.LoadDotnetDll(hello, "Hello.Run");
+
+            vsta.ShowIDE();
+            Console.WriteLine("Common project: " + BraratiaVSTA.GetCommonProjectPath());
+
+            Document drawing = (Document)cad.Application.Documents.Add("");
+            vsta.OnNewDocument(drawing);
+            vsta.ShowVSTAManager();
+            // The user edits the drawing's add-in in the IDE.
+            foreach (EnvDTE.Project project in new VSTADTEProviderClass().GetDTE("LanlaZa", 0).Solution.Projects)
+                if (project.Name != "Common")
+                    foreach (EnvDTE.ProjectItem item in project.ProjectItems)
+                        item.Saved = false;
+            drawing.SaveAs(Path.Combine(drawings, "Plan.dwg"), IcSaveAsType.vic2013_dwg);
+            vsta.OnSaveDocument(drawing);
+            vsta.ShowVSTAManager();
+            vsta.OnCloseDocument(drawing);
+            vsta.QuitVSTA();
+
+            Console.WriteLine("Files in " + drawings + ":");
+            foreach (string file in Directory.GetFiles(drawings, "*", SearchOption.AllDirectories))
+                Console.WriteLine("  " + file.Substring(drawings.Length + 1));
         }
     }
 }
