@@ -15,7 +15,7 @@ using System.Windows.Forms;
 
 namespace TD_MgdTest
 {
-  class Test : TestCore
+  partial class Test : TestCore
   {
     void GeLinear3dIntersectTest()
     {
