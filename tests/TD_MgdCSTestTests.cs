@@ -48,6 +48,26 @@ namespace Tests
             Assert.Contains("SUCCESS" + Environment.NewLine + "result = 0", log);
         }
 
+        // Program's TestAux(PATH, OUTPUT_PATH, LOGFILE) logs the run into LOGFILE in OUTPUT_PATH.
+        [Fact]
+        public void LogFileIsWrittenInTheOutputFolder()
+        {
+            string output = Path.Combine(Path.GetTempPath(), "td_mgdcstest-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(output);
+            Type testAux = Assembly.Load("TD_MgdCSTest").GetType("TD_MgdTest.TestAux");
+            object aux = Activator.CreateInstance(testAux, output, output, "log.txt");
+            try
+            {
+                DoIt("MatrixTest");
+            }
+            finally
+            {
+                testAux.GetMethod("Dispose").Invoke(aux, null);
+            }
+
+            Assert.Contains("TESTNAME:MatrixTest test", File.ReadAllText(Path.Combine(output, "log.txt")));
+        }
+
         [Fact]
         public void UnknownTestNameIsNotRun()
         {

@@ -241,7 +241,7 @@ namespace TD_MgdTest
 		internal string GetFileForRead(string fileForRead)
 		{
 			//get file from test case's subdirectory
-			string sFileName = TestAux.GetCurrentTestDir() + "\\" + fileForRead;
+			string sFileName = TestAux.GetCurrentTestDir() + Path.DirectorySeparatorChar + fileForRead;
 			if( fileForRead.Length < 1 ||	!File.Exists(sFileName))
 			{
 				throw new System.Exception(string.Format("File {0} not found", fileForRead));
@@ -253,7 +253,7 @@ namespace TD_MgdTest
 		internal string GetFileForRead(string fileForRead, string searchParrern)
 		{
 			//get file from test case's subdirectory 
-			string sFileName = TestAux.GetCurrentTestDir() + "\\" + fileForRead;
+			string sFileName = TestAux.GetCurrentTestDir() + Path.DirectorySeparatorChar + fileForRead;
 			if( fileForRead.Length < 1 ||	!File.Exists(sFileName))
 			{
 				if(Directory.Exists(TestAux.GetCurrentTestDir()))

@@ -51,22 +51,22 @@ namespace TD_MgdTest
     // path - directory for test files
     public TestAux(string path)
     {
-      rootDir = path+@"\";
+      rootDir = path+Path.DirectorySeparatorChar;
     }
 
     public TestAux(string path,string sOutputPathTmp,string sLogFile)
     {
-      rootDir = path + @"\";
+      rootDir = path + Path.DirectorySeparatorChar;
       if (sOutputPathTmp.Length > 0)
       {
-        sOutputPath = sOutputPathTmp + @"\";
+        sOutputPath = sOutputPathTmp + Path.DirectorySeparatorChar;
         bDeleteSave = false;
       }
 
       Trace.Listeners.Clear();
       if (sLogFile.Length > 0)
       {
-        fs = new FileStream(sOutputPathTmp+sLogFile, FileMode.Create);
+        fs = new FileStream(sOutputPath+sLogFile, FileMode.Create);
         TraceListener tr1 = new TextWriterTraceListener(fs);
 
         // Set AutoFlush on
