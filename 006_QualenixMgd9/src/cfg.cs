@@ -25,7 +25,7 @@ internal partial class Module1
 		odrxFree(p);
 	}
 
-	internal unsafe static void delete(void* a, void* b)
+	internal unsafe static void delete(void* a, void* b = null)
 	{
 	}
 

@@ -10,6 +10,11 @@ namespace Teigha.DatabaseServices
     {
     }
 
+    // The wrapper of a native database (006's Module1 makes one for the database events).
+    internal Database(System.IntPtr unmanagedPointer, bool autoDelete)
+    {
+    }
+
     public void SaveAs(string fileName, DwgVersion version)
     {
       File.Create(fileName).Dispose();

@@ -9,6 +9,8 @@ namespace Teigha.Runtime
     InvalidInput,
     // What was asked for needs a module that is not loaded here (the modeler).
     NotApplicable,
+    // The operation is not served through the DWG API (006's Module1 throws it).
+    NotSupportedInDwgApi,
   }
 
   public class Exception : System.Exception

@@ -1,0 +1,8 @@
+// Stand-in for Teigha.Runtime.StreamBuf of the Teigha .NET engine (TD_Mgd): the base of the engine's byte streams.
+// Plain so far.
+namespace Teigha.Runtime
+{
+  public abstract class StreamBuf : RXObject
+  {
+  }
+}
