@@ -3,8 +3,14 @@ namespace Teigha.Colors
 {
   public enum ColorMethod
   {
-    ByBlock,
-    ByAci,
-    None,
+    ByLayer = 192,
+    ByBlock = 193,
+    ByColor = 194,
+    ByAci = 195,
+    ByPen = 196,
+    Foreground = 197,
+    LayerOff = 198,
+    LayerFrozen = 199,
+    None = 200,
   }
 }

@@ -1,33 +1,455 @@
-// Stand-in for Teigha.DatabaseServices.Database of the Teigha .NET engine (TD_Mgd): the drawing database. Plain so far:
-// the stand-in holds no drawing, and saving creates the file it is given, empty, as the place the drawing would go.
-using System.IO;
+// Stand-in for Teigha.DatabaseServices.Database of the Teigha .NET engine (TD_Mgd): the drawing database, in memory.
+// It keeps its objects by handle, giving out handles in turn as objects are added (AddObject), and holds the ids of
+// its symbol tables and named objects dictionary, its current space and its system variables. A new database with
+// the default drawing has the tables' standard records (layer 0, linetypes ByBlock, ByLayer and Continuous, text
+// and dimension style Standard, the *Active viewport, regapp ACAD, model and paper space) and the named objects
+// dictionary's dictionaries.
+// SaveAs and ReadDwgFile, DxfOut and DxfIn write and read the stand-in's own plain drawing file (DrawingFile); a DWG
+// or DXF file of the engine's can't be read here (eBadDwgHeader).
+// The database events are raised where the stand-in does what they announce: objects appended, erased, opened for
+// write, modified and unappended; saving, DXF out and in, and a system variable's change.
+using System;
+using System.Collections.Generic;
+using Teigha.Colors;
 
 namespace Teigha.DatabaseServices
 {
   public class Database : Runtime.RXObject
   {
+    private readonly Dictionary<long, DBObject> objects = new Dictionary<long, DBObject>();
+    // The system variables by name; see GetVariable.
+    private readonly SortedDictionary<string, object> variables = new SortedDictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+    private long handseed = 1;
+
+    public event ObjectEventHandler ObjectAppended;
+
+    public event ObjectErasedEventHandler ObjectErased;
+
+    public event ObjectEventHandler ObjectModified;
+
+    public event ObjectEventHandler ObjectOpenedForModify;
+
+    public event ObjectEventHandler ObjectUnappended;
+
+    public event DatabaseIOEventHandler BeginSave;
+
+    public event DatabaseIOEventHandler SaveComplete;
+
+    public event EventHandler BeginDxfOut;
+
+    public event EventHandler DxfOutComplete;
+
+    public event EventHandler BeginDxfIn;
+
+    public event EventHandler DxfInComplete;
+
+    public event DatabaseIOEventHandler DwgFileOpened;
+
+    public event SystemVariableChangingEventHandler SystemVariableWillChange;
+
+    public event SystemVariableChangedEventHandler SystemVariableChanged;
+
+    public event EventHandler DatabaseToBeDestroyed;
+
+    public event EventHandler Disposed;
+
     public Database(bool buildDefaultDrawing, bool noDocument)
     {
+      TransactionManager = new TransactionManager();
+      if (buildDefaultDrawing)
+        BuildDefaultDrawing();
     }
 
     // The wrapper of a native database (006's Module1 makes one for the database events).
-    internal Database(System.IntPtr unmanagedPointer, bool autoDelete)
+    internal Database(IntPtr unmanagedPointer, bool autoDelete)
+      : this(false, true)
     {
+    }
+
+    public TransactionManager TransactionManager { get; }
+
+    // The file the database was read from or last saved to.
+    public string Filename { get; internal set; }
+
+    public ObjectId BlockTableId { get; internal set; }
+
+    public ObjectId LayerTableId { get; internal set; }
+
+    public ObjectId TextStyleTableId { get; internal set; }
+
+    public ObjectId LinetypeTableId { get; internal set; }
+
+    public ObjectId DimStyleTableId { get; internal set; }
+
+    public ObjectId RegAppTableId { get; internal set; }
+
+    public ObjectId UcsTableId { get; internal set; }
+
+    public ObjectId ViewTableId { get; internal set; }
+
+    public ObjectId ViewportTableId { get; internal set; }
+
+    public ObjectId NamedObjectsDictionaryId { get; internal set; }
+
+    // The block of the current layout: model space, unless a paper space layout is current.
+    public ObjectId CurrentSpaceId
+    {
+      get { return GetVariable<ObjectId>("CurrentSpace"); }
+      internal set { variables["CurrentSpace"] = value; }
+    }
+
+    public Handle Handseed
+    {
+      get { return new Handle(handseed); }
+    }
+
+    public ObjectId GroupDictionaryId
+    {
+      get { return NamedDictionary("ACAD_GROUP"); }
+    }
+
+    public ObjectId MLStyleDictionaryId
+    {
+      get { return NamedDictionary("ACAD_MLINESTYLE"); }
+    }
+
+    public ObjectId LayoutDictionaryId
+    {
+      get { return NamedDictionary("ACAD_LAYOUT"); }
+    }
+
+    public ObjectId MaterialDictionaryId
+    {
+      get { return NamedDictionary("ACAD_MATERIAL"); }
+    }
+
+    public ObjectId VisualStyleDictionaryId
+    {
+      get { return NamedDictionary("ACAD_VISUALSTYLE"); }
+    }
+
+    public ObjectId PlotSettingsDictionaryId
+    {
+      get { return NamedDictionary("ACAD_PLOTSETTINGS"); }
+    }
+
+    public ObjectId ByLayerLinetype
+    {
+      get { return StandardRecord(LinetypeTableId, "ByLayer"); }
+    }
+
+    public ObjectId ByBlockLinetype
+    {
+      get { return StandardRecord(LinetypeTableId, "ByBlock"); }
+    }
+
+    public ObjectId ContinuousLinetype
+    {
+      get { return StandardRecord(LinetypeTableId, "Continuous"); }
+    }
+
+    public ObjectId LayerZero
+    {
+      get { return StandardRecord(LayerTableId, "0"); }
+    }
+
+    // The system variables. A new one is a property over GetVariable and SetVariable under its name; its value is one
+    // the drawing file can keep (see DrawingFile.WriteVariable), its default is set in BuildDefaultDrawing.
+
+    public ObjectId Clayer
+    {
+      get { return GetVariable<ObjectId>("CLAYER"); }
+      set { SetVariable("CLAYER", value); }
+    }
+
+    public ObjectId Celtype
+    {
+      get { return GetVariable<ObjectId>("CELTYPE"); }
+      set { SetVariable("CELTYPE", value); }
+    }
+
+    public Color Cecolor
+    {
+      get { return GetVariable<Color>("CECOLOR") ?? new Color(); }
+      set { SetVariable("CECOLOR", value); }
+    }
+
+    public LineWeight Celweight
+    {
+      get { return GetVariable<LineWeight>("CELWEIGHT"); }
+      set { SetVariable("CELWEIGHT", value); }
+    }
+
+    public double Celtscale
+    {
+      get { return GetVariable<double>("CELTSCALE"); }
+      set { SetVariable("CELTSCALE", value); }
+    }
+
+    public double Ltscale
+    {
+      get { return GetVariable<double>("LTSCALE"); }
+      set { SetVariable("LTSCALE", value); }
+    }
+
+    public ObjectId Textstyle
+    {
+      get { return GetVariable<ObjectId>("TEXTSTYLE"); }
+      set { SetVariable("TEXTSTYLE", value); }
+    }
+
+    public ObjectId Dimstyle
+    {
+      get { return GetVariable<ObjectId>("DIMSTYLE"); }
+      set { SetVariable("DIMSTYLE", value); }
+    }
+
+    public ObjectId CmlstyleID
+    {
+      get { return GetVariable<ObjectId>("CMLSTYLE"); }
+      set { SetVariable("CMLSTYLE", value); }
+    }
+
+    internal SortedDictionary<string, object> Variables
+    {
+      get { return variables; }
+    }
+
+    // The variable's value; the type's default where the database has none. Enumerations are kept as numbers.
+    internal T GetVariable<T>(string name)
+    {
+      if (!variables.TryGetValue(name, out object value))
+        return default(T);
+      return typeof(T).IsEnum ? (T)Enum.ToObject(typeof(T), value) : (T)value;
+    }
+
+    internal void SetVariable(string name, object value)
+    {
+      SystemVariableWillChange?.Invoke(this, new SystemVariableChangingEventArgs(name));
+      variables[name] = value is Enum ? Convert.ToInt32(value) : value;
+      SystemVariableChanged?.Invoke(this, new SystemVariableChangedEventArgs(name, true));
+    }
+
+    private ObjectId NamedDictionary(string name)
+    {
+      DBDictionary named = NamedObjectsDictionaryId.Target as DBDictionary;
+      return named != null && named.Contains(name) ? named.GetAt(name) : ObjectId.Null;
+    }
+
+    // The dictionary of that name in the named objects dictionary, which gets it where it has none.
+    internal ObjectId NamedDictionary(string name, bool create)
+    {
+      ObjectId id = NamedDictionary(name);
+      if (id.IsNull && create)
+      {
+        DBDictionary named = (DBDictionary)NamedObjectsDictionaryId.Resolve();
+        DBDictionary dictionary = new DBDictionary();
+        id = named.Writing(() => named.SetAt(name, dictionary));
+        dictionary.Close();
+      }
+      return id;
+    }
+
+    private ObjectId StandardRecord(ObjectId tableId, string name)
+    {
+      SymbolTableRecord record = (tableId.Target as SymbolTable)?.Find(name);
+      return record == null ? ObjectId.Null : record.ObjectId;
+    }
+
+    // Adds the object to the database: it gets the next handle and the owner given, and stays open for write.
+    internal ObjectId AddObject(DBObject obj, ObjectId ownerId)
+    {
+      if (obj.database != null)
+        throw new Runtime.Exception(Runtime.ErrorStatus.AlreadyInDb);
+      Register(obj, new Handle(handseed++));
+      obj.ownerId = ownerId;
+      obj.openMode = OpenMode.ForWrite;
+      TransactionManager.TopTransaction?.Created(obj);
+      obj.OnAddedToDatabase();
+      ObjectAppended?.Invoke(this, new ObjectEventArgs(obj));
+      return obj.ObjectId;
+    }
+
+    internal void Register(DBObject obj, Handle handle)
+    {
+      obj.database = this;
+      obj.handle = handle;
+      objects.Add(handle.Value, obj);
+    }
+
+    internal DBObject Lookup(Handle handle)
+    {
+      return objects.TryGetValue(handle.Value, out DBObject obj) ? obj : null;
+    }
+
+    // The objects by handle, as a drawing file keeps them.
+    internal List<DBObject> Objects()
+    {
+      List<DBObject> all = new List<DBObject>(objects.Values);
+      all.Sort((a, b) => a.handle.Value.CompareTo(b.handle.Value));
+      return all;
+    }
+
+    // Empties the database for a drawing to be read into it, whose next handle is given.
+    internal void Clear(long nextHandle)
+    {
+      objects.Clear();
+      variables.Clear();
+      handseed = nextHandle;
+    }
+
+    public bool TryGetObjectId(Handle objectHandle, out ObjectId id)
+    {
+      DBObject obj = Lookup(objectHandle);
+      id = obj == null ? ObjectId.Null : obj.ObjectId;
+      return obj != null;
+    }
+
+    public ObjectId GetObjectId(bool createIfNotFound, Handle objHandle, int identifier)
+    {
+      TryGetObjectId(objHandle, out ObjectId id);
+      return id;
     }
 
     public void SaveAs(string fileName, DwgVersion version)
     {
-      File.Create(fileName).Dispose();
+      SaveAs(fileName, version, false);
     }
 
+    // Keeps the file there before as a .bak file where bBakAndRename is set.
     public void SaveAs(string fileName, DwgVersion version, bool bBakAndRename)
     {
-      SaveAs(fileName, version);
+      BeginSave?.Invoke(this, new DatabaseIOEventArgs(fileName));
+      if (bBakAndRename && System.IO.File.Exists(fileName))
+        System.IO.File.Copy(fileName, System.IO.Path.ChangeExtension(fileName, ".bak"), true);
+      DrawingFile.Write(this, fileName, version, false);
+      Filename = fileName;
+      SaveComplete?.Invoke(this, new DatabaseIOEventArgs(fileName));
     }
 
     public void DxfOut(string fileName, int precision, DwgVersion version)
     {
-      File.Create(fileName).Dispose();
+      BeginDxfOut?.Invoke(this, EventArgs.Empty);
+      DrawingFile.Write(this, fileName, version, true);
+      DxfOutComplete?.Invoke(this, EventArgs.Empty);
+    }
+
+    public void DxfIn(string fileName, string logFilename)
+    {
+      BeginDxfIn?.Invoke(this, EventArgs.Empty);
+      DrawingFile.Read(this, fileName);
+      DxfInComplete?.Invoke(this, EventArgs.Empty);
+    }
+
+    public void ReadDwgFile(string fileName, System.IO.FileShare fileSharing, bool allowCPConversion, string password)
+    {
+      DrawingFile.Read(this, fileName);
+      Filename = fileName;
+      DwgFileOpened?.Invoke(this, new DatabaseIOEventArgs(fileName));
+    }
+
+    public void ReadDwgFile(string fileName, FileOpenMode mode, bool allowCPConversion, string password)
+    {
+      ReadDwgFile(fileName, System.IO.FileShare.Read, allowCPConversion, password);
+    }
+
+    // The stand-in reads the whole file at once, so there is no input left to close.
+    public void CloseInput(bool closeFile)
+    {
+    }
+
+    protected override void DeleteUnmanagedObject()
+    {
+      DatabaseToBeDestroyed?.Invoke(this, EventArgs.Empty);
+      Disposed?.Invoke(this, EventArgs.Empty);
+    }
+
+    internal void OnObjectErased(DBObject obj, bool erased)
+    {
+      ObjectErased?.Invoke(this, new ObjectErasedEventArgs(obj, erased));
+    }
+
+    internal void OnObjectOpenedForModify(DBObject obj)
+    {
+      ObjectOpenedForModify?.Invoke(this, new ObjectEventArgs(obj));
+    }
+
+    internal void OnObjectModified(DBObject obj)
+    {
+      ObjectModified?.Invoke(this, new ObjectEventArgs(obj));
+    }
+
+    internal void OnObjectUnappended(DBObject obj)
+    {
+      ObjectUnappended?.Invoke(this, new ObjectEventArgs(obj));
+    }
+
+    private static T Add<T>(SymbolTable table, T record, string name) where T : SymbolTableRecord
+    {
+      record.Name = name;
+      table.Add(record);
+      return record;
+    }
+
+    // The tables and dictionaries of a new drawing, with their standard records, and the system variables.
+    private void BuildDefaultDrawing()
+    {
+      BlockTable blocks = new BlockTable();
+      LayerTable layers = new LayerTable();
+      TextStyleTable textStyles = new TextStyleTable();
+      LinetypeTable linetypes = new LinetypeTable();
+      DimStyleTable dimStyles = new DimStyleTable();
+      RegAppTable regApps = new RegAppTable();
+      UcsTable ucss = new UcsTable();
+      ViewTable views = new ViewTable();
+      ViewportTable viewports = new ViewportTable();
+      DBDictionary named = new DBDictionary();
+      BlockTableId = AddObject(blocks, ObjectId.Null);
+      LayerTableId = AddObject(layers, ObjectId.Null);
+      TextStyleTableId = AddObject(textStyles, ObjectId.Null);
+      LinetypeTableId = AddObject(linetypes, ObjectId.Null);
+      DimStyleTableId = AddObject(dimStyles, ObjectId.Null);
+      RegAppTableId = AddObject(regApps, ObjectId.Null);
+      UcsTableId = AddObject(ucss, ObjectId.Null);
+      ViewTableId = AddObject(views, ObjectId.Null);
+      ViewportTableId = AddObject(viewports, ObjectId.Null);
+      NamedObjectsDictionaryId = AddObject(named, ObjectId.Null);
+
+      Add(linetypes, new LinetypeTableRecord(), "ByBlock");
+      Add(linetypes, new LinetypeTableRecord(), "ByLayer");
+      Add(linetypes, new LinetypeTableRecord(), "Continuous").Comments = "Solid line";
+      Add(layers, new LayerTableRecord(), "0");
+      Add(textStyles, new TextStyleTableRecord(), "Standard").FileName = "txt";
+      Add(dimStyles, new DimStyleTableRecord(), "Standard");
+      Add(regApps, new RegAppTableRecord(), "ACAD");
+      Add(viewports, new ViewportTableRecord(), "*Active");
+      BlockTableRecord modelSpace = Add(blocks, new BlockTableRecord(), BlockTableRecord.ModelSpace);
+      BlockTableRecord paperSpace = Add(blocks, new BlockTableRecord(), BlockTableRecord.PaperSpace);
+      foreach (string name in new[] { "ACAD_GROUP", "ACAD_LAYOUT", "ACAD_MATERIAL", "ACAD_MLINESTYLE", "ACAD_PLOTSETTINGS",
+        "ACAD_VISUALSTYLE" })
+        named.SetAt(name, new DBDictionary());
+      Layout model = new Layout { LayoutName = "Model", TabOrder = 0 };
+      model.AddToLayoutDictionary(this, modelSpace.ObjectId);
+      Layout layout1 = new Layout { LayoutName = "Layout1", TabOrder = 1 };
+      layout1.AddToLayoutDictionary(this, paperSpace.ObjectId);
+      MlineStyle standardMlineStyle = new MlineStyle();
+      standardMlineStyle.Name = "Standard";
+      standardMlineStyle.Reset();
+      ((DBDictionary)MLStyleDictionaryId.Target).SetAt("Standard", standardMlineStyle);
+
+      CurrentSpaceId = modelSpace.ObjectId;
+      variables["CLAYER"] = LayerZero;
+      variables["CELTYPE"] = ByLayerLinetype;
+      variables["CECOLOR"] = new Color();
+      variables["CELWEIGHT"] = (int)LineWeight.ByLayer;
+      variables["CELTSCALE"] = 1.0;
+      variables["LTSCALE"] = 1.0;
+      variables["TEXTSTYLE"] = textStyles["Standard"];
+      variables["DIMSTYLE"] = dimStyles["Standard"];
+      variables["CMLSTYLE"] = standardMlineStyle.ObjectId;
+
+      foreach (DBObject obj in objects.Values)
+        obj.Close();
     }
   }
 }

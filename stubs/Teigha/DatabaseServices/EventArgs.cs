@@ -1,17 +1,50 @@
 // Stand-in for the event arguments of Teigha.DatabaseServices of the Teigha .NET engine (TD_Mgd) that 006's delegates
-// name. Plain: what 007 reads from them comes with the database stand-in.
+// name, and the delegates 006 doesn't have. Those of the events the database stand-in raises carry what it tells.
 namespace Teigha.DatabaseServices
 {
+  public delegate void DatabaseIOEventHandler(object sender, DatabaseIOEventArgs e);
+
+  public class DatabaseIOEventArgs : System.EventArgs
+  {
+    public DatabaseIOEventArgs(string fileName)
+    {
+      FileName = fileName;
+    }
+
+    public string FileName { get; }
+  }
+
   public class ObjectClosedEventArgs : System.EventArgs
   {
+    public ObjectClosedEventArgs(ObjectId id)
+    {
+      Id = id;
+    }
+
+    public ObjectId Id { get; }
   }
 
   public class ObjectErasedEventArgs : System.EventArgs
   {
+    public ObjectErasedEventArgs(DBObject dbObject, bool erased)
+    {
+      DBObject = dbObject;
+      Erased = erased;
+    }
+
+    public DBObject DBObject { get; }
+
+    public bool Erased { get; }
   }
 
   public class ObjectEventArgs : System.EventArgs
   {
+    public ObjectEventArgs(DBObject dbObject)
+    {
+      DBObject = dbObject;
+    }
+
+    public DBObject DBObject { get; }
   }
 
   public class PlotStyleTableChangedEventArgs : System.EventArgs
@@ -24,10 +57,25 @@ namespace Teigha.DatabaseServices
 
   public class SystemVariableChangedEventArgs : System.EventArgs
   {
+    public SystemVariableChangedEventArgs(string name, bool changed)
+    {
+      Name = name;
+      Changed = changed;
+    }
+
+    public string Name { get; }
+
+    public bool Changed { get; }
   }
 
   public class SystemVariableChangingEventArgs : System.EventArgs
   {
+    public SystemVariableChangingEventArgs(string name)
+    {
+      Name = name;
+    }
+
+    public string Name { get; }
   }
 
   public class WblockNoticeEventArgs : System.EventArgs

@@ -108,7 +108,7 @@ namespace Teigha.Geometry
       return vector.IsPerpendicularTo(entity.vector, tolerance);
     }
 
-    public object Clone()
+    public override object Clone()
     {
       return MemberwiseClone();
     }

@@ -92,6 +92,16 @@ namespace Teigha.Geometry
       knots[knots.Length - 1] = start + sweep;
     }
 
+    // The curve of the degree with the knots, control points and weights (none for a curve that is not rational).
+    public NurbCurve3d(int degree, KnotCollection knots, Point3dCollection controlPoints, DoubleCollection weights,
+      bool isPeriodic)
+    {
+      this.degree = degree;
+      this.knots = new List<double>(knots).ToArray();
+      this.controlPoints = new List<Point3d>(controlPoints).ToArray();
+      this.weights = weights == null || weights.Count == 0 ? null : new List<double>(weights).ToArray();
+    }
+
     // The cubic curve through the fit points.
     public NurbCurve3d(Point3dCollection fitPoints)
       : this(fitPoints, new Vector3d(), new Vector3d(), false, false)

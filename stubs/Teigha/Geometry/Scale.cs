@@ -10,6 +10,27 @@ namespace Teigha.Geometry
     {
       x = y = factor;
     }
+
+    public Scale2d(double x, double y)
+    {
+      this.x = x;
+      this.y = y;
+    }
+
+    public double X
+    {
+      get { return x; }
+    }
+
+    public double Y
+    {
+      get { return y; }
+    }
+
+    public override string ToString()
+    {
+      return "(" + x + "," + y + ")";
+    }
   }
 
   public struct Scale3d
@@ -28,6 +49,21 @@ namespace Teigha.Geometry
       this.x = x;
       this.y = y;
       this.z = z;
+    }
+
+    public double X
+    {
+      get { return x; }
+    }
+
+    public double Y
+    {
+      get { return y; }
+    }
+
+    public double Z
+    {
+      get { return z; }
     }
 
     public Matrix3d GetMatrix()

@@ -11,12 +11,32 @@ namespace Teigha.Runtime
     NotApplicable,
     // The operation is not served through the DWG API (006's Module1 throws it).
     NotSupportedInDwgApi,
+    // The database's own errors: an object changed while not open for write, opened after it was erased, a name
+    // or key that is not there or is there already, an object that is in a database already or not yet, an id
+    // or index that names nothing, a file that can't be opened or is no drawing of the stand-in.
+    NotOpenForWrite,
+    WasErased,
+    KeyNotFound,
+    DuplicateKey,
+    DuplicateRecordName,
+    InvalidSymbolTableName,
+    AlreadyInDb,
+    NotInDatabase,
+    NullObjectId,
+    WrongObjectType,
+    InvalidIndex,
+    InvalidExtents,
+    CantOpenFile,
+    BadDwgHeader,
+    NoActiveTransactions,
   }
 
+  // Its message is the status's name with an "e" before it (eNotApplicable), as the engine's is, where no other
+  // message is given.
   public class Exception : System.Exception
   {
     public Exception(ErrorStatus errorStatus)
-      : this(errorStatus, errorStatus.ToString())
+      : this(errorStatus, "e" + errorStatus)
     {
     }
 

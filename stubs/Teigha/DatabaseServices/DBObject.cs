@@ -1,0 +1,281 @@
+// Stand-in for Teigha.DatabaseServices.DBObject of the Teigha .NET engine (TD_Mgd): the base of every object a
+// database keeps. The stand-in keeps one instance of each object: opening it (ObjectId.Open, GetObject) hands out
+// that instance, open for read or write, and disposing it closes it, unless a transaction holds it (the transaction
+// closes it when it ends). A new object is open for write; adding it to a database gives it its handle and id and
+// leaves it open for write. Containers (tables, block table records, dictionaries) and Erase check that the object
+// is open for write (eNotOpenForWrite); the properties of an object don't.
+// An object files its data through DwgOutFields and reads it back through DwgInFields, in the same order: the
+// stand-in saves drawings, copies objects and undoes aborted transactions that way. A new kind of object derives from
+// DBObject (or Entity, Curve), has a constructor without arguments (it may be internal) and overrides both, calling
+// the base first.
+using System;
+using System.Collections.Generic;
+using Teigha.Runtime;
+
+namespace Teigha.DatabaseServices
+{
+  public abstract class DBObject : GraphicsInterface.Drawable
+  {
+    internal Database database;
+    internal Handle handle;
+    internal ObjectId ownerId;
+    // How the object is open; null while it is closed (a new object not in a database is always open for write).
+    internal OpenMode? openMode;
+    // The outermost active transaction that holds the object open, if any.
+    internal Transaction transaction;
+    private bool erased;
+    private ObjectId extensionDictionary;
+
+    public event ObjectErasedEventHandler Erased;
+
+    public event EventHandler Modified;
+
+    public event EventHandler OpenedForModify;
+
+    public event ObjectClosedEventHandler ObjectClosed;
+
+    public event EventHandler Unappended;
+
+    public ObjectId ObjectId
+    {
+      get { return database == null ? ObjectId.Null : new ObjectId(this); }
+    }
+
+    public ObjectId Id
+    {
+      get { return ObjectId; }
+    }
+
+    public Handle Handle
+    {
+      get { return handle; }
+    }
+
+    public ObjectId OwnerId
+    {
+      get { return ownerId; }
+    }
+
+    public Database Database
+    {
+      get { return database; }
+    }
+
+    public bool IsErased
+    {
+      get { return erased; }
+    }
+
+    public bool IsPersistent
+    {
+      get { return database != null; }
+    }
+
+    public bool IsReadEnabled
+    {
+      get { return database == null || openMode != null; }
+    }
+
+    public bool IsWriteEnabled
+    {
+      get { return database == null || openMode == OpenMode.ForWrite; }
+    }
+
+    public ObjectId ExtensionDictionary
+    {
+      get { return extensionDictionary; }
+    }
+
+    public GraphicsInterface.Drawable Drawable
+    {
+      get { return this; }
+    }
+
+    public void CreateExtensionDictionary()
+    {
+      AssertWriteEnabled();
+      if (database == null)
+        throw new Runtime.Exception(ErrorStatus.NotInDatabase);
+      if (extensionDictionary.IsNull)
+        extensionDictionary = database.AddObject(new DBDictionary(), ObjectId);
+    }
+
+    public void Erase()
+    {
+      Erase(true);
+    }
+
+    public void Erase(bool erasing)
+    {
+      AssertWriteEnabled();
+      SetErased(erasing);
+    }
+
+    internal void SetErased(bool erasing)
+    {
+      if (erased == erasing)
+        return;
+      erased = erasing;
+      Erased?.Invoke(this, new ObjectErasedEventArgs(this, erasing));
+      if (database != null)
+        database.OnObjectErased(this, erasing);
+    }
+
+    public void UpgradeOpen()
+    {
+      if (database == null || openMode == OpenMode.ForWrite)
+        return;
+      if (transaction != null)
+        database.TransactionManager.TopTransaction.KeepImage(this);
+      OpenFor(OpenMode.ForWrite);
+    }
+
+    public void DowngradeOpen()
+    {
+      if (database == null || openMode != OpenMode.ForWrite)
+        return;
+      NotifyModified();
+      openMode = OpenMode.ForRead;
+    }
+
+    public void DwgOut(DwgFiler filer)
+    {
+      DwgOutFields(filer);
+    }
+
+    public ErrorStatus DwgIn(DwgFiler filer)
+    {
+      return DwgInFields(filer);
+    }
+
+    public virtual void DwgOutFields(DwgFiler filer)
+    {
+      filer.WriteSoftPointerId(ownerId);
+      filer.WriteHardOwnershipId(extensionDictionary);
+      filer.WriteBoolean(erased);
+    }
+
+    public virtual ErrorStatus DwgInFields(DwgFiler filer)
+    {
+      ownerId = filer.ReadSoftPointerId();
+      extensionDictionary = filer.ReadHardOwnershipId();
+      erased = filer.ReadBoolean();
+      return ErrorStatus.OK;
+    }
+
+    // A copy of the object that is in no database, made through its filing; its ids name the objects this one names.
+    public override object Clone()
+    {
+      DBObject copy = (DBObject)Activator.CreateInstance(GetType(), true);
+      copy.CopyFrom(this);
+      return copy;
+    }
+
+    // Takes the data of an object of the same kind, through its filing; the object keeps its owner.
+    public override void CopyFrom(RXObject source)
+    {
+      DBObject other = source as DBObject;
+      if (other == null || other.GetType() != GetType())
+        throw new Runtime.Exception(ErrorStatus.WrongObjectType);
+      ObjectId owner = ownerId, dictionary = extensionDictionary;
+      bool wasErased = erased;
+      PlainFiler filer = new PlainFiler(FilerType.CopyFiler, other.database);
+      other.DwgOutFields(filer);
+      DwgInFields(new PlainFiler(FilerType.CopyFiler, other.database, filer.Items));
+      ownerId = owner;
+      extensionDictionary = dictionary;
+      erased = wasErased;
+    }
+
+    // What the object files, to undo a change to it.
+    internal List<string> Image()
+    {
+      PlainFiler filer = new PlainFiler(FilerType.UndoFiler, database);
+      DwgOutFields(filer);
+      return filer.Items;
+    }
+
+    internal void Restore(List<string> image)
+    {
+      DwgInFields(new PlainFiler(FilerType.UndoFiler, database, image));
+    }
+
+    // Called once the object is in its database (it has its handle and owner): where the object adds the objects
+    // it owns, or takes defaults from the database.
+    internal virtual void OnAddedToDatabase()
+    {
+    }
+
+    internal void OpenFor(OpenMode mode)
+    {
+      IsDisposed = false;
+      if (mode == OpenMode.ForWrite)
+      {
+        if (openMode != OpenMode.ForWrite)
+        {
+          openMode = OpenMode.ForWrite;
+          OpenedForModify?.Invoke(this, EventArgs.Empty);
+          database.OnObjectOpenedForModify(this);
+        }
+      }
+      else if (openMode == null)
+        openMode = mode;
+    }
+
+    internal void Close()
+    {
+      transaction = null;
+      if (openMode == null)
+        return;
+      if (openMode == OpenMode.ForWrite)
+        NotifyModified();
+      openMode = null;
+      ObjectClosed?.Invoke(this, new ObjectClosedEventArgs(ObjectId));
+    }
+
+    private void NotifyModified()
+    {
+      Modified?.Invoke(this, EventArgs.Empty);
+      database.OnObjectModified(this);
+    }
+
+    // Taken out of its database by an aborted transaction that added it.
+    internal void Unappend()
+    {
+      erased = true;
+      transaction = null;
+      openMode = null;
+      Unappended?.Invoke(this, EventArgs.Empty);
+      database.OnObjectUnappended(this);
+    }
+
+    // Does what the engine does to an object it opens for write itself (a dictionary it adds an entry to), however
+    // the object is open.
+    internal T Writing<T>(Func<T> change)
+    {
+      OpenMode? mode = openMode;
+      openMode = OpenMode.ForWrite;
+      try
+      {
+        return change();
+      }
+      finally
+      {
+        openMode = mode;
+      }
+    }
+
+    internal void AssertWriteEnabled()
+    {
+      if (!IsWriteEnabled)
+        throw new Runtime.Exception(ErrorStatus.NotOpenForWrite);
+    }
+
+    // Disposing closes an object that no transaction holds.
+    protected override void DeleteUnmanagedObject()
+    {
+      if (database != null && transaction == null)
+        Close();
+    }
+  }
+}

@@ -1,0 +1,181 @@
+// Stand-in for Teigha.DatabaseServices.Entity of the Teigha .NET engine (TD_Mgd): the base of the objects that have
+// geometry and stand in a block (model space, paper space or a block definition). It keeps the properties all
+// entities share (layer, color, linetype, line weight, visibility); an entity added to a database without a layer
+// takes the database's current ones (SetDatabaseDefaults). Its geometry is its kind's: a kind overrides
+// GeometricExtents and TransformBy where its geometry makes them simple, else they throw eNotApplicable.
+using Teigha.Colors;
+using Teigha.Geometry;
+using Teigha.Runtime;
+
+namespace Teigha.DatabaseServices
+{
+  public abstract class Entity : DBObject
+  {
+    private ObjectId layerId;
+    private ObjectId linetypeId;
+    private Color color = new Color();
+    private double linetypeScale = 1;
+    private LineWeight lineWeight = LineWeight.ByLayer;
+    private bool visible = true;
+
+    // The database whose tables give names to ids: the entity's, else the working one.
+    private Database NamingDatabase
+    {
+      get { return database ?? HostApplicationServices.WorkingDatabase; }
+    }
+
+    private static string NameOf(ObjectId id)
+    {
+      return id.Target is SymbolTableRecord record ? record.Name : "";
+    }
+
+    private ObjectId Find(ObjectId tableId, string name)
+    {
+      SymbolTableRecord record = ((SymbolTable)tableId.Resolve()).Find(name);
+      if (record == null)
+        throw new Exception(ErrorStatus.KeyNotFound);
+      return record.ObjectId;
+    }
+
+    public string Layer
+    {
+      get { return NameOf(layerId); }
+      set { layerId = Find(NamingDatabase.LayerTableId, value); }
+    }
+
+    public ObjectId LayerId
+    {
+      get { return layerId; }
+      set { layerId = value; }
+    }
+
+    public string Linetype
+    {
+      get { return NameOf(linetypeId); }
+      set { linetypeId = Find(NamingDatabase.LinetypeTableId, value); }
+    }
+
+    public ObjectId LinetypeId
+    {
+      get { return linetypeId; }
+      set { linetypeId = value; }
+    }
+
+    public Color Color
+    {
+      get { return color; }
+      set { color = value; }
+    }
+
+    // 256 by layer, 0 by block, else the ACI index.
+    public int ColorIndex
+    {
+      get { return color.ColorIndex; }
+      set
+      {
+        color = Color.FromColorIndex(value == 256 ? ColorMethod.ByLayer : value == 0 ? ColorMethod.ByBlock : ColorMethod.ByAci,
+          (short)value);
+      }
+    }
+
+    public double LinetypeScale
+    {
+      get { return linetypeScale; }
+      set { linetypeScale = value; }
+    }
+
+    public LineWeight LineWeight
+    {
+      get { return lineWeight; }
+      set { lineWeight = value; }
+    }
+
+    public bool Visible
+    {
+      get { return visible; }
+      set { visible = value; }
+    }
+
+    public ObjectId BlockId
+    {
+      get { return OwnerId; }
+    }
+
+    public string BlockName
+    {
+      get { return NameOf(OwnerId); }
+    }
+
+    public void SetDatabaseDefaults()
+    {
+      SetDatabaseDefaults(NamingDatabase);
+    }
+
+    public void SetDatabaseDefaults(Database sourceDatabase)
+    {
+      layerId = sourceDatabase.Clayer;
+      linetypeId = sourceDatabase.Celtype;
+      color = sourceDatabase.Cecolor;
+      lineWeight = sourceDatabase.Celweight;
+      linetypeScale = sourceDatabase.Celtscale;
+    }
+
+    // The box of the entity's geometry.
+    public virtual Extents3d GeometricExtents
+    {
+      get { throw new Exception(ErrorStatus.NotApplicable); }
+    }
+
+    // From the entity's coordinate system to the world's.
+    public virtual Matrix3d Ecs
+    {
+      get { return Matrix3d.Identity; }
+    }
+
+    public virtual void TransformBy(Matrix3d transform)
+    {
+      throw new Exception(ErrorStatus.NotApplicable);
+    }
+
+    public Entity GetTransformedCopy(Matrix3d transform)
+    {
+      Entity copy = (Entity)Clone();
+      copy.TransformBy(transform);
+      return copy;
+    }
+
+    public virtual void Explode(DBObjectCollection entitySet)
+    {
+      throw new Exception(ErrorStatus.NotApplicable);
+    }
+
+    internal override void OnAddedToDatabase()
+    {
+      if (layerId.IsNull)
+        SetDatabaseDefaults(database);
+    }
+
+    public override void DwgOutFields(DwgFiler filer)
+    {
+      base.DwgOutFields(filer);
+      filer.WriteHardPointerId(layerId);
+      filer.WriteHardPointerId(linetypeId);
+      filer.WriteInt64(color.Packed);
+      filer.WriteDouble(linetypeScale);
+      filer.WriteInt32((int)lineWeight);
+      filer.WriteBoolean(visible);
+    }
+
+    public override ErrorStatus DwgInFields(DwgFiler filer)
+    {
+      base.DwgInFields(filer);
+      layerId = filer.ReadHardPointerId();
+      linetypeId = filer.ReadHardPointerId();
+      color = Color.FromPacked(filer.ReadInt64());
+      linetypeScale = filer.ReadDouble();
+      lineWeight = (LineWeight)filer.ReadInt32();
+      visible = filer.ReadBoolean();
+      return ErrorStatus.OK;
+    }
+  }
+}

@@ -1,0 +1,26 @@
+// Stand-in for Teigha.GraphicsInterface.FontDescriptor of the Teigha .NET engine (TD_Mgd): a TrueType font as a text
+// style names it.
+namespace Teigha.GraphicsInterface
+{
+  public struct FontDescriptor
+  {
+    public FontDescriptor(string typeFace, bool bold, bool italic, int characterSet, int pitchAndFamily)
+    {
+      TypeFace = typeFace;
+      Bold = bold;
+      Italic = italic;
+      CharacterSet = characterSet;
+      PitchAndFamily = pitchAndFamily;
+    }
+
+    public string TypeFace { get; }
+
+    public bool Bold { get; }
+
+    public bool Italic { get; }
+
+    public int CharacterSet { get; }
+
+    public int PitchAndFamily { get; }
+  }
+}
