@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Teigha.ExtendedData;
 using Teigha.DatabaseServices;
 using Teigha.Geometry;
 using Teigha.Colors;
