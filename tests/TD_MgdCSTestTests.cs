@@ -1,7 +1,10 @@
 using System;
 using System.IO;
+using System.Collections.Generic;
 using System.Reflection;
 using TD_MgdTest;
+using Teigha.DatabaseServices;
+using Teigha.Geometry;
 using Xunit;
 
 namespace Tests
@@ -40,12 +43,109 @@ namespace Tests
         [InlineData("PlaneTest")]
         [InlineData("PolylineCurve2d_Test")]
         [InlineData("Interval_Periodical_Test")]
+        [InlineData("PointTest")]
         public void GeometryTestSucceeds(string testName)
         {
             string log = DoIt(testName);
 
             Assert.Contains("TESTNAME:" + testName + " test", log);
             Assert.Contains("SUCCESS" + Environment.NewLine + "result = 0", log);
+        }
+
+        static string NewFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "td_mgdcstest-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        // Sets the program's folders as TestAux(PATH, OUTPUT_PATH, "") does: the tests' data folders and where the
+        // drawings the tests save stay.
+        static void SetFolders(string path, string output)
+        {
+            Assembly.Load("TD_MgdCSTest").GetType("TD_MgdTest.TestAux").GetConstructor(
+                new[] { typeof(string), typeof(string), typeof(string) }).Invoke(new object[] { path, output, "" });
+        }
+
+        static Database ReadDrawing(string fileName)
+        {
+            Database db = new Database(false, true);
+            db.ReadDwgFile(fileName, FileShare.Read, false, "");
+            return db;
+        }
+
+        static List<Entity> ModelSpace(Database db)
+        {
+            List<Entity> entities = new List<Entity>();
+            using (Transaction trans = db.TransactionManager.StartTransaction())
+            {
+                BlockTable blocks = (BlockTable)trans.GetObject(db.BlockTableId, OpenMode.ForRead);
+                foreach (ObjectId id in (BlockTableRecord)trans.GetObject(blocks[BlockTableRecord.ModelSpace], OpenMode.ForRead))
+                    entities.Add((Entity)trans.GetObject(id, OpenMode.ForRead));
+                trans.Commit();
+            }
+            return entities;
+        }
+
+        // TransactionTest's outer transaction ends without Commit: the layer, circle, line and group its inner
+        // transactions committed are undone before it saves the drawing.
+        [Fact]
+        public void TransactionTestUndoesWhatItsOuterTransactionDidNotCommit()
+        {
+            string output = NewFolder();
+            SetFolders(output, output);
+
+            string log = DoIt("TransactionTest");
+
+            Assert.Contains("SUCCESS" + Environment.NewLine + "result = 0", log);
+            using (Database db = ReadDrawing(Path.Combine(output, "TransTest_TEIGHA.dwg")))
+            {
+                Assert.Empty(ModelSpace(db));
+                using (LayerTable layers = (LayerTable)db.LayerTableId.Open(OpenMode.ForRead))
+                    Assert.False(layers.Has("ASDK_MYLAYER"));
+                using (DBDictionary groups = (DBDictionary)db.GroupDictionaryId.Open(OpenMode.ForRead))
+                    Assert.Equal(0, groups.Count);
+            }
+        }
+
+        // LineTest saves its drawing; read back, it holds the two lines as the test left them.
+        [Fact]
+        public void DrawingSavedByLineTestReadsBack()
+        {
+            string output = NewFolder();
+            SetFolders(output, output);
+
+            string log = DoIt("LineTest");
+
+            Assert.Contains("SUCCESS" + Environment.NewLine + "result = 0", log);
+            using (Database db = ReadDrawing(Path.Combine(output, "LineTest_TEIGHA.dwg")))
+            {
+                List<Entity> entities = ModelSpace(db);
+                Assert.Equal(2, entities.Count);
+                Line first = (Line)entities[0], second = (Line)entities[1];
+                Assert.Equal(new Point3d(1, 2, 3), first.StartPoint);
+                Assert.Equal(new Point3d(4, 5, 6), first.EndPoint);
+                Assert.Equal(new Point3d(2, 2, 0), second.EndPoint);
+                Assert.Equal(-Vector3d.ZAxis, second.Normal);
+                Assert.Equal(3, second.Thickness);
+                Assert.Equal("0", second.Layer);
+            }
+        }
+
+        // The stand-in reads only its own drawings: a test that reads a real DWG file fails with its message.
+        [Fact]
+        public void TestReadingARealDwgFileFails()
+        {
+            string path = NewFolder();
+            Directory.CreateDirectory(Path.Combine(path, "10863"));
+            File.WriteAllBytes(Path.Combine(path, "10863", "leader.dwg"), new byte[] { 0x41, 0x43, 0x31, 0x30, 0x32, 0x37, 0, 0 });
+            SetFolders(path, NewFolder());
+
+            string log = DoIt("OpenCloseTransaction_10863_Test");
+
+            Assert.Contains("OpenCloseTransaction_10863_Test eBadDwgHeader: ", log);
+            Assert.Contains("is no drawing of the Teigha stand-in", log);
+            Assert.Contains("FAILED" + Environment.NewLine + "result = 1", log);
         }
 
         // Program's TestAux(PATH, OUTPUT_PATH, LOGFILE) logs the run into LOGFILE in OUTPUT_PATH.
