@@ -1,5 +1,5 @@
 // Stand-in for Teigha.DatabaseServices.Ray of the Teigha .NET engine (TD_Mgd): a half-line from its base point along
-// its unit direction; its parameter is the distance from the base point. It has no extents.
+// its unit direction; its parameter is the distance from the base point. It has no extents and no area.
 using Teigha.Geometry;
 using Teigha.Runtime;
 
@@ -67,6 +67,12 @@ namespace Teigha.DatabaseServices
     public override Extents3d GeometricExtents
     {
       get { throw new Runtime.Exception(ErrorStatus.InvalidExtents); }
+    }
+
+    // A half-line bounds no area.
+    public override double Area
+    {
+      get { throw new Runtime.Exception(ErrorStatus.NotApplicable); }
     }
 
     public override void TransformBy(Matrix3d transform)
