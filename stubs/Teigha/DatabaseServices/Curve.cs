@@ -66,6 +66,12 @@ namespace Teigha.DatabaseServices
       }
     }
 
+    // Turns the curve's direction around: its start becomes its end. The kinds that do override it.
+    public virtual void ReverseCurve()
+    {
+      throw new Runtime.Exception(ErrorStatus.NotApplicable);
+    }
+
     public virtual Point3d GetPointAtParameter(double value)
     {
       return GetGeCurve().EvaluatePoint(value);

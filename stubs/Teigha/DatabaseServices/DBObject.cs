@@ -10,6 +10,7 @@
 // the base first.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Teigha.Runtime;
 
 namespace Teigha.DatabaseServices
@@ -17,6 +18,8 @@ namespace Teigha.DatabaseServices
   public abstract class DBObject : GraphicsInterface.Drawable
   {
     internal Database database;
+    // The database whose defaults a new object took (Entity.SetDatabaseDefaults), until it is in one.
+    internal Database defaultsDatabase;
     internal Handle handle;
     internal ObjectId ownerId;
     // How the object is open; null while it is closed (a new object not in a database is always open for write).
@@ -25,6 +28,7 @@ namespace Teigha.DatabaseServices
     internal Transaction transaction;
     private bool erased;
     private ObjectId extensionDictionary;
+    private List<TypedValue> xData = new List<TypedValue>();
 
     public event ObjectErasedEventHandler Erased;
 
@@ -56,9 +60,10 @@ namespace Teigha.DatabaseServices
       get { return ownerId; }
     }
 
+    // The database the object is in; for a new object, the one whose defaults it took, if any.
     public Database Database
     {
-      get { return database; }
+      get { return database ?? defaultsDatabase; }
     }
 
     public bool IsErased
@@ -89,6 +94,51 @@ namespace Teigha.DatabaseServices
     public GraphicsInterface.Drawable Drawable
     {
       get { return this; }
+    }
+
+    // The object's extended data: for each application, a 1001 group with its name and the application's data after
+    // it. Data set for an application replaces what the object had for it; an application set with no data loses
+    // its data; the other applications' data stays.
+    public ResultBuffer XData
+    {
+      get { return xData.Count == 0 ? null : new ResultBuffer(xData.ToArray()); }
+      set
+      {
+        List<List<TypedValue>> applications = Applications(xData);
+        foreach (List<TypedValue> application in Applications(value ?? new ResultBuffer()))
+        {
+          applications.RemoveAll(a => SameName(a, (string)application[0].Value));
+          if (application.Count > 1)
+            applications.Add(application);
+        }
+        xData = applications.SelectMany(a => a).ToList();
+      }
+    }
+
+    public ResultBuffer GetXDataForApplication(string applicationName)
+    {
+      List<TypedValue> application = Applications(xData).Find(a => SameName(a, applicationName));
+      return application == null ? null : new ResultBuffer(application.ToArray());
+    }
+
+    private static bool SameName(List<TypedValue> application, string name)
+    {
+      return string.Equals((string)application[0].Value, name, StringComparison.OrdinalIgnoreCase);
+    }
+
+    // Extended data by application; data before the first application name is no extended data.
+    private static List<List<TypedValue>> Applications(IEnumerable<TypedValue> data)
+    {
+      List<List<TypedValue>> applications = new List<List<TypedValue>>();
+      foreach (TypedValue value in data)
+      {
+        if (value.TypeCode == 1001)
+          applications.Add(new List<TypedValue>());
+        else if (applications.Count == 0)
+          throw new Runtime.Exception(ErrorStatus.InvalidInput);
+        applications[applications.Count - 1].Add(value);
+      }
+      return applications;
     }
 
     public void CreateExtensionDictionary()
@@ -153,6 +203,9 @@ namespace Teigha.DatabaseServices
       filer.WriteSoftPointerId(ownerId);
       filer.WriteHardOwnershipId(extensionDictionary);
       filer.WriteBoolean(erased);
+      filer.WriteInt32(xData.Count);
+      foreach (TypedValue value in xData)
+        value.WriteTo(filer);
     }
 
     public virtual ErrorStatus DwgInFields(DwgFiler filer)
@@ -160,6 +213,9 @@ namespace Teigha.DatabaseServices
       ownerId = filer.ReadSoftPointerId();
       extensionDictionary = filer.ReadHardOwnershipId();
       erased = filer.ReadBoolean();
+      xData = new List<TypedValue>();
+      for (int count = filer.ReadInt32(); xData.Count < count;)
+        xData.Add(TypedValue.ReadFrom(filer));
       return ErrorStatus.OK;
     }
 

@@ -51,6 +51,12 @@ namespace Teigha.DatabaseServices
 
     public event EventHandler DatabaseToBeDestroyed;
 
+#pragma warning disable CS0067 // Insert is not done by the stand-in (see Insert).
+    public event BeginInsertEventHandler BeginInsert;
+
+    public event EventHandler InsertEnded;
+#pragma warning restore CS0067
+
     public event EventHandler Disposed;
 
     public Database(bool buildDefaultDrawing, bool noDocument)
@@ -351,6 +357,44 @@ namespace Teigha.DatabaseServices
     public void ReadDwgFile(string fileName, FileOpenMode mode, bool allowCPConversion, string password)
     {
       ReadDwgFile(fileName, System.IO.FileShare.Read, allowCPConversion, password);
+    }
+
+    // The preview image the drawing keeps; the stand-in's drawing files keep none.
+    public System.Drawing.Bitmap ThumbnailBitmap { get; set; }
+
+    public bool RetainOriginalThumbnailBitmap { get; set; }
+
+    // The stand-in keeps no undo record once a transaction has ended (Abort undoes what it did): there is nothing
+    // left to undo.
+    public void Undo()
+    {
+    }
+
+    // Copies the objects (entities) into the block given, each copy referring to what its original refers to, and
+    // pairs each original's id with its copy's in the mapping.
+    public void DeepCloneObjects(ObjectIdCollection identifiers, ObjectId id, IdMapping mapping, bool deferXlation)
+    {
+      BlockTableRecord owner = id.Resolve() as BlockTableRecord;
+      if (owner == null)
+        throw new Runtime.Exception(Runtime.ErrorStatus.WrongObjectType);
+      foreach (ObjectId original in identifiers)
+      {
+        Entity copy = (Entity)((Entity)original.Resolve()).Clone();
+        mapping.Add(new IdPair(original, owner.Writing(() => owner.AppendEntity(copy)), true));
+        copy.Close();
+      }
+    }
+
+    // Copying objects from one database into another (insert, wblock) is not done by the stand-in.
+    public ObjectId Insert(string blockName, Database dataBase, bool preserveSourceDatabase)
+    {
+      throw new Runtime.Exception(Runtime.ErrorStatus.NotApplicable);
+    }
+
+    public void Wblock(Database outputDatabase, ObjectIdCollection outObjIds, Geometry.Point3d basePoint,
+      DuplicateRecordCloning cloning)
+    {
+      throw new Runtime.Exception(Runtime.ErrorStatus.NotApplicable);
     }
 
     // The stand-in reads the whole file at once, so there is no input left to close.

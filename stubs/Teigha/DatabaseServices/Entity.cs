@@ -113,6 +113,7 @@ namespace Teigha.DatabaseServices
 
     public void SetDatabaseDefaults(Database sourceDatabase)
     {
+      defaultsDatabase = sourceDatabase;
       layerId = sourceDatabase.Clayer;
       linetypeId = sourceDatabase.Celtype;
       color = sourceDatabase.Cecolor;
@@ -142,6 +143,25 @@ namespace Teigha.DatabaseServices
       Entity copy = (Entity)Clone();
       copy.TransformBy(transform);
       return copy;
+    }
+
+    // The entity's grips, after those already in the collection: a grip overrule's where one is registered for the
+    // entity's class and overruling is on, else the entity's own.
+    public void GetGripPoints(GripDataCollection grips, double curViewUnitSize, int gripSize, Vector3d curViewDir,
+      GetGripPointsFlags bitFlags)
+    {
+      GripOverrule overrule = Overrule.Find<GripOverrule>(this);
+      if (overrule != null)
+        overrule.GetGripPoints(this, grips, curViewUnitSize, gripSize, curViewDir, bitFlags);
+      else
+        SubGetGripPoints(grips, curViewUnitSize, gripSize, curViewDir, bitFlags);
+    }
+
+    // The grips of each kind of entity come from the engine's GripPoints module, which can't be loaded here.
+    internal virtual void SubGetGripPoints(GripDataCollection grips, double curViewUnitSize, int gripSize,
+      Vector3d curViewDir, GetGripPointsFlags bitFlags)
+    {
+      throw new Exception(ErrorStatus.NotApplicable);
     }
 
     public virtual void Explode(DBObjectCollection entitySet)

@@ -14,6 +14,18 @@ namespace Teigha.DatabaseServices
     public string FileName { get; }
   }
 
+  public delegate void BeginInsertEventHandler(object sender, BeginInsertEventArgs e);
+
+  public class BeginInsertEventArgs : System.EventArgs
+  {
+    public BeginInsertEventArgs(Database from)
+    {
+      From = from;
+    }
+
+    public Database From { get; }
+  }
+
   public class ObjectClosedEventArgs : System.EventArgs
   {
     public ObjectClosedEventArgs(ObjectId id)

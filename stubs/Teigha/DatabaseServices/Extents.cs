@@ -1,27 +1,41 @@
 // Stand-in for Teigha.DatabaseServices.Extents3d and Extents2d of the Teigha .NET engine (TD_Mgd): axis-aligned boxes
-// given by their least and greatest corners.
+// given by their least and greatest corners. A new Extents3d is the empty box, whose least corner is beyond its
+// greatest (at the greatest and least doubles): the first point added is its box.
 using Teigha.Geometry;
 
 namespace Teigha.DatabaseServices
 {
   public struct Extents3d
   {
+    private Point3d min;
+    private Point3d max;
+    // False for the empty box (the struct's default).
+    private bool set;
+
     public Extents3d(Point3d min, Point3d max)
     {
-      MinPoint = min;
-      MaxPoint = max;
+      this.min = min;
+      this.max = max;
+      set = true;
     }
 
-    public Point3d MinPoint { get; private set; }
+    public Point3d MinPoint
+    {
+      get { return set ? min : new Point3d(double.MaxValue, double.MaxValue, double.MaxValue); }
+    }
 
-    public Point3d MaxPoint { get; private set; }
+    public Point3d MaxPoint
+    {
+      get { return set ? max : new Point3d(-double.MaxValue, -double.MaxValue, -double.MaxValue); }
+    }
 
     public void AddPoint(Point3d point)
     {
-      MinPoint = new Point3d(System.Math.Min(MinPoint.X, point.X), System.Math.Min(MinPoint.Y, point.Y),
+      min = new Point3d(System.Math.Min(MinPoint.X, point.X), System.Math.Min(MinPoint.Y, point.Y),
         System.Math.Min(MinPoint.Z, point.Z));
-      MaxPoint = new Point3d(System.Math.Max(MaxPoint.X, point.X), System.Math.Max(MaxPoint.Y, point.Y),
+      max = new Point3d(System.Math.Max(MaxPoint.X, point.X), System.Math.Max(MaxPoint.Y, point.Y),
         System.Math.Max(MaxPoint.Z, point.Z));
+      set = true;
     }
 
     public void AddExtents(Extents3d extents)

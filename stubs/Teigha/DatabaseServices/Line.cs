@@ -92,8 +92,11 @@ namespace Teigha.DatabaseServices
       return startPoint + value * Delta.GetNormal();
     }
 
+    // A line whose points coincide has no direction to measure along (eDegenerateGeometry).
     public override double GetParameterAtPoint(Point3d point)
     {
+      if (Delta.IsZeroLength())
+        throw new Runtime.Exception(ErrorStatus.DegenerateGeometry);
       double parameter = (point - startPoint).DotProduct(Delta.GetNormal());
       if (!GetPointAtParameter(parameter).IsEqualTo(point))
         throw new Runtime.Exception(ErrorStatus.InvalidInput);

@@ -120,6 +120,20 @@ namespace Teigha.DatabaseServices
       vertices.Insert(index, new Vertex { Point = pt, Bulge = bulge, StartWidth = startWidth, EndWidth = endWidth });
     }
 
+    // The vertices in the other order, each segment keeping its arc and widths the other way round.
+    public override void ReverseCurve()
+    {
+      int count = vertices.Count;
+      List<Vertex> old = vertices;
+      vertices = new List<Vertex>();
+      for (int i = count - 1; i >= 0; i--)
+      {
+        Vertex segment = old[(i + count - 1) % count];
+        vertices.Add(new Vertex { Point = old[i].Point, Bulge = -segment.Bulge, StartWidth = segment.EndWidth,
+          EndWidth = segment.StartWidth });
+      }
+    }
+
     public void RemoveVertexAt(int index)
     {
       At(index);

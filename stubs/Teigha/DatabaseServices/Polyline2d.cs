@@ -83,6 +83,30 @@ namespace Teigha.DatabaseServices
       return database == null ? ObjectId.Null : database.AddObject(vertexToAppend, ObjectId);
     }
 
+    // Drops the curve or spline fit; the stand-in fits none, so the vertices stay as they are.
+    public void Straighten()
+    {
+      AssertWriteEnabled();
+      polyType = Poly2dType.SimplePoly;
+    }
+
+    // The vertices in the other order, each segment keeping its arc and widths the other way round.
+    public override void ReverseCurve()
+    {
+      AssertWriteEnabled();
+      List<Vertex2d> live = Vertices;
+      int count = live.Count;
+      List<double[]> segments = live.ConvertAll(v => new[] { v.Bulge, v.StartWidth, v.EndWidth });
+      vertices.Reverse();
+      for (int i = 0; i < count; i++)
+      {
+        double[] segment = segments[(2 * count - 2 - i) % count];
+        live[count - 1 - i].Bulge = -segment[0];
+        live[count - 1 - i].StartWidth = segment[2];
+        live[count - 1 - i].EndWidth = segment[1];
+      }
+    }
+
     internal override void OnAddedToDatabase()
     {
       base.OnAddedToDatabase();
@@ -127,8 +151,11 @@ namespace Teigha.DatabaseServices
       get { return Flat().EndParam; }
     }
 
+    // A polyline with no vertices has no point at any parameter (eInvalidInput).
     public override Point3d GetPointAtParameter(double value)
     {
+      if (Vertices.Count == 0)
+        throw new Runtime.Exception(ErrorStatus.InvalidInput);
       return Flat().GetPointAtParameter(value);
     }
 

@@ -116,6 +116,12 @@ namespace Teigha.DatabaseServices
       polyType = type;
     }
 
+    public override void ReverseCurve()
+    {
+      AssertWriteEnabled();
+      vertices.Reverse();
+    }
+
     public void Straighten()
     {
       AssertWriteEnabled();
@@ -172,9 +178,10 @@ namespace Teigha.DatabaseServices
       return points[index] + (value - index) * (points[(index + 1) % points.Count] - points[index]);
     }
 
+    // A polyline with no vertices has no extents (eNullExtents).
     public override double GetParameterAtPoint(Point3d point)
     {
-      List<Point3d> points = Points;
+      List<Point3d> points = NotEmpty(Points);
       for (int index = 0; index < Segments; index++)
       {
         Point3d start = points[index];
@@ -184,6 +191,13 @@ namespace Teigha.DatabaseServices
           return index + t;
       }
       throw new Runtime.Exception(ErrorStatus.InvalidInput);
+    }
+
+    private static List<Point3d> NotEmpty(List<Point3d> points)
+    {
+      if (points.Count == 0)
+        throw new Runtime.Exception(ErrorStatus.NullExtents);
+      return points;
     }
 
     public override double GetDistanceAtParameter(double value)
@@ -196,6 +210,7 @@ namespace Teigha.DatabaseServices
 
     public override Vector3d GetFirstDerivative(double value)
     {
+      NotEmpty(Points);
       int index = Math.Max(0, Math.Min((int)Math.Floor(value), Segments - 1));
       return GetPointAtParameter(index + 1) - GetPointAtParameter(index);
     }

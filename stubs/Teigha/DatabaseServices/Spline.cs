@@ -2,7 +2,8 @@
 // given by its degree, control points, knots and weights (NurbsData), or by the points it passes through with its
 // end tangents (FitData), from which the stand-in makes the cubic curve through them (Teigha.Geometry.NurbCurve3d).
 // Changing the control points, weights or knots drops the fit data. A curve that is not rational has no weights:
-// WeightAt gives -1 for it. Raising the degree needs the modeler's algorithms (eNotApplicable).
+// WeightAt gives -1 for it; a rational one needs a weight for each control point (eGeneralModelingFailure). Raising
+// the degree needs the modeler's algorithms (eNotApplicable).
 using System;
 using System.Collections.Generic;
 using Teigha.Geometry;
@@ -120,6 +121,8 @@ namespace Teigha.DatabaseServices
       }
       set
       {
+        if (value.Rational && value.GetWeights().Count != value.GetControlPoints().Count)
+          throw new Runtime.Exception(ErrorStatus.GeneralModelingFailure);
         degree = value.Degree;
         rational = value.Rational;
         closed = value.Closed;

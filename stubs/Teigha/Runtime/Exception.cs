@@ -29,6 +29,12 @@ namespace Teigha.Runtime
     CantOpenFile,
     BadDwgHeader,
     NoActiveTransactions,
+    // A curve whose points coincide; an entity with no geometry to measure; a curve that can't be made of the data
+    // given; an image file that can't be opened.
+    DegenerateGeometry,
+    NullExtents,
+    GeneralModelingFailure,
+    FileAccessErr,
   }
 
   // Its message is the status's name with an "e" before it (eNotApplicable), as the engine's is, where no other

@@ -5,6 +5,11 @@ namespace Teigha.Runtime
 {
   public abstract class RXObject : DisposableWrapper
   {
+    public static RXClass GetClass(System.Type type)
+    {
+      return RXClass.Of(type);
+    }
+
     public virtual object Clone()
     {
       throw new Exception(ErrorStatus.NotApplicable);
