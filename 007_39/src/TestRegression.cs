@@ -256,10 +256,10 @@ namespace TD_MgdTest
       bool bHiddenLine = secSett.HiddenLine(sType, nGeometry);
       WriteLine("HiddenLine - {0}", bHiddenLine);
 
-      ObjectId idLayer = secSett.Layer(sType, nGeometry);
+      string idLayer = secSett.Layer(sType, nGeometry);
       WriteLine("Layer - {0}", idLayer);
 
-      ObjectId idLinetype = secSett.Linetype(sType, nGeometry);
+      string idLinetype = secSett.Linetype(sType, nGeometry);
       WriteLine("Linetype - {0}", idLinetype);
 
       double dLinetypeScale = secSett.LinetypeScale(sType, nGeometry);

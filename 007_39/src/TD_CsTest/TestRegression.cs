@@ -111,7 +111,7 @@ namespace TD_MgdTest
                       model.AppendEntity(a2);
                       tm.AddNewlyCreatedDBObject(a2, true);
 
-                      DBObjectCollection cols = Region.CreateFromCurves(col1);
+                      cols = Region.CreateFromCurves(col1);
                       Assert(1 == cols.Count);
                       foreach (Region r in cols)
                       {

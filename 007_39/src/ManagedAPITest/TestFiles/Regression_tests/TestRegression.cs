@@ -53,55 +53,55 @@ namespace TD_MgdTest
                   
                   using (SectionSettings sectSett = (SectionSettings)trans.GetObject(settingsId, OpenMode.ForWrite, false))
                   {
-                    SectionType sType = SectionType.k3dSection;
-                    sectSett.SetFaceTransparency(sType, SectionGeometry.kForegroundGeometry, 20);
-                    Assert(20 == sectSett.FaceTransparency(sType, SectionGeometry.kForegroundGeometry));
-                    sectSett.SetEdgeTransparency(sType, SectionGeometry.kForegroundGeometry, 20);
-                    Assert(20 == sectSett.EdgeTransparency(sType, SectionGeometry.kForegroundGeometry));
-                    sectSett.SetFaceTransparency(sType, SectionGeometry.kIntersectionBoundary, 20);
-                    Assert(20 == sectSett.FaceTransparency(sType, SectionGeometry.kIntersectionBoundary));
-                    sectSett.SetDivisionLines(sType, SectionGeometry.kForegroundGeometry, true);
-                    Assert(true == sectSett.DivisionLines(sType, SectionGeometry.kForegroundGeometry));
-                    sectSett.SetVisibility(sType, SectionGeometry.kForegroundGeometry, true);
-                    Assert(true == sectSett.Visibility(sType, SectionGeometry.kForegroundGeometry));
-                    sectSett.SetHatchVisibility(sType, SectionGeometry.kForegroundGeometry, true);
-                    Assert(true == sectSett.HatchVisibility(sType, SectionGeometry.kForegroundGeometry));
-                    sectSett.SetHiddenLine(sType, SectionGeometry.kForegroundGeometry, true);
-                    Assert(true == sectSett.HiddenLine(sType, SectionGeometry.kForegroundGeometry));
-                    sectSett.SetGenerationOptions(sType, SectionGeneration.kDestinationNewBlock);
-                    Assert(SectionGeneration.kDestinationNewBlock == sectSett.GenerationOptions(sType));
-                    sectSett.SetHatchAngle(sType, SectionGeometry.kForegroundGeometry, 2.5);
-                    Assert(2.5 == sectSett.HatchAngle(sType, SectionGeometry.kForegroundGeometry));
-                    sectSett.SetHatchScale(sType, SectionGeometry.kForegroundGeometry, 2.5);
-                    Assert(2.5 == sectSett.HatchScale(sType, SectionGeometry.kForegroundGeometry));
-                    sectSett.SetHatchPatternName(sType, SectionGeometry.kForegroundGeometry, "HatchPatternName");
-                    Assert("HatchPatternName" == sectSett.GetHatchPatternName(sType, SectionGeometry.kForegroundGeometry));
-                    sectSett.SetHatchPatternType(sType, SectionGeometry.kForegroundGeometry, HatchPatternType.CustomDefined);
-                    Assert(HatchPatternType.CustomDefined == sectSett.GetHatchPatternType(sType, SectionGeometry.kForegroundGeometry));
+                    SectionType sType = SectionType.Section3d;
+                    sectSett.SetFaceTransparency(sType, SectionGeometry.ForegroundGeometry, 20);
+                    Assert(20 == sectSett.FaceTransparency(sType, SectionGeometry.ForegroundGeometry));
+                    sectSett.SetEdgeTransparency(sType, SectionGeometry.ForegroundGeometry, 20);
+                    Assert(20 == sectSett.EdgeTransparency(sType, SectionGeometry.ForegroundGeometry));
+                    sectSett.SetFaceTransparency(sType, SectionGeometry.IntersectionBoundary, 20);
+                    Assert(20 == sectSett.FaceTransparency(sType, SectionGeometry.IntersectionBoundary));
+                    sectSett.SetDivisionLines(sType, SectionGeometry.ForegroundGeometry, true);
+                    Assert(true == sectSett.DivisionLines(sType, SectionGeometry.ForegroundGeometry));
+                    sectSett.SetVisibility(sType, SectionGeometry.ForegroundGeometry, true);
+                    Assert(true == sectSett.Visibility(sType, SectionGeometry.ForegroundGeometry));
+                    sectSett.SetHatchVisibility(sType, SectionGeometry.ForegroundGeometry, true);
+                    Assert(true == sectSett.HatchVisibility(sType, SectionGeometry.ForegroundGeometry));
+                    sectSett.SetHiddenLine(sType, SectionGeometry.ForegroundGeometry, true);
+                    Assert(true == sectSett.HiddenLine(sType, SectionGeometry.ForegroundGeometry));
+                    sectSett.SetGenerationOptions(sType, SectionGeneration.DestinationNewBlock);
+                    Assert(SectionGeneration.DestinationNewBlock == sectSett.GenerationOptions(sType));
+                    sectSett.SetHatchAngle(sType, SectionGeometry.ForegroundGeometry, 2.5);
+                    Assert(2.5 == sectSett.HatchAngle(sType, SectionGeometry.ForegroundGeometry));
+                    sectSett.SetHatchScale(sType, SectionGeometry.ForegroundGeometry, 2.5);
+                    Assert(2.5 == sectSett.HatchScale(sType, SectionGeometry.ForegroundGeometry));
+                    sectSett.SetHatchPatternName(sType, SectionGeometry.ForegroundGeometry, "HatchPatternName");
+                    Assert("HatchPatternName" == sectSett.GetHatchPatternName(sType, SectionGeometry.ForegroundGeometry));
+                    sectSett.SetHatchPatternType(sType, SectionGeometry.ForegroundGeometry, HatchPatternType.CustomDefined);
+                    Assert(HatchPatternType.CustomDefined == sectSett.GetHatchPatternType(sType, SectionGeometry.ForegroundGeometry));
                     sectSett.SetDestinationFile(sType, "DestinationFile");
                     Assert("DestinationFile" == sectSett.DestinationFile(sType));
-                    sectSett.SetLayer(sType, SectionGeometry.kForegroundGeometry, "DestinationFile");
-                    Assert("DestinationFile" == sectSett.Layer(sType, SectionGeometry.kForegroundGeometry));
-                    sectSett.SetLinetype(sType, SectionGeometry.kForegroundGeometry, "Continuous");
-                    Assert("Continuous" == sectSett.Linetype(sType, SectionGeometry.kForegroundGeometry));
-                    sectSett.SetLinetypeScale(sType, SectionGeometry.kForegroundGeometry, 3.3);
-                    Assert(3.3 == sectSett.LinetypeScale(sType, SectionGeometry.kForegroundGeometry));
-                    sectSett.SetHatchSpacing(sType, SectionGeometry.kForegroundGeometry, 3.3);
-                    Assert(3.3 == sectSett.HatchSpacing(sType, SectionGeometry.kForegroundGeometry));
-                    sectSett.SetPlotStyleName(sType, SectionGeometry.kForegroundGeometry, "DestinationFile");
-                    Assert("DestinationFile" == sectSett.PlotStyleName(sType, SectionGeometry.kForegroundGeometry));
-                    sectSett.SetLineWeight(sType, SectionGeometry.kForegroundGeometry, LineWeight.LineWeight005);
-                    Assert(LineWeight.LineWeight005 == sectSett.LineWeight(sType, SectionGeometry.kForegroundGeometry));
+                    sectSett.SetLayer(sType, SectionGeometry.ForegroundGeometry, "DestinationFile");
+                    Assert("DestinationFile" == sectSett.Layer(sType, SectionGeometry.ForegroundGeometry));
+                    sectSett.SetLinetype(sType, SectionGeometry.ForegroundGeometry, "Continuous");
+                    Assert("Continuous" == sectSett.Linetype(sType, SectionGeometry.ForegroundGeometry));
+                    sectSett.SetLinetypeScale(sType, SectionGeometry.ForegroundGeometry, 3.3);
+                    Assert(3.3 == sectSett.LinetypeScale(sType, SectionGeometry.ForegroundGeometry));
+                    sectSett.SetHatchSpacing(sType, SectionGeometry.ForegroundGeometry, 3.3);
+                    Assert(3.3 == sectSett.HatchSpacing(sType, SectionGeometry.ForegroundGeometry));
+                    sectSett.SetPlotStyleName(sType, SectionGeometry.ForegroundGeometry, "DestinationFile");
+                    Assert("DestinationFile" == sectSett.PlotStyleName(sType, SectionGeometry.ForegroundGeometry));
+                    sectSett.SetLineWeight(sType, SectionGeometry.ForegroundGeometry, LineWeight.LineWeight005);
+                    Assert(LineWeight.LineWeight005 == sectSett.LineWeight(sType, SectionGeometry.ForegroundGeometry));
 
                     Teigha.Colors.Color sectColor = Teigha.Colors.Color.FromColorIndex(Teigha.Colors.ColorMethod.ByAci, 12);
-                    sectSett.SetColor(sType, SectionGeometry.kForegroundGeometry, sectColor);
-                    Assert(sectColor == sectSett.Color(sType, SectionGeometry.kForegroundGeometry));
+                    sectSett.SetColor(sType, SectionGeometry.ForegroundGeometry, sectColor);
+                    Assert(sectColor == sectSett.Color(sType, SectionGeometry.ForegroundGeometry));
 
                     sectSett.Reset(sType);
                     checkDefaultParams(sectSett);
 
-                    sectSett.SetFaceTransparency(SectionType.kLiveSection, SectionGeometry.kIntersectionBoundary, 20);
-                    Assert(20 == sectSett.FaceTransparency(SectionType.kLiveSection, SectionGeometry.kIntersectionBoundary));
+                    sectSett.SetFaceTransparency(SectionType.LiveSection, SectionGeometry.IntersectionBoundary, 20);
+                    Assert(20 == sectSett.FaceTransparency(SectionType.LiveSection, SectionGeometry.IntersectionBoundary));
                     
                     PrintSectionSettings(sectSett);
                   }

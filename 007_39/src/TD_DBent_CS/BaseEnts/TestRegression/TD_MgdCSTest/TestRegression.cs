@@ -4,8 +4,6 @@ using Teigha.Runtime;
 using Teigha.Geometry;
 using Teigha.DatabaseServices;
 using Teigha.BoundaryRepresentation;
-using Teigha.DatabaseServices.Modeler;
-using OdRx = Teigha.Runtime.Registry;
 using OdDb = Teigha.DatabaseServices;
 
 namespace TD_MgdTest
