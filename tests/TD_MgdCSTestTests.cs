@@ -12,7 +12,7 @@ namespace Tests
     public class TD_MgdCSTestTests
     {
         // The test classes that compile so far, in the order Program runs them.
-        static readonly string[] TestClasses = { "TD_MgdTest.Test", "TD_MgdTest.TestGeometry" };
+        static readonly string[] TestClasses = { "TD_MgdTest.Test", "TD_MgdTest.TestRegression", "TD_MgdTest.TestGeometry" };
 
         // Runs the named test as Program does: each test class in turn until one runs it. Returns the log.
         static string DoIt(string testName)
@@ -44,6 +44,7 @@ namespace Tests
         [InlineData("PolylineCurve2d_Test")]
         [InlineData("Interval_Periodical_Test")]
         [InlineData("PointTest")]
+        [InlineData("Test_Vector2d_Angle_10703_Test")]
         public void GeometryTestSucceeds(string testName)
         {
             string log = DoIt(testName);
@@ -129,6 +130,29 @@ namespace Tests
                 Assert.Equal(-Vector3d.ZAxis, second.Normal);
                 Assert.Equal(3, second.Thickness);
                 Assert.Equal("0", second.Layer);
+            }
+        }
+
+        // DeepCloneObjects_7694 copies its two lines into model space and moves each copy; the drawing it saves holds
+        // the lines and their moved copies.
+        [Fact]
+        public void DrawingSavedByDeepCloneObjectsHoldsTheMovedCopies()
+        {
+            string output = NewFolder();
+            SetFolders(output, output);
+
+            string log = DoIt("DeepCloneObjects_7694");
+
+            Assert.Contains("SUCCESS" + Environment.NewLine + "result = 0", log);
+            using (Database db = ReadDrawing(Path.Combine(output, "DeepCloneObjects_test_TEIGHA.dwg")))
+            {
+                List<Entity> entities = ModelSpace(db);
+                Assert.Equal(4, entities.Count);
+                Line copy1 = (Line)entities[2], copy2 = (Line)entities[3];
+                Assert.Equal(new Point3d(2, 0, 0), copy1.StartPoint);
+                Assert.Equal(new Point3d(3, 1, 0), copy1.EndPoint);
+                Assert.Equal(new Point3d(4, 0, 0), copy2.StartPoint);
+                Assert.Equal(new Point3d(5, 2, 0), copy2.EndPoint);
             }
         }
 
