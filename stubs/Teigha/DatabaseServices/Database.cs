@@ -379,7 +379,10 @@ namespace Teigha.DatabaseServices
         throw new Runtime.Exception(Runtime.ErrorStatus.WrongObjectType);
       foreach (ObjectId original in identifiers)
       {
-        Entity copy = (Entity)((Entity)original.Resolve()).Clone();
+        Entity entity = original.Resolve() as Entity;
+        if (entity == null)
+          throw new Runtime.Exception(Runtime.ErrorStatus.WrongObjectType);
+        Entity copy = (Entity)entity.Clone();
         mapping.Add(new IdPair(original, owner.Writing(() => owner.AppendEntity(copy)), true));
         copy.Close();
       }

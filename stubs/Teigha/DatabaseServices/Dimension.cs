@@ -178,7 +178,8 @@ namespace Teigha.DatabaseServices
 
   public class RadialDimension : Dimension
   {
-    // The size of the center mark, and whether it is a mark, lines or none, as the default style's DIMCEN gives them.
+    // The center mark's size, and whether it is a mark, lines or none, follow from DIMCEN; the stand-in's styles keep
+    // none, so it is the default drawing's (a mark of 0.09).
     private const double Dimcen = 0.09;
 
     public Point3d Center { get; set; }
