@@ -148,6 +148,68 @@ namespace Tests
             Assert.Contains("FAILED" + Environment.NewLine + "result = 1", log);
         }
 
+        // Saves a drawing with the entities given in its model space, as the data of a test.
+        static void SaveDrawing(string fileName, params Entity[] entities)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(fileName));
+            using (Database db = new Database(true, true))
+            {
+                using (Transaction trans = db.TransactionManager.StartTransaction())
+                {
+                    BlockTableRecord modelSpace = (BlockTableRecord)trans.GetObject(db.CurrentSpaceId, OpenMode.ForWrite);
+                    foreach (Entity entity in entities)
+                    {
+                        modelSpace.AppendEntity(entity);
+                        trans.AddNewlyCreatedDBObject(entity, true);
+                    }
+                    trans.Commit();
+                }
+                db.SaveAs(fileName, DwgVersion.Current);
+            }
+        }
+
+        static int Occurrences(string log, string text)
+        {
+            return log.Split(new[] { text }, StringSplitOptions.None).Length - 1;
+        }
+
+        // WorldDrawTest draws each entity of its drawing through the program's own WorldDraw, with the primitive of the
+        // program's WorldGeometry that gives its geometry, once for each of three regen types.
+        [Fact]
+        public void WorldDrawTestDrawsTheEntitiesThroughTheProgramsGeometry()
+        {
+            string path = NewFolder();
+            Point3d[] vertices = { new Point3d(0, 0, 0), new Point3d(4, 0, 0), new Point3d(4, 3, 0) };
+            SaveDrawing(Path.Combine(path, "4", "Polyline2d_test.dwg"),
+                new Polyline2d(Poly2dType.SimplePoly, new Point3dCollection(vertices), 0, false, 0, 0, null),
+                new Circle(new Point3d(1, 2, 0), Vector3d.ZAxis, 3));
+            SetFolders(path, NewFolder());
+
+            string log = DoIt("WorldDrawTest");
+
+            Assert.Equal(3, Occurrences(log,
+                "WorldGeometry.Polyline(value = Teigha.DatabaseServices.Polyline, fromIndex = 0, segments = 2)"));
+            Assert.Equal(3, Occurrences(log, "WorldGeometry.Circle(center = (1,2,0), radius = 3, normal = (0,0,1))"));
+            Assert.Contains("SUCCESS" + Environment.NewLine + "result = 0", log);
+        }
+
+        // DWGFilerTest files each entity of the drawing it reads through the program's own DwgFiler, which logs what is
+        // written, and logs the database's events.
+        [Fact]
+        public void DwgFilerTestFilesTheEntitiesThroughTheProgramsFiler()
+        {
+            string path = NewFolder();
+            string drawing = Path.Combine(path, "36", "line.dwg");
+            SaveDrawing(drawing, new Line(new Point3d(1, 2, 3), new Point3d(4, 5, 6)));
+            SetFolders(path, NewFolder());
+
+            string log = DoIt("DWGFilerTest");
+
+            Assert.Contains("DwgFileOpened, " + drawing, log);
+            Assert.Contains("WritePoint3d = (1,2,3)" + Environment.NewLine + "WritePoint3d = (4,5,6)", log);
+            Assert.Contains("SUCCESS" + Environment.NewLine + "result = 0", log);
+        }
+
         // Program's TestAux(PATH, OUTPUT_PATH, LOGFILE) logs the run into LOGFILE in OUTPUT_PATH.
         [Fact]
         public void LogFileIsWrittenInTheOutputFolder()

@@ -133,6 +133,11 @@ namespace Teigha.DatabaseServices
       return Math.Atan2(local.Y, local.X);
     }
 
+    internal override void Draw(GraphicsInterface.Geometry geometry)
+    {
+      geometry.CircularArc(center, radius, normal, StartPoint - center, TotalAngle, GraphicsInterface.ArcType.ArcSimple);
+    }
+
     public override void DwgOutFields(DwgFiler filer)
     {
       base.DwgOutFields(filer);

@@ -112,6 +112,11 @@ namespace Teigha.DatabaseServices
       normal = normal.TransformBy(transform).GetNormal();
     }
 
+    internal override void Draw(GraphicsInterface.Geometry geometry)
+    {
+      geometry.Circle(Center, Radius, Normal);
+    }
+
     public override void DwgOutFields(DwgFiler filer)
     {
       base.DwgOutFields(filer);

@@ -137,6 +137,12 @@ namespace Teigha.DatabaseServices
       get { return Extents3d.Of(Sample(StartParam, EndParam)); }
     }
 
+    // A curve that no primitive draws is drawn as a polyline through its samples.
+    internal override void Draw(GraphicsInterface.Geometry geometry)
+    {
+      geometry.Polyline(new Point3dCollection(Sample(StartParam, EndParam).ToArray()), new Vector3d(), IntPtr.Zero);
+    }
+
     // Points of the curve from one parameter to another, close enough for lengths and extents.
     internal List<Point3d> Sample(double from, double to)
     {

@@ -148,6 +148,12 @@ namespace Teigha.DatabaseServices
       return DwgInFields(filer);
     }
 
+    // Writes the object's fields to a DXF filer, as DxfFields gives them their group codes.
+    public void DxfOut(DxfFiler filer)
+    {
+      DwgOutFields(new DxfFields(filer));
+    }
+
     public virtual void DwgOutFields(DwgFiler filer)
     {
       filer.WriteSoftPointerId(ownerId);

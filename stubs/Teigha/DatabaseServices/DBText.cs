@@ -112,6 +112,13 @@ namespace Teigha.DatabaseServices
       normal = normal.TransformBy(transform).GetNormal();
     }
 
+    // Along the X axis of its plane (the arbitrary axis rule), turned by its rotation.
+    internal override void Draw(GraphicsInterface.Geometry geometry)
+    {
+      Vector3d direction = (Matrix3d.PlaneToWorld(normal) * Vector3d.XAxis).RotateBy(rotation, normal);
+      geometry.Text(position, normal, direction, height, widthFactor, oblique, textString);
+    }
+
     public override void DwgOutFields(DwgFiler filer)
     {
       base.DwgOutFields(filer);

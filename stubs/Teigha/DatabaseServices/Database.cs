@@ -53,6 +53,77 @@ namespace Teigha.DatabaseServices
 
     public event EventHandler Disposed;
 
+    // Events of what the stand-in doesn't do: aborting a save or DXF, inserting, wblocking, deep cloning, xrefs,
+    // partial open and proxies.
+
+    public event EventHandler AbortSave;
+
+    public event EventHandler AbortDxfOut;
+
+    public event EventHandler AbortDxfIn;
+
+    public event EventHandler InitialDwgFileOpenComplete;
+
+    public event EventHandler PartialOpenNotice;
+
+    public event ObjectEventHandler ObjectReappended;
+
+    public event ProxyResurrectionCompletedEventHandler ProxyResurrectionCompleted;
+
+    public event IdMappingEventHandler BeginDeepClone;
+
+    public event IdMappingEventHandler BeginDeepCloneTranslation;
+
+    public event EventHandler DeepCloneAborted;
+
+    public event EventHandler DeepCloneEnded;
+
+    public event BeginInsertEventHandler BeginInsert;
+
+    public event IdMappingEventHandler InsertMappingAvailable;
+
+    public event EventHandler InsertAborted;
+
+    public event EventHandler InsertEnded;
+
+    public event BeginWblockBlockEventHandler BeginWblockBlock;
+
+    public event BeginWblockEntireDatabaseEventHandler BeginWblockEntireDatabase;
+
+    public event BeginWblockObjectsEventHandler BeginWblockObjects;
+
+    public event BeginWblockSelectedObjectsEventHandler BeginWblockSelectedObjects;
+
+    public event WblockNoticeEventHandler WblockNotice;
+
+    public event IdMappingEventHandler WblockMappingAvailable;
+
+    public event EventHandler WblockAborted;
+
+    public event EventHandler WblockEnded;
+
+    public event XrefBeginOperationEventHandler XrefBeginAttached;
+
+    public event XrefBeginOperationEventHandler XrefBeginOtherAttached;
+
+    public event XrefBeginOperationEventHandler XrefBeginRestore;
+
+    public event EventHandler XrefAttachEnded;
+
+    public event EventHandler XrefRestoreAborted;
+
+    public event EventHandler XrefRestoreEnded;
+
+    public event XrefComandeeredEventHandler XrefComandeered;
+
+    public event XrefPreXrefLockFileEventHandler XrefPreXrefLockFile;
+
+    public event XrefRedirectedEventHandler XrefRedirected;
+
+    public event XrefSubCommandStartEventHandler XrefSubCommandStart;
+
+    public event XrefSubCommandAbortedEventHandler XrefSubCommandAborted;
+
     public Database(bool buildDefaultDrawing, bool noDocument)
     {
       TransactionManager = new TransactionManager();
@@ -208,6 +279,13 @@ namespace Teigha.DatabaseServices
     {
       get { return GetVariable<ObjectId>("CMLSTYLE"); }
       set { SetVariable("CMLSTYLE", value); }
+    }
+
+    // The current material; none in the stand-in's drawings, which have no materials yet.
+    public ObjectId Cmaterial
+    {
+      get { return GetVariable<ObjectId>("CMATERIAL"); }
+      set { SetVariable("CMATERIAL", value); }
     }
 
     internal SortedDictionary<string, object> Variables

@@ -141,6 +141,13 @@ namespace Teigha.DatabaseServices
       normal = normal.TransformBy(transform).GetNormal();
     }
 
+    // The tilt is the major axis's angle from the X axis of the ellipse's plane (the arbitrary axis rule).
+    internal override void Draw(GraphicsInterface.Geometry geometry)
+    {
+      geometry.EllipticalArc(center, normal, MajorRadius, MinorRadius, startAngle, endAngle,
+        (Matrix3d.PlaneToWorld(normal) * Vector3d.XAxis).GetAngleTo(majorAxis, normal), GraphicsInterface.ArcType.ArcSimple);
+    }
+
     public override void DwgOutFields(DwgFiler filer)
     {
       base.DwgOutFields(filer);

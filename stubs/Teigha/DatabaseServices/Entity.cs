@@ -149,6 +149,26 @@ namespace Teigha.DatabaseServices
       throw new Exception(ErrorStatus.NotApplicable);
     }
 
+    // Sets the entity's traits on the drawing context, as the engine's view does before it draws an entity, and
+    // draws the entity's geometry.
+    internal override bool SubWorldDraw(GraphicsInterface.WorldDraw wd)
+    {
+      GraphicsInterface.SubEntityTraits traits = wd.SubEntityTraits;
+      traits.Color = (short)ColorIndex;
+      traits.Layer = layerId;
+      traits.LineType = linetypeId;
+      traits.LineTypeScale = linetypeScale;
+      traits.LineWeight = lineWeight;
+      Draw(wd.Geometry);
+      return true;
+    }
+
+    // Draws the entity's geometry with the primitives of the geometry given; a kind draws nothing where no primitive
+    // gives its geometry.
+    internal virtual void Draw(GraphicsInterface.Geometry geometry)
+    {
+    }
+
     internal override void OnAddedToDatabase()
     {
       if (layerId.IsNull)

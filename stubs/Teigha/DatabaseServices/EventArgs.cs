@@ -53,6 +53,9 @@ namespace Teigha.DatabaseServices
 
   public class ProxyResurrectionCompletedEventArgs : System.EventArgs
   {
+    public string ApplicationName { get; }
+
+    public ObjectIdCollection Ids { get; }
   }
 
   public class SystemVariableChangedEventArgs : System.EventArgs
@@ -80,14 +83,21 @@ namespace Teigha.DatabaseServices
 
   public class WblockNoticeEventArgs : System.EventArgs
   {
+    public Database To { get; }
   }
 
   public class XrefBeginOperationEventArgs : System.EventArgs
   {
+    public Database From { get; }
+
+    public string FileName { get; }
   }
 
   public class XrefComandeeredEventArgs : System.EventArgs
   {
+    public Database From { get; }
+
+    public ObjectId Id { get; }
   }
 
   public class XrefPreXrefLockFileEventArgs : System.EventArgs
@@ -96,13 +106,73 @@ namespace Teigha.DatabaseServices
 
   public class XrefRedirectedEventArgs : System.EventArgs
   {
+    public ObjectId OldId { get; }
+
+    public ObjectId NewId { get; }
   }
 
   public class XrefSubCommandEventArgs : System.EventArgs
   {
+    public XrefOperation xrefOp { get; }
+
+    public string[] btrNames { get; }
+
+    public ObjectIdCollection btrIds { get; }
+
+    public string[] paths { get; }
   }
 
   public class XrefVetoableSubCommandEventArgs : XrefSubCommandEventArgs
   {
+  }
+
+  // The events of inserting, wblocking and deep cloning, which the stand-in doesn't do.
+
+  public delegate void IdMappingEventHandler(object sender, IdMappingEventArgs e);
+
+  public delegate void BeginInsertEventHandler(object sender, BeginInsertEventArgs e);
+
+  public delegate void BeginWblockBlockEventHandler(object sender, BeginWblockBlockEventArgs e);
+
+  public delegate void BeginWblockEntireDatabaseEventHandler(object sender, BeginWblockEntireDatabaseEventArgs e);
+
+  public delegate void BeginWblockObjectsEventHandler(object sender, BeginWblockObjectsEventArgs e);
+
+  public delegate void BeginWblockSelectedObjectsEventHandler(object sender, BeginWblockSelectedObjectsEventArgs e);
+
+  public class IdMappingEventArgs : System.EventArgs
+  {
+    public IdMapping IdMapping { get; }
+  }
+
+  public class BeginInsertEventArgs : System.EventArgs
+  {
+    public Database From { get; }
+  }
+
+  public class BeginWblockBlockEventArgs : System.EventArgs
+  {
+    public Database From { get; }
+
+    public ObjectId BlockId { get; }
+  }
+
+  public class BeginWblockEntireDatabaseEventArgs : System.EventArgs
+  {
+    public Database From { get; }
+  }
+
+  public class BeginWblockObjectsEventArgs : System.EventArgs
+  {
+    public Database From { get; }
+
+    public IdMapping IdMapping { get; }
+  }
+
+  public class BeginWblockSelectedObjectsEventArgs : System.EventArgs
+  {
+    public Database From { get; }
+
+    public Geometry.Point3d InsertionPoint { get; }
   }
 }

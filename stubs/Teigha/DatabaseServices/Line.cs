@@ -137,6 +137,11 @@ namespace Teigha.DatabaseServices
       normal = normal.TransformBy(transform).GetNormal();
     }
 
+    internal override void Draw(GraphicsInterface.Geometry geometry)
+    {
+      geometry.WorldLine(StartPoint, EndPoint);
+    }
+
     public override void DwgOutFields(DwgFiler filer)
     {
       base.DwgOutFields(filer);

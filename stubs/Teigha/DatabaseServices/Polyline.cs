@@ -386,6 +386,11 @@ namespace Teigha.DatabaseServices
       }
     }
 
+    internal override void Draw(GraphicsInterface.Geometry geometry)
+    {
+      geometry.Polyline(this, 0, Closed ? NumberOfVertices : NumberOfVertices - 1);
+    }
+
     public override void DwgOutFields(DwgFiler filer)
     {
       base.DwgOutFields(filer);

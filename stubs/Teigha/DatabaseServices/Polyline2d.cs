@@ -176,6 +176,13 @@ namespace Teigha.DatabaseServices
       return copy;
     }
 
+    // Drawn as the lightweight polyline through its vertices.
+    internal override void Draw(GraphicsInterface.Geometry geometry)
+    {
+      Polyline flat = Flat();
+      geometry.Polyline(flat, 0, closed ? flat.NumberOfVertices : flat.NumberOfVertices - 1);
+    }
+
     public override void DwgOutFields(DwgFiler filer)
     {
       base.DwgOutFields(filer);

@@ -232,6 +232,15 @@ namespace Teigha.DatabaseServices
       return copy;
     }
 
+    // A 3d polyline has no normal: the zero vector says so.
+    internal override void Draw(GraphicsInterface.Geometry geometry)
+    {
+      List<Point3d> points = Points;
+      if (Closed && points.Count > 0)
+        points.Add(points[0]);
+      geometry.Polyline(new Point3dCollection(points.ToArray()), new Vector3d(), IntPtr.Zero);
+    }
+
     public override void DwgOutFields(DwgFiler filer)
     {
       base.DwgOutFields(filer);

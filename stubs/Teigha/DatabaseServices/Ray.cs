@@ -81,6 +81,11 @@ namespace Teigha.DatabaseServices
       unitDir = unitDir.TransformBy(transform).GetNormal();
     }
 
+    internal override void Draw(GraphicsInterface.Geometry geometry)
+    {
+      geometry.Ray(BasePoint, SecondPoint);
+    }
+
     public override void DwgOutFields(DwgFiler filer)
     {
       base.DwgOutFields(filer);

@@ -4,7 +4,6 @@ using Teigha.Runtime;
 using Teigha.DatabaseServices;
 using Teigha.Geometry;
 using Teigha.GraphicsInterface;
-using HostMgd.EditorInput;
 
 namespace TD_MgdTest
 {
