@@ -334,7 +334,7 @@ namespace TD_MgdTest
 		/// <summary>
 		/// For given .NET object prints all properties in Output window
 		/// </summary>
-		internal void PrintAllProps(object o, bool bPublicOnly)
+		internal void PrintAllProps(object o, bool bPublicOnly = true)
 		{
 			if (o == null)
 			{
