@@ -44,6 +44,7 @@ namespace Tests
         [InlineData("PolylineCurve2d_Test")]
         [InlineData("Interval_Periodical_Test")]
         [InlineData("PointTest")]
+        [InlineData("LineSegmentTest")]
         public void GeometryTestSucceeds(string testName)
         {
             string log = DoIt(testName);

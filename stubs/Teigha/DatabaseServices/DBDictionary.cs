@@ -1,7 +1,7 @@
-// Stand-in for Teigha.DatabaseServices.DBDictionary and DBDictionaryEntry of the Teigha .NET engine (TD_Mgd): a
-// dictionary of objects by name, which owns them; the database's named objects dictionary holds the dictionaries of
-// groups, multiline styles, layouts, materials, ... Keys are found without regard to case; enumerating gives the
-// entries whose objects are not erased, in the order of their keys.
+// Stand-in for Teigha.DatabaseServices.DBDictionary, DBDictionaryEntry and DuplicateRecordCloning of the Teigha .NET
+// engine (TD_Mgd): a dictionary of objects by name, which owns them; the database's named objects dictionary holds
+// the dictionaries of groups, multiline styles, layouts, materials, ... Keys are found without regard to case;
+// enumerating gives the entries whose objects are not erased, in the order of their keys.
 using System;
 using System.Collections.Generic;
 
@@ -29,10 +29,40 @@ namespace Teigha.DatabaseServices
     }
   }
 
+  public enum DuplicateRecordCloning
+  {
+    Ignore = 1,
+  }
+
   public class DBDictionary : DBObject, IEnumerable<DBDictionaryEntry>
   {
     private readonly SortedList<string, DBObject> entries = new SortedList<string, DBObject>(StringComparer.OrdinalIgnoreCase);
     private bool treatElementsAsHard;
+    private DuplicateRecordCloning mergeStyle = DuplicateRecordCloning.Ignore;
+    // A view of another dictionary's entries that includes the erased ones (IncludingErased).
+    private readonly bool includingErased;
+
+    public DBDictionary()
+    {
+    }
+
+    private DBDictionary(DBDictionary dictionary)
+    {
+      entries = dictionary.entries;
+      includingErased = true;
+    }
+
+    public DBDictionary IncludingErased
+    {
+      get { return new DBDictionary(this); }
+    }
+
+    // How entries of the same name are merged when the dictionary is cloned into another.
+    public DuplicateRecordCloning MergeStyle
+    {
+      get { return mergeStyle; }
+      set { mergeStyle = value; }
+    }
 
     public int Count
     {
@@ -119,7 +149,7 @@ namespace Teigha.DatabaseServices
     private List<KeyValuePair<string, DBObject>> Live()
     {
       List<KeyValuePair<string, DBObject>> live = new List<KeyValuePair<string, DBObject>>(entries);
-      live.RemoveAll(e => e.Value.IsErased);
+      live.RemoveAll(e => e.Value.IsErased && !includingErased);
       return live;
     }
 
@@ -138,6 +168,7 @@ namespace Teigha.DatabaseServices
     {
       base.DwgOutFields(filer);
       filer.WriteBoolean(treatElementsAsHard);
+      filer.WriteInt32((int)mergeStyle);
       filer.WriteInt32(entries.Count);
       foreach (KeyValuePair<string, DBObject> entry in entries)
       {
@@ -150,6 +181,7 @@ namespace Teigha.DatabaseServices
     {
       base.DwgInFields(filer);
       treatElementsAsHard = filer.ReadBoolean();
+      mergeStyle = (DuplicateRecordCloning)filer.ReadInt32();
       entries.Clear();
       for (int count = filer.ReadInt32(); count > 0; count--)
         entries[filer.ReadString()] = filer.ReadSoftOwnershipId().Target;

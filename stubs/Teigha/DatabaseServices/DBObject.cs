@@ -25,6 +25,7 @@ namespace Teigha.DatabaseServices
     internal Transaction transaction;
     private bool erased;
     private ObjectId extensionDictionary;
+    private ResultBuffer xData;
 
     public event ObjectErasedEventHandler Erased;
 
@@ -35,6 +36,23 @@ namespace Teigha.DatabaseServices
     public event ObjectClosedEventHandler ObjectClosed;
 
     public event EventHandler Unappended;
+
+    public event EventHandler ModifiedXData;
+
+    public event EventHandler ModifyUndone;
+
+    // Events of what the stand-in doesn't do to an object: cancel its changes, deep clone it, reappend it by a redo,
+    // modify an object it owns, delete it from memory.
+
+    public event EventHandler Cancelled;
+
+    public event ObjectEventHandler Copied;
+
+    public event EventHandler Reappended;
+
+    public event ObjectEventHandler SubObjectModified;
+
+    public event EventHandler Goodbye;
 
     public ObjectId ObjectId
     {
@@ -89,6 +107,47 @@ namespace Teigha.DatabaseServices
     public GraphicsInterface.Drawable Drawable
     {
       get { return this; }
+    }
+
+    // The extended data (the typed values of each application after its (1001, name)): a copy of what was set last.
+    public ResultBuffer XData
+    {
+      get { return xData == null ? null : new ResultBuffer(xData.AsArray()); }
+      set
+      {
+        xData = value == null ? null : new ResultBuffer(value.AsArray());
+        ModifiedXData?.Invoke(this, EventArgs.Empty);
+      }
+    }
+
+    // No reactor can be attached to the stand-in's objects.
+    public List<RXObject> GetTransientReactors()
+    {
+      return new List<RXObject>();
+    }
+
+    // The object's ActiveX object: the stand-in serves no ActiveX.
+    public object AcadObject
+    {
+      get { throw new Runtime.Exception(ErrorStatus.NotApplicable); }
+    }
+
+    public static DBObject FromAcadObject(object acadObject)
+    {
+      throw new Runtime.Exception(ErrorStatus.NotApplicable);
+    }
+
+    // Puts the field in the object's field dictionary (ACAD_FIELD in its extension dictionary) under TEXT.
+    public ObjectId SetField(Field field)
+    {
+      AssertWriteEnabled();
+      CreateExtensionDictionary();
+      DBDictionary extension = (DBDictionary)extensionDictionary.Target;
+      DBDictionary fields = extension.Contains("ACAD_FIELD") ? (DBDictionary)extension.GetAt("ACAD_FIELD").Target :
+        null;
+      if (fields == null)
+        extension.Writing(() => extension.SetAt("ACAD_FIELD", fields = new DBDictionary()));
+      return fields.Writing(() => fields.SetAt("TEXT", field));
     }
 
     public void CreateExtensionDictionary()
@@ -159,6 +218,7 @@ namespace Teigha.DatabaseServices
       filer.WriteSoftPointerId(ownerId);
       filer.WriteHardOwnershipId(extensionDictionary);
       filer.WriteBoolean(erased);
+      ResultBuffer.DwgOut(filer, xData);
     }
 
     public virtual ErrorStatus DwgInFields(DwgFiler filer)
@@ -166,6 +226,7 @@ namespace Teigha.DatabaseServices
       ownerId = filer.ReadSoftPointerId();
       extensionDictionary = filer.ReadHardOwnershipId();
       erased = filer.ReadBoolean();
+      xData = ResultBuffer.DwgIn(filer);
       return ErrorStatus.OK;
     }
 
@@ -204,6 +265,7 @@ namespace Teigha.DatabaseServices
     internal void Restore(List<string> image)
     {
       DwgInFields(new PlainFiler(FilerType.UndoFiler, database, image));
+      ModifyUndone?.Invoke(this, EventArgs.Empty);
     }
 
     // Called once the object is in its database (it has its handle and owner): where the object adds the objects

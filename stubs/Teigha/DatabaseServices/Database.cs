@@ -281,6 +281,19 @@ namespace Teigha.DatabaseServices
       set { SetVariable("CMLSTYLE", value); }
     }
 
+    public ObjectContextManager ObjectContextManager { get; } = new ObjectContextManager();
+
+    // The current annotation scale, of the scale list (ObjectContextManager).
+    public AnnotationScale Cannoscale
+    {
+      get
+      {
+        ObjectContextCollection scales = ObjectContextManager.GetContextCollection(AnnotationScale.Collection);
+        return (AnnotationScale)scales.GetContext(GetVariable<string>("CANNOSCALE") ?? "");
+      }
+      set { SetVariable("CANNOSCALE", value.Name); }
+    }
+
     // The current material; none in the stand-in's drawings, which have no materials yet.
     public ObjectId Cmaterial
     {
@@ -525,6 +538,7 @@ namespace Teigha.DatabaseServices
       variables["TEXTSTYLE"] = textStyles["Standard"];
       variables["DIMSTYLE"] = dimStyles["Standard"];
       variables["CMLSTYLE"] = standardMlineStyle.ObjectId;
+      variables["CANNOSCALE"] = "1:1";
 
       foreach (DBObject obj in objects.Values)
         obj.Close();

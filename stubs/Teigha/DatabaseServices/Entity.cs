@@ -3,6 +3,7 @@
 // entities share (layer, color, linetype, line weight, visibility); an entity added to a database without a layer
 // takes the database's current ones (SetDatabaseDefaults). Its geometry is its kind's: a kind overrides
 // GeometricExtents and TransformBy where its geometry makes them simple, else they throw eNotApplicable.
+using System.Collections.Generic;
 using Teigha.Colors;
 using Teigha.Geometry;
 using Teigha.Runtime;
@@ -17,6 +18,9 @@ namespace Teigha.DatabaseServices
     private double linetypeScale = 1;
     private LineWeight lineWeight = LineWeight.ByLayer;
     private bool visible = true;
+    private AnnotativeStates annotative = AnnotativeStates.False;
+    // The names of the annotation scales the entity is drawn at, where it is annotative.
+    private List<string> scales = new List<string>();
 
     // The database whose tables give names to ids: the entity's, else the working one.
     private Database NamingDatabase
@@ -94,6 +98,25 @@ namespace Teigha.DatabaseServices
     {
       get { return visible; }
       set { visible = value; }
+    }
+
+    // An entity made annotative is drawn at the current annotation scale of its database.
+    public AnnotativeStates Annotative
+    {
+      get { return annotative; }
+      set
+      {
+        annotative = value;
+        scales.Clear();
+        AnnotationScale current = NamingDatabase.Cannoscale;
+        if (value == AnnotativeStates.True && current != null)
+          scales.Add(current.Name);
+      }
+    }
+
+    public bool HasContext(ObjectContext context)
+    {
+      return context is AnnotationScale && scales.Contains(context.Name);
     }
 
     public ObjectId BlockId
@@ -184,6 +207,10 @@ namespace Teigha.DatabaseServices
       filer.WriteDouble(linetypeScale);
       filer.WriteInt32((int)lineWeight);
       filer.WriteBoolean(visible);
+      filer.WriteInt32((int)annotative);
+      filer.WriteInt32(scales.Count);
+      foreach (string scale in scales)
+        filer.WriteString(scale);
     }
 
     public override ErrorStatus DwgInFields(DwgFiler filer)
@@ -195,6 +222,10 @@ namespace Teigha.DatabaseServices
       linetypeScale = filer.ReadDouble();
       lineWeight = (LineWeight)filer.ReadInt32();
       visible = filer.ReadBoolean();
+      annotative = (AnnotativeStates)filer.ReadInt32();
+      scales = new List<string>();
+      for (int count = filer.ReadInt32(); count > 0; count--)
+        scales.Add(filer.ReadString());
       return ErrorStatus.OK;
     }
   }

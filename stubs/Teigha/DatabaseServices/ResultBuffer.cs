@@ -82,6 +82,26 @@ namespace Teigha.DatabaseServices
     {
       return "(" + string.Concat(values) + ")";
     }
+
+    // Files the buffer, or its absence.
+    internal static void DwgOut(DwgFiler filer, ResultBuffer buffer)
+    {
+      filer.WriteInt32(buffer == null ? -1 : buffer.values.Count);
+      if (buffer != null)
+        foreach (TypedValue value in buffer.values)
+          value.DwgOut(filer);
+    }
+
+    internal static ResultBuffer DwgIn(DwgFiler filer)
+    {
+      int count = filer.ReadInt32();
+      if (count < 0)
+        return null;
+      ResultBuffer buffer = new ResultBuffer();
+      for (; count > 0; count--)
+        buffer.values.Add(TypedValue.DwgIn(filer));
+      return buffer;
+    }
   }
 
   public class ResultBufferEnumerator : IEnumerator

@@ -14,5 +14,15 @@ namespace Teigha.Runtime
     {
       throw new Exception(ErrorStatus.NotApplicable);
     }
+
+    public RXClass GetRXClass()
+    {
+      return RXClass.Of(GetType());
+    }
+
+    public static RXClass GetClass(System.Type type)
+    {
+      return RXClass.Of(type);
+    }
   }
 }

@@ -7,6 +7,8 @@ namespace Teigha.Runtime
   public static class SystemObjects
   {
     public static DynamicLinker DynamicLinker { get; } = new DynamicLinker();
+
+    public static Dictionary ClassDictionary { get; } = RXClass.Classes();
   }
 
   public class DynamicLinker : RXObject
