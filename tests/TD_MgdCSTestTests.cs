@@ -45,6 +45,7 @@ namespace Tests
         [InlineData("Interval_Periodical_Test")]
         [InlineData("PointTest")]
         [InlineData("LineSegmentTest")]
+        [InlineData("GeLinear3dIntersectTest")]
         public void GeometryTestSucceeds(string testName)
         {
             string log = DoIt(testName);

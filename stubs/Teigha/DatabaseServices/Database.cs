@@ -283,6 +283,11 @@ namespace Teigha.DatabaseServices
 
     public ObjectContextManager ObjectContextManager { get; } = new ObjectContextManager();
 
+    // The layer filters, kept with the database in memory.
+    public LayerManager.LayerFilterTree LayerFilters { get; set; } = LayerManager.LayerFilterTree.Default();
+
+    public LayerStateManager LayerStateManager { get; } = new LayerStateManager();
+
     // The current annotation scale, of the scale list (ObjectContextManager).
     public AnnotationScale Cannoscale
     {
@@ -400,6 +405,13 @@ namespace Teigha.DatabaseServices
     {
       TryGetObjectId(objHandle, out ObjectId id);
       return id;
+    }
+
+    // Inserting another database's drawing as a block clones its objects across databases, which the stand-in doesn't
+    // do yet.
+    public ObjectId Insert(string blockName, Database dataBase, bool preserveSourceDatabase)
+    {
+      throw new Runtime.Exception(Runtime.ErrorStatus.NotApplicable);
     }
 
     public void SaveAs(string fileName, DwgVersion version)

@@ -7,5 +7,8 @@ namespace Teigha.DatabaseServices
     public static HostApplicationServices Current { get; set; }
 
     public static Database WorkingDatabase { get; set; }
+
+    // Whether text outlines are filled (the host's setting TEXTFILL).
+    public bool TEXTFILL { get; set; } = true;
   }
 }

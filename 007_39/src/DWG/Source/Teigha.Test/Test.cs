@@ -299,44 +299,44 @@ namespace TD_MgdTest
           {
             PlotSettings ps = lay;
             PlotSettingsValidator psv = PlotSettingsValidator.Current;
-            psv.SetStdScaleType(ps, Teigha.DatabaseServices.StdScaleType.Scale1To128Inch);
+            psv.SetStdScaleType(ps, Teigha.DatabaseServices.StdScaleType.StdScale1To128InchIs1ft);
           }
           trans.Commit();
         }
 
         int i = lm.LayoutCount;
         // For autotests
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale1To128Inch, "QUALENIX_Layout1To128Inch");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale1To64Inch, "QUALENIX_Layout1To64Inch");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale1To32Inch, "QUALENIX_Layout1To32Inch");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale1To16Inch, "QUALENIX_Layout1To16Inch");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale3To32Inch, "QUALENIX_Layout3To32Inch");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale1To8Inch, "QUALENIX_Layout1To8Inch");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale3To16Inch, "QUALENIX_Layout3To16Inch");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale1To4Inch, "QUALENIX_Layout1To4Inch");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale3To8Inch, "QUALENIX_Layout3To8Inch");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale1To2Inch, "QUALENIX_Layout1To2Inch");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale3To4Inch, "QUALENIX_Layout3To4Inch");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale1To1Inch, "QUALENIX_Layout1To1Inch");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale3TO1Inch, "QUALENIX_Layout3To1Inch");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale6TO1Inch, "QUALENIX_Layout6To1Inch");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale1To1Ft, "QUALENIX_Layout1To1Ft");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale1To1, "QUALENIX_Layout1To1");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale1To2, "QUALENIX_Layout1To2");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale1To4, "QUALENIX_Layout1To4");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale1To8, "QUALENIX_Layout1To8");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale1To10, "QUALENIX_Layout1To10");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale1To16, "QUALENIX_Layout1To16");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale1To20, "QUALENIX_Layout1To20");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale1To30, "QUALENIX_Layout1To30");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale1To40, "QUALENIX_Layout1To40");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale1To50, "QUALENIX_Layout1To50");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale1To100, "QUALENIX_Layout1To100");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale2To1, "QUALENIX_Layout2To1");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale4To1, "QUALENIX_Layout4To1");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale8To1, "QUALENIX_Layout8To1");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale10To1, "QUALENIX_Layout10To1");
-        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.Scale100To1, "QUALENIX_Layout100To1");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale1To128InchIs1ft, "QUALENIX_Layout1To128Inch");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale1To64InchIs1ft, "QUALENIX_Layout1To64Inch");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale1To32InchIs1ft, "QUALENIX_Layout1To32Inch");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale1To16InchIs1ft, "QUALENIX_Layout1To16Inch");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale3To32InchIs1ft, "QUALENIX_Layout3To32Inch");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale1To8InchIs1ft, "QUALENIX_Layout1To8Inch");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale3To16InchIs1ft, "QUALENIX_Layout3To16Inch");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale1To4InchIs1ft, "QUALENIX_Layout1To4Inch");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale3To8InchIs1ft, "QUALENIX_Layout3To8Inch");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale1To2InchIs1ft, "QUALENIX_Layout1To2Inch");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale3To4InchIs1ft, "QUALENIX_Layout3To4Inch");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale1InchIs1ft, "QUALENIX_Layout1To1Inch");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale3InchIs1ft, "QUALENIX_Layout3To1Inch");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale6InchIs1ft, "QUALENIX_Layout6To1Inch");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale1ftIs1ft, "QUALENIX_Layout1To1Ft");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale1To1, "QUALENIX_Layout1To1");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale1To2, "QUALENIX_Layout1To2");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale1To4, "QUALENIX_Layout1To4");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale1To8, "QUALENIX_Layout1To8");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale1To10, "QUALENIX_Layout1To10");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale1To16, "QUALENIX_Layout1To16");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale1To20, "QUALENIX_Layout1To20");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale1To30, "QUALENIX_Layout1To30");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale1To40, "QUALENIX_Layout1To40");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale1To50, "QUALENIX_Layout1To50");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale1To100, "QUALENIX_Layout1To100");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale2To1, "QUALENIX_Layout2To1");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale4To1, "QUALENIX_Layout4To1");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale8To1, "QUALENIX_Layout8To1");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale10To1, "QUALENIX_Layout10To1");
+        AddLayout(lm, database, Teigha.DatabaseServices.StdScaleType.StdScale100To1, "QUALENIX_Layout100To1");
 
         SaveAs(database, string.Format("PlotSettingsTest_"));
       }
