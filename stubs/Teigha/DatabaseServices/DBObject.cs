@@ -26,6 +26,8 @@ namespace Teigha.DatabaseServices
     private bool erased;
     private ObjectId extensionDictionary;
     private ResultBuffer xData;
+    // The objects told of the object's changes (a dimension's association), kept with it.
+    private List<ObjectId> persistentReactors = new List<ObjectId>();
 
     public event ObjectErasedEventHandler Erased;
 
@@ -120,7 +122,18 @@ namespace Teigha.DatabaseServices
       }
     }
 
-    // No reactor can be attached to the stand-in's objects.
+    public void AddPersistentReactor(ObjectId newReactor)
+    {
+      if (!persistentReactors.Contains(newReactor))
+        persistentReactors.Add(newReactor);
+    }
+
+    internal void RemovePersistentReactor(ObjectId reactor)
+    {
+      persistentReactors.Remove(reactor);
+    }
+
+    // No transient reactor can be attached to the stand-in's objects.
     public List<RXObject> GetTransientReactors()
     {
       return new List<RXObject>();
@@ -219,6 +232,9 @@ namespace Teigha.DatabaseServices
       filer.WriteHardOwnershipId(extensionDictionary);
       filer.WriteBoolean(erased);
       ResultBuffer.DwgOut(filer, xData);
+      filer.WriteInt32(persistentReactors.Count);
+      foreach (ObjectId reactor in persistentReactors)
+        filer.WriteSoftPointerId(reactor);
     }
 
     public virtual ErrorStatus DwgInFields(DwgFiler filer)
@@ -227,6 +243,9 @@ namespace Teigha.DatabaseServices
       extensionDictionary = filer.ReadHardOwnershipId();
       erased = filer.ReadBoolean();
       xData = ResultBuffer.DwgIn(filer);
+      persistentReactors = new List<ObjectId>();
+      for (int count = filer.ReadInt32(); count > 0; count--)
+        persistentReactors.Add(filer.ReadSoftPointerId());
       return ErrorStatus.OK;
     }
 

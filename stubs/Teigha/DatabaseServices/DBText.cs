@@ -98,6 +98,14 @@ namespace Teigha.DatabaseServices
       get { return horizontalMode == TextHorizontalMode.TextLeft && verticalMode == TextVerticalMode.TextBase; }
     }
 
+    // Text of the default alignment stands at its position; placing other text at its alignment point needs its
+    // width, which needs the style's font.
+    public void AdjustAlignment(Database alignmentDatabase)
+    {
+      if (!IsDefaultAlignment)
+        throw new Runtime.Exception(ErrorStatus.NotApplicable);
+    }
+
     internal override void OnAddedToDatabase()
     {
       base.OnAddedToDatabase();

@@ -158,8 +158,8 @@ namespace TD_MgdTest
             xstart.Point = lineDim.StartPoint;
             Assert(lineDim.StartPoint == xstart.Point);
 
-            xstart.OsnapType = ObjectSnapModes.ModeStart;
-            Assert(ObjectSnapModes.ModeStart == xstart.OsnapType);
+            xstart.OsnapType = ObjectSnapModes.ModeStartpoint;
+            Assert(ObjectSnapModes.ModeStartpoint == xstart.OsnapType);
 
             xstart.NearPointParam = 0.0;
             Assert(0.0 == xstart.NearPointParam);
