@@ -386,6 +386,21 @@ namespace Teigha.DatabaseServices
       }
     }
 
+    // The grips are the vertices; the polyline gives no osnap modes or geometry ids of them.
+    public void GetGripPoints(Point3dCollection gripPoints, IntegerCollection snapModes, IntegerCollection geometryIds)
+    {
+      for (int i = 0; i < NumberOfVertices; i++)
+        gripPoints.Add(GetPoint3dAt(i));
+    }
+
+    // Moves the vertices of the grips given by the offset, in the polyline's plane.
+    public void MoveGripPointsAt(IntegerCollection indices, Vector3d offset)
+    {
+      Vector3d inPlane = offset.TransformBy(Ecs.Inverse());
+      foreach (int index in indices)
+        SetPointAt(index, GetPoint2dAt(index) + new Vector2d(inPlane.X, inPlane.Y));
+    }
+
     internal override void Draw(GraphicsInterface.Geometry geometry)
     {
       geometry.Polyline(this, 0, Closed ? NumberOfVertices : NumberOfVertices - 1);
