@@ -39,6 +39,59 @@ namespace Teigha.DatabaseServices
       get { return !layoutId.IsNull; }
     }
 
+    // A block of a name beginning with * that is no layout's (*U1, *D2, ...).
+    public bool IsAnonymous
+    {
+      get { return Name.StartsWith("*") && !IsLayout; }
+    }
+
+    // The stand-in's blocks have no parameters or actions: none is dynamic.
+    public bool IsDynamicBlock
+    {
+      get { return false; }
+    }
+
+    // The table of the order its entities are drawn in, where the block has one; the stand-in's draw in the order
+    // they were appended, so none has.
+    public ObjectId DrawOrderTableId
+    {
+      get { return ObjectId.Null; }
+    }
+
+    // The block references of the database that insert this block directly, not erased (the stand-in follows no
+    // nested inserts).
+    public ObjectIdCollection GetBlockReferenceIds(bool directOnly, bool forceValidity)
+    {
+      return References(false);
+    }
+
+    public ObjectIdCollection GetErasedBlockReferenceIds()
+    {
+      return References(true);
+    }
+
+    private ObjectIdCollection References(bool erased)
+    {
+      ObjectIdCollection ids = new ObjectIdCollection();
+      foreach (DBObject obj in database.Objects())
+        if (obj is BlockReference reference && reference.BlockTableRecord == ObjectId && reference.IsErased == erased)
+          ids.Add(reference.ObjectId);
+      return ids;
+    }
+
+    // Takes the entities out of the blocks that own them into this one.
+    public void AssumeOwnershipOf(ObjectIdCollection entitiesToMove)
+    {
+      AssertWriteEnabled();
+      foreach (ObjectId id in entitiesToMove)
+      {
+        Entity entity = (Entity)id.Resolve();
+        (entity.OwnerId.Target as BlockTableRecord)?.entities.Remove(entity);
+        entity.ownerId = ObjectId;
+        entities.Add(entity);
+      }
+    }
+
     public ObjectId AppendEntity(Entity entity)
     {
       AssertWriteEnabled();

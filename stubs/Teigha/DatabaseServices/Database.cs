@@ -275,6 +275,12 @@ namespace Teigha.DatabaseServices
       set { SetVariable("DIMSTYLE", value); }
     }
 
+    // A copy of the current dimension style, in no database.
+    public DimStyleTableRecord GetDimstyleData()
+    {
+      return (DimStyleTableRecord)Dimstyle.Resolve().Clone();
+    }
+
     public ObjectId CmlstyleID
     {
       get { return GetVariable<ObjectId>("CMLSTYLE"); }
