@@ -108,7 +108,7 @@ namespace Teigha.DatabaseServices
       {
         annotative = value;
         scales.Clear();
-        AnnotationScale current = NamingDatabase.Cannoscale;
+        AnnotationScale current = NamingDatabase?.Cannoscale;
         if (value == AnnotativeStates.True && current != null)
           scales.Add(current.Name);
       }

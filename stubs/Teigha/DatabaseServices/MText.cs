@@ -246,10 +246,16 @@ namespace Teigha.DatabaseServices
       set { lineSpacingFactor = value; }
     }
 
+    // Text of no height has no factor to a distance (eInvalidInput).
     public double LineSpaceDistance
     {
       get { return lineSpacingFactor * textHeight * 5 / 3; }
-      set { lineSpacingFactor = value / (textHeight * 5 / 3); }
+      set
+      {
+        if (textHeight == 0)
+          throw new Runtime.Exception(ErrorStatus.InvalidInput);
+        lineSpacingFactor = value / (textHeight * 5 / 3);
+      }
     }
 
     public bool BackgroundFill
