@@ -4,7 +4,8 @@ using Teigha.Geometry;
 
 namespace TD_MgdTest
 {
-  // What the TestRegression pieces use of TestModelers and nothing defined (TestRegression.Extrude_for_Curve_8138).
+  // What the TestRegression pieces and the pieces of Test use of TestModelers and nothing defined
+  // (TestRegression.Extrude_for_Curve_8138; the modeler and grip point tests).
   partial class TestModelers : TestCore
   {
     // Extrudes the curve along the direction into a surface of that color, appended to the block in the transaction.
@@ -18,6 +19,14 @@ namespace TD_MgdTest
       block.AppendEntity(surface);
       tr.AddNewlyCreatedDBObject(surface, true);
       return surface;
+    }
+
+    // Logs each point of the collection.
+    internal static void printPoint3dCollection(Point3dCollection points)
+    {
+      int i = 0;
+      foreach (Point3d point in points)
+        WriteLine("Point3d {0} = {1}", i++, point);
     }
   }
 }

@@ -1,6 +1,11 @@
-// Stand-in for Teigha.DatabaseServices.BlockReference of the Teigha .NET engine (TD_Mgd): an insert of a block
-// definition at a position. The stand-in's blocks are all static (it keeps no dynamic block data), so a reference's
-// dynamic block is its own block and it has nothing to convert.
+// Stand-in for Teigha.DatabaseServices.BlockReference, AttributeCollection, DynamicBlockReferenceProperty and
+// DynamicBlockReferencePropertyCollection of the Teigha .NET engine (TD_Mgd): an insert of a block definition at its
+// position, drawn as the block's entities moved from the block's origin to that position; its attribute collection
+// is empty (nothing appends attributes to it yet). The stand-in's blocks have no parameters or actions, so no
+// reference is of a dynamic block: it has no dynamic properties, its dynamic block is its block, and it has nothing to
+// convert to a static block (ConvertToStaticBlock throws eNotApplicable).
+using System.Collections;
+using System.Collections.Generic;
 using Teigha.Geometry;
 using Teigha.Runtime;
 
@@ -33,10 +38,14 @@ namespace Teigha.DatabaseServices
       set { blockTableRecord = value; }
     }
 
-    // The name of the block it inserts.
     public string Name
     {
       get { return blockTableRecord.Target is SymbolTableRecord block ? block.Name : ""; }
+    }
+
+    public AttributeCollection AttributeCollection
+    {
+      get { return new AttributeCollection(); }
     }
 
     public bool IsDynamicBlock
@@ -49,9 +58,23 @@ namespace Teigha.DatabaseServices
       get { return blockTableRecord; }
     }
 
+    public DynamicBlockReferencePropertyCollection DynamicBlockReferencePropertyCollection
+    {
+      get { return new DynamicBlockReferencePropertyCollection(); }
+    }
+
     public void ConvertToStaticBlock(string newBlockName)
     {
       throw new Exception(ErrorStatus.NotApplicable);
+    }
+
+    internal override void Draw(GraphicsInterface.Geometry geometry)
+    {
+      BlockTableRecord block = (BlockTableRecord)blockTableRecord.Target;
+      geometry.PushModelTransform(Matrix3d.Displacement(position - block.Origin));
+      foreach (ObjectId id in block)
+        geometry.Draw(id.Target);
+      geometry.PopModelTransform();
     }
 
     public override void DwgOutFields(DwgFiler filer)
@@ -67,6 +90,51 @@ namespace Teigha.DatabaseServices
       position = filer.ReadPoint3d();
       blockTableRecord = filer.ReadHardPointerId();
       return ErrorStatus.OK;
+    }
+  }
+
+  // The ids of a reference's attributes; the stand-in appends none.
+  public class AttributeCollection : RXObject, IEnumerable
+  {
+    private readonly List<ObjectId> ids = new List<ObjectId>();
+
+    internal AttributeCollection()
+    {
+    }
+
+    public IEnumerator GetEnumerator()
+    {
+      return ids.GetEnumerator();
+    }
+  }
+
+  public class DynamicBlockReferenceProperty
+  {
+    internal DynamicBlockReferenceProperty()
+    {
+    }
+
+    public string PropertyName { get; }
+
+    public object Value { get; }
+
+    public object[] GetAllowedValues()
+    {
+      return new object[0];
+    }
+  }
+
+  public class DynamicBlockReferencePropertyCollection : RXObject, IEnumerable
+  {
+    private readonly List<DynamicBlockReferenceProperty> properties = new List<DynamicBlockReferenceProperty>();
+
+    internal DynamicBlockReferencePropertyCollection()
+    {
+    }
+
+    public IEnumerator GetEnumerator()
+    {
+      return properties.GetEnumerator();
     }
   }
 }

@@ -29,6 +29,8 @@ namespace Teigha.DatabaseServices
     private bool erased;
     private ObjectId extensionDictionary;
     private List<TypedValue> xData = new List<TypedValue>();
+    // The objects told of the object's changes (a dimension's association), kept with it.
+    private List<ObjectId> persistentReactors = new List<ObjectId>();
 
     public event ObjectErasedEventHandler Erased;
 
@@ -39,6 +41,23 @@ namespace Teigha.DatabaseServices
     public event ObjectClosedEventHandler ObjectClosed;
 
     public event EventHandler Unappended;
+
+    public event EventHandler ModifiedXData;
+
+    public event EventHandler ModifyUndone;
+
+    // Events of what the stand-in doesn't do to an object: cancel its changes, deep clone it, reappend it by a redo,
+    // modify an object it owns, delete it from memory.
+
+    public event EventHandler Cancelled;
+
+    public event ObjectEventHandler Copied;
+
+    public event EventHandler Reappended;
+
+    public event ObjectEventHandler SubObjectModified;
+
+    public event EventHandler Goodbye;
 
     public ObjectId ObjectId
     {
@@ -105,13 +124,14 @@ namespace Teigha.DatabaseServices
       set
       {
         List<List<TypedValue>> applications = Applications(xData);
-        foreach (List<TypedValue> application in Applications(value ?? new ResultBuffer()))
+        foreach (List<TypedValue> application in Applications((value ?? new ResultBuffer()).AsArray()))
         {
           applications.RemoveAll(a => SameName(a, (string)application[0].Value));
           if (application.Count > 1)
             applications.Add(application);
         }
         xData = applications.SelectMany(a => a).ToList();
+        ModifiedXData?.Invoke(this, EventArgs.Empty);
       }
     }
 
@@ -139,6 +159,47 @@ namespace Teigha.DatabaseServices
         applications[applications.Count - 1].Add(value);
       }
       return applications;
+    }
+
+    public void AddPersistentReactor(ObjectId newReactor)
+    {
+      if (!persistentReactors.Contains(newReactor))
+        persistentReactors.Add(newReactor);
+    }
+
+    internal void RemovePersistentReactor(ObjectId reactor)
+    {
+      persistentReactors.Remove(reactor);
+    }
+
+    // No transient reactor can be attached to the stand-in's objects.
+    public List<RXObject> GetTransientReactors()
+    {
+      return new List<RXObject>();
+    }
+
+    // The object's ActiveX object: the stand-in serves no ActiveX.
+    public object AcadObject
+    {
+      get { throw new Runtime.Exception(ErrorStatus.NotApplicable); }
+    }
+
+    public static DBObject FromAcadObject(object acadObject)
+    {
+      throw new Runtime.Exception(ErrorStatus.NotApplicable);
+    }
+
+    // Puts the field in the object's field dictionary (ACAD_FIELD in its extension dictionary) under TEXT.
+    public ObjectId SetField(Field field)
+    {
+      AssertWriteEnabled();
+      CreateExtensionDictionary();
+      DBDictionary extension = (DBDictionary)extensionDictionary.Target;
+      DBDictionary fields = extension.Contains("ACAD_FIELD") ? (DBDictionary)extension.GetAt("ACAD_FIELD").Target :
+        null;
+      if (fields == null)
+        extension.Writing(() => extension.SetAt("ACAD_FIELD", fields = new DBDictionary()));
+      return fields.Writing(() => fields.SetAt("TEXT", field));
     }
 
     public void CreateExtensionDictionary()
@@ -198,14 +259,21 @@ namespace Teigha.DatabaseServices
       return DwgInFields(filer);
     }
 
+    // Writes the object's fields to a DXF filer, as DxfFields gives them their group codes.
+    public void DxfOut(DxfFiler filer)
+    {
+      DwgOutFields(new DxfFields(filer));
+    }
+
     public virtual void DwgOutFields(DwgFiler filer)
     {
       filer.WriteSoftPointerId(ownerId);
       filer.WriteHardOwnershipId(extensionDictionary);
       filer.WriteBoolean(erased);
-      filer.WriteInt32(xData.Count);
-      foreach (TypedValue value in xData)
-        value.WriteTo(filer);
+      ResultBuffer.DwgOut(filer, XData);
+      filer.WriteInt32(persistentReactors.Count);
+      foreach (ObjectId reactor in persistentReactors)
+        filer.WriteSoftPointerId(reactor);
     }
 
     public virtual ErrorStatus DwgInFields(DwgFiler filer)
@@ -213,9 +281,10 @@ namespace Teigha.DatabaseServices
       ownerId = filer.ReadSoftPointerId();
       extensionDictionary = filer.ReadHardOwnershipId();
       erased = filer.ReadBoolean();
-      xData = new List<TypedValue>();
-      for (int count = filer.ReadInt32(); xData.Count < count;)
-        xData.Add(TypedValue.ReadFrom(filer));
+      xData = new List<TypedValue>(ResultBuffer.DwgIn(filer)?.AsArray() ?? new TypedValue[0]);
+      persistentReactors = new List<ObjectId>();
+      for (int count = filer.ReadInt32(); count > 0; count--)
+        persistentReactors.Add(filer.ReadSoftPointerId());
       return ErrorStatus.OK;
     }
 
@@ -254,6 +323,7 @@ namespace Teigha.DatabaseServices
     internal void Restore(List<string> image)
     {
       DwgInFields(new PlainFiler(FilerType.UndoFiler, database, image));
+      ModifyUndone?.Invoke(this, EventArgs.Empty);
     }
 
     // Called once the object is in its database (it has its handle and owner): where the object adds the objects

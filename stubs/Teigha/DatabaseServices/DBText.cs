@@ -98,6 +98,14 @@ namespace Teigha.DatabaseServices
       get { return horizontalMode == TextHorizontalMode.TextLeft && verticalMode == TextVerticalMode.TextBase; }
     }
 
+    // Text of the default alignment stands at its position; placing other text at its alignment point needs its
+    // width, which needs the style's font.
+    public void AdjustAlignment(Database alignmentDatabase)
+    {
+      if (!IsDefaultAlignment)
+        throw new Runtime.Exception(ErrorStatus.NotApplicable);
+    }
+
     internal override void OnAddedToDatabase()
     {
       base.OnAddedToDatabase();
@@ -110,6 +118,13 @@ namespace Teigha.DatabaseServices
       position = position.TransformBy(transform);
       alignmentPoint = alignmentPoint.TransformBy(transform);
       normal = normal.TransformBy(transform).GetNormal();
+    }
+
+    // Along the X axis of its plane (the arbitrary axis rule), turned by its rotation.
+    internal override void Draw(GraphicsInterface.Geometry geometry)
+    {
+      Vector3d direction = (Matrix3d.PlaneToWorld(normal) * Vector3d.XAxis).RotateBy(rotation, normal);
+      geometry.Text(position, normal, direction, height, widthFactor, oblique, textString);
     }
 
     public override void DwgOutFields(DwgFiler filer)

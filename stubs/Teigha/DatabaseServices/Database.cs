@@ -51,13 +51,80 @@ namespace Teigha.DatabaseServices
 
     public event EventHandler DatabaseToBeDestroyed;
 
-#pragma warning disable CS0067 // Insert is not done by the stand-in (see Insert).
+    public event EventHandler Disposed;
+
+    // Deep cloning within the database (DeepCloneObjects).
+
+    public event IdMappingEventHandler BeginDeepClone;
+
+    public event IdMappingEventHandler BeginDeepCloneTranslation;
+
+    public event EventHandler DeepCloneEnded;
+
+    // Events of what the stand-in doesn't do: aborting a save, DXF or deep clone, inserting, wblocking, xrefs, partial
+    // open and proxies.
+
+    public event EventHandler AbortSave;
+
+    public event EventHandler AbortDxfOut;
+
+    public event EventHandler AbortDxfIn;
+
+    public event EventHandler InitialDwgFileOpenComplete;
+
+    public event EventHandler PartialOpenNotice;
+
+    public event ObjectEventHandler ObjectReappended;
+
+    public event ProxyResurrectionCompletedEventHandler ProxyResurrectionCompleted;
+
+    public event EventHandler DeepCloneAborted;
+
     public event BeginInsertEventHandler BeginInsert;
 
-    public event EventHandler InsertEnded;
-#pragma warning restore CS0067
+    public event IdMappingEventHandler InsertMappingAvailable;
 
-    public event EventHandler Disposed;
+    public event EventHandler InsertAborted;
+
+    public event EventHandler InsertEnded;
+
+    public event BeginWblockBlockEventHandler BeginWblockBlock;
+
+    public event BeginWblockEntireDatabaseEventHandler BeginWblockEntireDatabase;
+
+    public event BeginWblockObjectsEventHandler BeginWblockObjects;
+
+    public event BeginWblockSelectedObjectsEventHandler BeginWblockSelectedObjects;
+
+    public event WblockNoticeEventHandler WblockNotice;
+
+    public event IdMappingEventHandler WblockMappingAvailable;
+
+    public event EventHandler WblockAborted;
+
+    public event EventHandler WblockEnded;
+
+    public event XrefBeginOperationEventHandler XrefBeginAttached;
+
+    public event XrefBeginOperationEventHandler XrefBeginOtherAttached;
+
+    public event XrefBeginOperationEventHandler XrefBeginRestore;
+
+    public event EventHandler XrefAttachEnded;
+
+    public event EventHandler XrefRestoreAborted;
+
+    public event EventHandler XrefRestoreEnded;
+
+    public event XrefComandeeredEventHandler XrefComandeered;
+
+    public event XrefPreXrefLockFileEventHandler XrefPreXrefLockFile;
+
+    public event XrefRedirectedEventHandler XrefRedirected;
+
+    public event XrefSubCommandStartEventHandler XrefSubCommandStart;
+
+    public event XrefSubCommandAbortedEventHandler XrefSubCommandAborted;
 
     public Database(bool buildDefaultDrawing, bool noDocument)
     {
@@ -210,10 +277,41 @@ namespace Teigha.DatabaseServices
       set { SetVariable("DIMSTYLE", value); }
     }
 
+    // A copy of the current dimension style, in no database.
+    public DimStyleTableRecord GetDimstyleData()
+    {
+      return (DimStyleTableRecord)Dimstyle.Resolve().Clone();
+    }
+
     public ObjectId CmlstyleID
     {
       get { return GetVariable<ObjectId>("CMLSTYLE"); }
       set { SetVariable("CMLSTYLE", value); }
+    }
+
+    public ObjectContextManager ObjectContextManager { get; } = new ObjectContextManager();
+
+    // The layer filters, kept with the database in memory.
+    public LayerManager.LayerFilterTree LayerFilters { get; set; } = LayerManager.LayerFilterTree.Default();
+
+    public LayerStateManager LayerStateManager { get; } = new LayerStateManager();
+
+    // The current annotation scale, of the scale list (ObjectContextManager).
+    public AnnotationScale Cannoscale
+    {
+      get
+      {
+        ObjectContextCollection scales = ObjectContextManager.GetContextCollection(AnnotationScale.Collection);
+        return (AnnotationScale)scales.GetContext(GetVariable<string>("CANNOSCALE") ?? "");
+      }
+      set { SetVariable("CANNOSCALE", value.Name); }
+    }
+
+    // The current material; none in the stand-in's drawings, which have no materials yet.
+    public ObjectId Cmaterial
+    {
+      get { return GetVariable<ObjectId>("CMATERIAL"); }
+      set { SetVariable("CMATERIAL", value); }
     }
 
     internal SortedDictionary<string, object> Variables
@@ -377,6 +475,7 @@ namespace Teigha.DatabaseServices
       BlockTableRecord owner = id.Resolve() as BlockTableRecord;
       if (owner == null)
         throw new Runtime.Exception(Runtime.ErrorStatus.WrongObjectType);
+      BeginDeepClone?.Invoke(this, new IdMappingEventArgs(mapping));
       foreach (ObjectId original in identifiers)
       {
         Entity entity = original.Resolve() as Entity;
@@ -386,6 +485,8 @@ namespace Teigha.DatabaseServices
         mapping.Add(new IdPair(original, owner.Writing(() => owner.AppendEntity(copy)), true));
         copy.Close();
       }
+      BeginDeepCloneTranslation?.Invoke(this, new IdMappingEventArgs(mapping));
+      DeepCloneEnded?.Invoke(this, EventArgs.Empty);
     }
 
     // Copying objects from one database into another (insert, wblock) is not done by the stand-in.
@@ -494,6 +595,7 @@ namespace Teigha.DatabaseServices
       variables["TEXTSTYLE"] = textStyles["Standard"];
       variables["DIMSTYLE"] = dimStyles["Standard"];
       variables["CMLSTYLE"] = standardMlineStyle.ObjectId;
+      variables["CANNOSCALE"] = "1:1";
 
       foreach (DBObject obj in objects.Values)
         obj.Close();

@@ -1,7 +1,8 @@
 // Stand-in for Teigha.DatabaseServices.DimStyleTable and DimStyleTableRecord of the Teigha .NET engine (TD_Mgd): the
-// dimension styles. A style keeps its name and its arrows: each arrow is a block (Dimblk, Dimblk1, Dimblk2, and the
-// leader's), named by the dimension variables (Dimblks, ...) without the leading underscore of the arrows' blocks;
-// naming an arrow the database has no block for adds that block (the null block is the default arrow, named "").
+// dimension styles. A style keeps its name, its arrows and whether the ends take their own blocks (Dimsah): each arrow
+// is a block (Dimblk for both ends, Dimblk1 and Dimblk2 for each, and the leader's), named by the dimension variables
+// (Dimblks, ...) without the leading underscore of the arrows' blocks; naming an arrow the database has no block for
+// adds that block (the null block is the default arrow, named "").
 namespace Teigha.DatabaseServices
 {
   public sealed class DimStyleTable : SymbolTable
@@ -36,6 +37,8 @@ namespace Teigha.DatabaseServices
       get { return dimblk2; }
       set { dimblk2 = value; }
     }
+
+    public bool Dimsah { get; set; }
 
     public string Dimblks
     {
@@ -89,6 +92,7 @@ namespace Teigha.DatabaseServices
       filer.WriteHardPointerId(dimblk1);
       filer.WriteHardPointerId(dimblk2);
       filer.WriteHardPointerId(dimldrblk);
+      filer.WriteBoolean(Dimsah);
     }
 
     public override Runtime.ErrorStatus DwgInFields(DwgFiler filer)
@@ -98,6 +102,7 @@ namespace Teigha.DatabaseServices
       dimblk1 = filer.ReadHardPointerId();
       dimblk2 = filer.ReadHardPointerId();
       dimldrblk = filer.ReadHardPointerId();
+      Dimsah = filer.ReadBoolean();
       return Runtime.ErrorStatus.OK;
     }
   }

@@ -1,109 +1,46 @@
-// Stand-in for Teigha.DatabaseServices.ResultBuffer, TypedValue and DxfCode of the Teigha .NET engine (TD_Mgd): lists
-// of values each tagged with its DXF group code, as an object's extended data (DBObject.XData) is kept. Two buffers
-// are equal when they hold equal values in the same order.
+// Stand-in for Teigha.DatabaseServices.ResultBuffer and ResultBufferEnumerator of the Teigha .NET engine (TD_Mgd): a
+// list of typed values (extended data, system variables). The engine keeps it as a native chain that several wrappers
+// may share (Create wraps the chain of a wrapper's UnmanagedObject); the stand-in shares the list.
+using System;
 using System.Collections;
 using System.Collections.Generic;
-using Teigha.Geometry;
+using System.Linq;
+using Teigha.Runtime;
 
 namespace Teigha.DatabaseServices
 {
-  public enum DxfCode
+  public sealed class ResultBuffer : RXObject, IEnumerable
   {
-    Bool = 290,
-    BinaryChunk = 310,
-  }
-
-  public struct TypedValue
-  {
-    public TypedValue(int typeCode)
-      : this(typeCode, null)
-    {
-    }
-
-    public TypedValue(int typeCode, object value)
-    {
-      TypeCode = (short)typeCode;
-      Value = value;
-    }
-
-    public short TypeCode { get; }
-
-    public object Value { get; }
-
-    public static bool operator ==(TypedValue a, TypedValue b)
-    {
-      return a.TypeCode == b.TypeCode && Equals(a.Value, b.Value);
-    }
-
-    public static bool operator !=(TypedValue a, TypedValue b)
-    {
-      return !(a == b);
-    }
-
-    public override bool Equals(object obj)
-    {
-      return obj is TypedValue other && this == other;
-    }
-
-    public override int GetHashCode()
-    {
-      return TypeCode ^ (Value == null ? 0 : Value.GetHashCode());
-    }
-
-    public override string ToString()
-    {
-      return "(" + TypeCode + "," + Value + ")";
-    }
-
-    // Extended data as the filer keeps it: the group code, then the value as its kind is filed.
-    internal void WriteTo(DwgFiler filer)
-    {
-      filer.WriteInt16(TypeCode);
-      switch (Value)
-      {
-        case string text: filer.WriteByte(0); filer.WriteString(text); break;
-        case double real: filer.WriteByte(1); filer.WriteDouble(real); break;
-        case short number: filer.WriteByte(2); filer.WriteInt16(number); break;
-        case int number: filer.WriteByte(3); filer.WriteInt32(number); break;
-        case Point3d point: filer.WriteByte(4); filer.WritePoint3d(point); break;
-        case Handle handle: filer.WriteByte(5); filer.WriteHandle(handle); break;
-        case byte[] chunk: filer.WriteByte(6); filer.WriteBinaryChunk(chunk); break;
-        default: throw new Runtime.Exception(Runtime.ErrorStatus.InvalidInput);
-      }
-    }
-
-    internal static TypedValue ReadFrom(DwgFiler filer)
-    {
-      short code = filer.ReadInt16();
-      switch (filer.ReadByte())
-      {
-        case 0: return new TypedValue(code, filer.ReadString());
-        case 1: return new TypedValue(code, filer.ReadDouble());
-        case 2: return new TypedValue(code, filer.ReadInt16());
-        case 3: return new TypedValue(code, filer.ReadInt32());
-        case 4: return new TypedValue(code, filer.ReadPoint3d());
-        case 5: return new TypedValue(code, filer.ReadHandle());
-        default: return new TypedValue(code, filer.ReadBinaryChunk());
-      }
-    }
-  }
-
-  public sealed class ResultBuffer : Runtime.DisposableWrapper, IEnumerable<TypedValue>
-  {
-    private readonly List<TypedValue> values = new List<TypedValue>();
+    private readonly List<TypedValue> values;
 
     public ResultBuffer()
+      : this(new List<TypedValue>())
     {
     }
 
     public ResultBuffer(params TypedValue[] values)
+      : this(new List<TypedValue>(values))
     {
-      this.values.AddRange(values);
     }
 
-    public void Add(TypedValue value)
+    private ResultBuffer(List<TypedValue> values)
     {
-      values.Add(value);
+      this.values = values;
+    }
+
+    // A wrapper of the chain that the wrapper with that UnmanagedObject holds.
+    public static ResultBuffer Create(IntPtr unmanagedPointer, bool autoDelete)
+    {
+      ResultBuffer buffer = FromUnmanagedObject(unmanagedPointer) as ResultBuffer;
+      if (buffer == null)
+        throw new Runtime.Exception(ErrorStatus.InvalidInput);
+      return new ResultBuffer(buffer.values);
+    }
+
+    // Takes a TypedValue.
+    public void Add(object value)
+    {
+      values.Add((TypedValue)value);
     }
 
     public TypedValue[] AsArray()
@@ -111,26 +48,29 @@ namespace Teigha.DatabaseServices
       return values.ToArray();
     }
 
-    public IEnumerator<TypedValue> GetEnumerator()
+    public ResultBufferEnumerator GetEnumerator()
     {
-      return values.GetEnumerator();
+      return new ResultBufferEnumerator(values);
     }
 
     IEnumerator IEnumerable.GetEnumerator()
     {
-      return GetEnumerator();
+      return values.GetEnumerator();
+    }
+
+    public override bool Equals(object obj)
+    {
+      return obj is ResultBuffer other && values.SequenceEqual(other.values);
+    }
+
+    public override int GetHashCode()
+    {
+      return values.Count;
     }
 
     public static bool operator ==(ResultBuffer a, ResultBuffer b)
     {
-      if (ReferenceEquals(a, null) || ReferenceEquals(b, null))
-        return ReferenceEquals(a, b);
-      if (a.values.Count != b.values.Count)
-        return false;
-      for (int i = 0; i < a.values.Count; i++)
-        if (a.values[i] != b.values[i])
-          return false;
-      return true;
+      return ReferenceEquals(a, null) ? ReferenceEquals(b, null) : a.Equals(b);
     }
 
     public static bool operator !=(ResultBuffer a, ResultBuffer b)
@@ -138,14 +78,60 @@ namespace Teigha.DatabaseServices
       return !(a == b);
     }
 
-    public override bool Equals(object obj)
+    public override string ToString()
     {
-      return obj is ResultBuffer other && this == other;
+      return "(" + string.Concat(values) + ")";
     }
 
-    public override int GetHashCode()
+    // Files the buffer, or its absence.
+    internal static void DwgOut(DwgFiler filer, ResultBuffer buffer)
     {
-      return values.Count;
+      filer.WriteInt32(buffer == null ? -1 : buffer.values.Count);
+      if (buffer != null)
+        foreach (TypedValue value in buffer.values)
+          value.DwgOut(filer);
+    }
+
+    internal static ResultBuffer DwgIn(DwgFiler filer)
+    {
+      int count = filer.ReadInt32();
+      if (count < 0)
+        return null;
+      ResultBuffer buffer = new ResultBuffer();
+      for (; count > 0; count--)
+        buffer.values.Add(TypedValue.DwgIn(filer));
+      return buffer;
+    }
+  }
+
+  public class ResultBufferEnumerator : IEnumerator
+  {
+    private readonly List<TypedValue> values;
+    private int index = -1;
+
+    internal ResultBufferEnumerator(List<TypedValue> values)
+    {
+      this.values = values;
+    }
+
+    public TypedValue Current
+    {
+      get { return values[index]; }
+    }
+
+    object IEnumerator.Current
+    {
+      get { return Current; }
+    }
+
+    public bool MoveNext()
+    {
+      return ++index < values.Count;
+    }
+
+    public void Reset()
+    {
+      index = -1;
     }
   }
 }

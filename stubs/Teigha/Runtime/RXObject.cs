@@ -19,5 +19,10 @@ namespace Teigha.Runtime
     {
       throw new Exception(ErrorStatus.NotApplicable);
     }
+
+    public RXClass GetRXClass()
+    {
+      return RXClass.Of(GetType());
+    }
   }
 }
