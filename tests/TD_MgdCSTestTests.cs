@@ -12,7 +12,7 @@ namespace Tests
     public class TD_MgdCSTestTests
     {
         // The test classes that compile so far, in the order Program runs them.
-        static readonly string[] TestClasses = { "TD_MgdTest.Test", "TD_MgdTest.TestGeometry" };
+        static readonly string[] TestClasses = { "TD_MgdTest.Test", "TD_MgdTest.TestExports", "TD_MgdTest.TestGeometry" };
 
         // Runs the named test as Program does: each test class in turn until one runs it. Returns the log.
         static string DoIt(string testName)
@@ -44,6 +44,7 @@ namespace Tests
         [InlineData("PolylineCurve2d_Test")]
         [InlineData("Interval_Periodical_Test")]
         [InlineData("PointTest")]
+        [InlineData("VectorTest")]
         public void GeometryTestSucceeds(string testName)
         {
             string log = DoIt(testName);
@@ -145,6 +146,19 @@ namespace Tests
 
             Assert.Contains("OpenCloseTransaction_10863_Test eBadDwgHeader: ", log);
             Assert.Contains("is no drawing of the Teigha stand-in", log);
+            Assert.Contains("FAILED" + Environment.NewLine + "result = 1", log);
+        }
+
+        // The export engines can't be had: DWFExportTest sets up its export and fails with the stand-in's message.
+        [Fact]
+        public void ExportTestFailsWithTheStandInsMessage()
+        {
+            string output = NewFolder();
+            SetFolders(output, output);
+
+            string log = DoIt("DWFExportTest");
+
+            Assert.Contains("DWFExportTest eNotApplicable: the DWF export needs the export module TD_Dwf7Export", log);
             Assert.Contains("FAILED" + Environment.NewLine + "result = 1", log);
         }
 

@@ -6,6 +6,7 @@ using Teigha.Colors;
 using Teigha.Geometry;
 using Teigha.GraphicsInterface;
 using Teigha.DatabaseServices;
+using Surface = Teigha.DatabaseServices.Surface;
 
 namespace TD_MgdTest
 {

@@ -233,7 +233,7 @@ namespace TD_MgdTest {
         // Set PageData
         DwfPageDataCollection pagedatacollection = new DwfPageDataCollection();
         // First page data
-        Params.Format = DwfFormat.UncompressedBinary;
+        Params.Format = DwfFormat.UNCOMPRESSED_BINARY;
         Params.Version = DwfVersion.Dwf_v60;
         DWFPageData pagedata1 = new DWFPageData();
         pagedata1.Layout = LayoutManager.Current.CurrentLayout;
@@ -264,9 +264,9 @@ namespace TD_MgdTest {
 
         DWFFontResource DwfFontRes = new DWFFontResource();
         DwfFontRes.FileName = @"C:\WINDOWS\Fonts\arial.ttf";
-        DwfFontRes.Request = DwfFtRequest.eCOMMON;
-        DwfFontRes.Privilege = DwfFtPrivilege.ePRINT;
-        DwfFontRes.CharacterCode = DwfFtCharacterCode.eFT_UNICODE;
+        DwfFontRes.Request = DwfFtRequest.Common;
+        DwfFontRes.Privilege = DwfFtPrivilege.PreviewPrint;
+        DwfFontRes.CharacterCode = DwfFtCharacterCode.Unicode;
         DwfFontRes.LogfontName = "ARIAL";
 
         DwfFontResourceCollection Resources = new DwfFontResourceCollection();
@@ -286,7 +286,7 @@ namespace TD_MgdTest {
         TestAux.Assert(!Params.InkedArea);
         TestAux.Assert(Params.BackgroundColor == System.Drawing.Color.FromArgb(0, 240, 240, 240));
         TestAux.Assert(Params.Version == DwfVersion.Dwf_v60);
-        TestAux.Assert(Params.Format == DwfFormat.UncompressedBinary);
+        TestAux.Assert(Params.Format == DwfFormat.UNCOMPRESSED_BINARY);
 
         Params.Publisher = "Teigha®.NET for .dwg files";
         TestAux.Assert(Params.Publisher == "Teigha®.NET for .dwg files");

@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
 
-using Teigha.DatabaseServices.Keywords;
 using Teigha.GraphicsInterface;
 using System.Collections.Generic;
 using System.IO;

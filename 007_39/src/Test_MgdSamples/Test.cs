@@ -6,6 +6,7 @@ using Teigha.Geometry;
 using System.IO;
 using System.Windows.Forms;
 using Teigha.Runtime;
+using Face = Teigha.DatabaseServices.Face;
 
 namespace TD_MgdTest
 {

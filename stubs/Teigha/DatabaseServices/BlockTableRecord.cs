@@ -1,6 +1,10 @@
 // Stand-in for Teigha.DatabaseServices.BlockTableRecord and BlockTableRecordEnumerator of the Teigha .NET engine
 // (TD_Mgd): a block definition, which owns its entities; model space and paper space are blocks too, each with its
-// layout. Enumerating it gives the ids of its entities that are not erased, in the order they were appended.
+// layout. Enumerating it gives the ids of its entities that are not erased, in the order they were appended
+// (IncludingErased: all of them).
+// An external reference (Database.AttachXref) is a block whose drawing is another file, at its path: resolving it
+// reads that drawing (one the stand-in wrote) into a database of its own; unloading lets go of it. The stand-in keeps
+// no BlockBegin and BlockEnd objects (their ids are null) and no preview icons; its blocks are all static.
 using System.Collections.Generic;
 using Teigha.Geometry;
 
@@ -12,9 +16,32 @@ namespace Teigha.DatabaseServices
     public static readonly string PaperSpace = "*Paper_Space";
 
     private readonly List<Entity> entities = new List<Entity>();
+    private readonly bool includingErased;
     private Point3d origin;
     private string comments = "";
     private ObjectId layoutId;
+    private string pathName = "";
+    private UnitsValue units = UnitsValue.Undefined;
+    private BlockScaling blockScaling = BlockScaling.Any;
+    private bool explodable = true;
+    private bool isFromExternalReference;
+    private bool isFromOverlayReference;
+    private bool isUnloaded;
+    // Of an external reference, whether its drawing was found and read, and the database read.
+    private XrefStatus resolution = XrefStatus.Unresolved;
+    private Database xrefDatabase;
+
+    public BlockTableRecord()
+    {
+    }
+
+    // The block seen with its erased entities.
+    private BlockTableRecord(BlockTableRecord block)
+    {
+      entities = block.entities;
+      includingErased = true;
+      Name = block.Name;
+    }
 
     public Point3d Origin
     {
@@ -39,6 +66,127 @@ namespace Teigha.DatabaseServices
       get { return !layoutId.IsNull; }
     }
 
+    public string PathName
+    {
+      get { return pathName; }
+      set { pathName = value; }
+    }
+
+    public UnitsValue Units
+    {
+      get { return units; }
+      set { units = value; }
+    }
+
+    public BlockScaling BlockScaling
+    {
+      get { return blockScaling; }
+      set { blockScaling = value; }
+    }
+
+    public bool Explodable
+    {
+      get { return explodable; }
+      set { explodable = value; }
+    }
+
+    // An anonymous block's name starts with "*" (*U1, *D2, ...); model and paper space are layouts.
+    public bool IsAnonymous
+    {
+      get { return Name.StartsWith("*") && !IsLayout; }
+    }
+
+    public bool IsDynamicBlock
+    {
+      get { return false; }
+    }
+
+    public bool HasAttributeDefinitions
+    {
+      get { return entities.Exists(e => e is AttributeDefinition && !e.IsErased); }
+    }
+
+    public bool HasPreviewIcon
+    {
+      get { return false; }
+    }
+
+    public System.Drawing.Bitmap PreviewIcon
+    {
+      get { return null; }
+    }
+
+    public ObjectId BlockBeginId
+    {
+      get { return ObjectId.Null; }
+    }
+
+    public ObjectId BlockEndId
+    {
+      get { return ObjectId.Null; }
+    }
+
+    public BlockTableRecord IncludingErased
+    {
+      get { return new BlockTableRecord(this); }
+    }
+
+    public bool IsFromExternalReference
+    {
+      get { return isFromExternalReference; }
+    }
+
+    public bool IsFromOverlayReference
+    {
+      get { return isFromOverlayReference; }
+    }
+
+    public bool IsUnloaded
+    {
+      get { return isUnloaded; }
+      set { isUnloaded = value; }
+    }
+
+    public XrefStatus XrefStatus
+    {
+      get { return !isFromExternalReference ? XrefStatus.NotAnXref : isUnloaded ? XrefStatus.Unloaded : resolution; }
+    }
+
+    public Database GetXrefDatabase(bool includeUnresolved)
+    {
+      return xrefDatabase;
+    }
+
+    // Makes the block an external reference to the drawing at its path.
+    internal void MakeXref(bool overlay)
+    {
+      isFromExternalReference = true;
+      isFromOverlayReference = overlay;
+    }
+
+    // Reads the drawing at the path; a missing file leaves the reference unresolved (FileNotFound), a file the
+    // stand-in can't read throws as ReadDwgFile does.
+    internal void ResolveXref()
+    {
+      isUnloaded = false;
+      xrefDatabase = null;
+      if (!System.IO.File.Exists(pathName))
+      {
+        resolution = XrefStatus.FileNotFound;
+        return;
+      }
+      Database drawing = new Database(false, true);
+      drawing.ReadDwgFile(pathName, System.IO.FileShare.Read, false, "");
+      xrefDatabase = drawing;
+      resolution = XrefStatus.Resolved;
+    }
+
+    internal void UnloadXref()
+    {
+      isUnloaded = true;
+      xrefDatabase = null;
+    }
+
     public ObjectId AppendEntity(Entity entity)
     {
       AssertWriteEnabled();
@@ -49,7 +197,7 @@ namespace Teigha.DatabaseServices
 
     public BlockTableRecordEnumerator GetEnumerator()
     {
-      return new BlockTableRecordEnumerator(entities.FindAll(e => !e.IsErased));
+      return new BlockTableRecordEnumerator(entities.FindAll(e => includingErased || !e.IsErased));
     }
 
     IEnumerator<ObjectId> IEnumerable<ObjectId>.GetEnumerator()
@@ -68,6 +216,13 @@ namespace Teigha.DatabaseServices
       filer.WritePoint3d(origin);
       filer.WriteString(comments);
       filer.WriteSoftPointerId(layoutId);
+      filer.WriteString(pathName);
+      filer.WriteInt32((int)units);
+      filer.WriteInt32((int)blockScaling);
+      filer.WriteBoolean(explodable);
+      filer.WriteBoolean(isFromExternalReference);
+      filer.WriteBoolean(isFromOverlayReference);
+      filer.WriteBoolean(isUnloaded);
       filer.WriteInt32(entities.Count);
       foreach (Entity entity in entities)
         filer.WriteHardOwnershipId(entity.ObjectId);
@@ -79,6 +234,13 @@ namespace Teigha.DatabaseServices
       origin = filer.ReadPoint3d();
       comments = filer.ReadString();
       layoutId = filer.ReadSoftPointerId();
+      pathName = filer.ReadString();
+      units = (UnitsValue)filer.ReadInt32();
+      blockScaling = (BlockScaling)filer.ReadInt32();
+      explodable = filer.ReadBoolean();
+      isFromExternalReference = filer.ReadBoolean();
+      isFromOverlayReference = filer.ReadBoolean();
+      isUnloaded = filer.ReadBoolean();
       entities.Clear();
       for (int count = filer.ReadInt32(); count > 0; count--)
         entities.Add((Entity)filer.ReadHardOwnershipId().Target);

@@ -8,6 +8,10 @@
 // or DXF file of the engine's can't be read here (eBadDwgHeader).
 // The database events are raised where the stand-in does what they announce: objects appended, erased, opened for
 // write, modified and unappended; saving, DXF out and in, and a system variable's change.
+// External references are blocks whose drawing is a file the stand-in wrote (AttachXref, UnloadXrefs, ReloadXrefs).
+// Deep cloning copies objects within the database; cloning between databases (WblockCloneObjects, Insert, Wblock)
+// is not done by the stand-in (eNotApplicable). The database's dimension variables (GetDimstyleData) are those of
+// its current dimension style, overridden by the DIM... system variables SetDimstyleData sets.
 using System;
 using System.Collections.Generic;
 using Teigha.Colors;
@@ -353,9 +357,179 @@ namespace Teigha.DatabaseServices
       ReadDwgFile(fileName, System.IO.FileShare.Read, allowCPConversion, password);
     }
 
+    // The stand-in reads a whole drawing at once, partial loading or not.
+    public void ReadDwgFile(string fileName, FileOpenMode mode, bool allowCPConversion, string password, bool partialLoad)
+    {
+      ReadDwgFile(fileName, System.IO.FileShare.Read, allowCPConversion, password);
+    }
+
     // The stand-in reads the whole file at once, so there is no input left to close.
     public void CloseInput(bool closeFile)
     {
+    }
+
+    public string ClassDxfName(Runtime.RXClass rxClass)
+    {
+      return rxClass.DxfName;
+    }
+
+    // Makes a block that is an external reference to the drawing of the file, and reads that drawing.
+    public ObjectId AttachXref(string fileName, string blockName)
+    {
+      BlockTable blocks = (BlockTable)BlockTableId.Resolve();
+      BlockTableRecord block = new BlockTableRecord { Name = blockName, PathName = fileName };
+      block.MakeXref(false);
+      ObjectId id = blocks.Writing(() => blocks.Add(block));
+      block.Close();
+      block.ResolveXref();
+      return id;
+    }
+
+    private static BlockTableRecord Xref(ObjectId id)
+    {
+      if (!(id.Resolve() is BlockTableRecord block) || !block.IsFromExternalReference)
+        throw new Runtime.Exception(Runtime.ErrorStatus.WrongObjectType);
+      return block;
+    }
+
+    public void UnloadXrefs(ObjectIdCollection xrefBlockIds)
+    {
+      foreach (ObjectId id in xrefBlockIds)
+        Xref(id).UnloadXref();
+    }
+
+    public void ReloadXrefs(ObjectIdCollection xrefBlockIds)
+    {
+      foreach (ObjectId id in xrefBlockIds)
+        Xref(id).ResolveXref();
+    }
+
+    // Copies the objects into the owner (a block takes entities, a dictionary objects under their keys), mapping each
+    // to its copy.
+    public void DeepCloneObjects(ObjectIdCollection identifiers, ObjectId id, IdMapping mapping, bool deferXlation)
+    {
+      DBObject owner = id.Resolve();
+      foreach (ObjectId sourceId in identifiers)
+      {
+        DBObject source = sourceId.Resolve();
+        DBObject copy = (DBObject)source.Clone();
+        ObjectId copyId = owner.Writing(() => owner is BlockTableRecord block ? block.AppendEntity((Entity)copy)
+          : ((DBDictionary)owner).SetAt(((DBDictionary)source.OwnerId.Resolve()).NameAt(sourceId), copy));
+        copy.Close();
+        mapping.Add(new IdPair(sourceId, copyId, true));
+      }
+    }
+
+    private static Runtime.Exception NoCloningBetweenDatabases()
+    {
+      return new Runtime.Exception(Runtime.ErrorStatus.NotApplicable,
+        "eNotApplicable: the Teigha stand-in doesn't clone objects from one database into another");
+    }
+
+    public void WblockCloneObjects(ObjectIdCollection identifiers, ObjectId id, IdMapping mapping,
+      DuplicateRecordCloning cloning, bool deferXlation)
+    {
+      throw NoCloningBetweenDatabases();
+    }
+
+    public ObjectId Insert(string sourceBlockName, string destinationBlockName, Database dataBase, bool preserveSourceDatabase)
+    {
+      throw NoCloningBetweenDatabases();
+    }
+
+    public Database Wblock(ObjectIdCollection outObjIds, Geometry.Point3d basePoint)
+    {
+      throw NoCloningBetweenDatabases();
+    }
+
+    // Keeps in the collection only the objects that can go: those no object names by a hard pointer and no system
+    // variable names, other than the records every drawing has (layer 0, the linetypes ByBlock, ByLayer and
+    // Continuous, the blocks of layouts).
+    public void Purge(ObjectIdCollection ids)
+    {
+      HashSet<long> referenced = new HashSet<long>();
+      foreach (DBObject obj in objects.Values)
+        if (!obj.IsErased)
+        {
+          PlainFiler filer = new PlainFiler(FilerType.PurgeFiler, this);
+          obj.DwgOutFields(filer);
+          foreach (string item in filer.Items)
+            if (item.StartsWith("HP ", StringComparison.Ordinal))
+              referenced.Add(Handle.Parse(item.Substring(3)).Value);
+        }
+      foreach (object value in variables.Values)
+        if (value is ObjectId id)
+          referenced.Add(id.Handle.Value);
+      List<ObjectId> kept = new List<ObjectId> { LayerZero, ByBlockLinetype, ByLayerLinetype, ContinuousLinetype };
+      for (int i = ids.Count - 1; i >= 0; i--)
+        if (referenced.Contains(ids[i].Handle.Value) || kept.Contains(ids[i])
+          || (ids[i].Target is BlockTableRecord block && block.IsLayout))
+          ids.RemoveAt(i);
+    }
+
+    // Sets EXTMIN and EXTMAX to the box of model space's entities.
+    public void UpdateExt(bool doBestFit)
+    {
+      BlockTableRecord modelSpace = (BlockTableRecord)((BlockTable)BlockTableId.Resolve())[BlockTableRecord.ModelSpace].Resolve();
+      Extents3d? box = null;
+      foreach (ObjectId id in modelSpace)
+      {
+        Extents3d extents = ((Entity)id.Resolve()).GeometricExtents;
+        Extents3d b = box ?? extents;
+        b.AddExtents(extents);
+        box = b;
+      }
+      if (box == null)
+        return;
+      SetVariable("EXTMIN", box.Value.MinPoint);
+      SetVariable("EXTMAX", box.Value.MaxPoint);
+    }
+
+    // The dimension variables of the current dimension style, with the DIM... system variables over them.
+    public DimStyleTableRecord GetDimstyleData()
+    {
+      DimStyleTableRecord data = new DimStyleTableRecord();
+      if (Dimstyle.Target is DimStyleTableRecord style)
+      {
+        data.Name = style.Name;
+        data.Variables.CopyFrom(style.Variables);
+      }
+      foreach (string name in DimensionVariables.Names)
+        if (variables.TryGetValue(name, out object value))
+          data.Variables.Put(name, value);
+      return data;
+    }
+
+    public void SetDimstyleData(DimStyleTableRecord data)
+    {
+      foreach (KeyValuePair<string, object> value in data.Variables.Set)
+        SetVariable(value.Key, value.Value);
+    }
+
+    // Adds the linetype of that name from a linetype file: a line "*NAME,description" and a line "A,dash,..." (the
+    // lengths of the dashes, gaps negative).
+    public void LoadLineTypeFile(string lineTypeName, string fileName)
+    {
+      string[] lines = System.IO.File.ReadAllLines(fileName);
+      int index = Array.FindIndex(lines, l => l.StartsWith("*" + lineTypeName + ",", StringComparison.OrdinalIgnoreCase));
+      if (index < 0 || index + 1 >= lines.Length)
+        throw new Runtime.Exception(Runtime.ErrorStatus.KeyNotFound);
+      LinetypeTableRecord linetype = new LinetypeTableRecord();
+      linetype.Name = lineTypeName;
+      linetype.AsciiDescription = lines[index].Substring(lineTypeName.Length + 2);
+      string[] dashes = lines[index + 1].Split(',');
+      linetype.NumDashes = dashes.Length - 1;
+      double length = 0;
+      for (int i = 1; i < dashes.Length; i++)
+      {
+        double dash = double.Parse(dashes[i].Trim(), System.Globalization.CultureInfo.InvariantCulture);
+        linetype.SetDashLengthAt(i - 1, dash);
+        length += Math.Abs(dash);
+      }
+      linetype.PatternLength = length;
+      LinetypeTable linetypes = (LinetypeTable)LinetypeTableId.Resolve();
+      linetypes.Writing(() => linetypes.Add(linetype));
+      linetype.Close();
     }
 
     protected override void DeleteUnmanagedObject()

@@ -97,7 +97,7 @@ namespace Teigha.DatabaseServices
 
     // A system variable's value with its kind: a flag, number, text, point, vector, id or color (enumerations are
     // kept as numbers).
-    private static void WriteVariable(DwgFiler filer, object value)
+    internal static void WriteVariable(DwgFiler filer, object value)
     {
       switch (value)
       {
@@ -146,7 +146,7 @@ namespace Teigha.DatabaseServices
       }
     }
 
-    private static object ReadVariable(DwgFiler filer)
+    internal static object ReadVariable(DwgFiler filer)
     {
       switch (filer.ReadString())
       {

@@ -1,6 +1,6 @@
 // Stand-in for Teigha.DatabaseServices.Entity of the Teigha .NET engine (TD_Mgd): the base of the objects that have
 // geometry and stand in a block (model space, paper space or a block definition). It keeps the properties all
-// entities share (layer, color, linetype, line weight, visibility); an entity added to a database without a layer
+// entities share (layer, color, linetype, line weight, visibility, material); an entity added to a database without a layer
 // takes the database's current ones (SetDatabaseDefaults). Its geometry is its kind's: a kind overrides
 // GeometricExtents and TransformBy where its geometry makes them simple, else they throw eNotApplicable.
 using Teigha.Colors;
@@ -17,6 +17,7 @@ namespace Teigha.DatabaseServices
     private double linetypeScale = 1;
     private LineWeight lineWeight = LineWeight.ByLayer;
     private bool visible = true;
+    private ObjectId materialId;
 
     // The database whose tables give names to ids: the entity's, else the working one.
     private Database NamingDatabase
@@ -96,6 +97,12 @@ namespace Teigha.DatabaseServices
       set { visible = value; }
     }
 
+    public ObjectId MaterialId
+    {
+      get { return materialId; }
+      set { materialId = value; }
+    }
+
     public ObjectId BlockId
     {
       get { return OwnerId; }
@@ -118,6 +125,18 @@ namespace Teigha.DatabaseServices
       color = sourceDatabase.Cecolor;
       lineWeight = sourceDatabase.Celweight;
       linetypeScale = sourceDatabase.Celtscale;
+    }
+
+    // Takes the properties all entities share from the other entity.
+    public void SetPropertiesFrom(Entity entity)
+    {
+      layerId = entity.layerId;
+      linetypeId = entity.linetypeId;
+      color = entity.color;
+      linetypeScale = entity.linetypeScale;
+      lineWeight = entity.lineWeight;
+      visible = entity.visible;
+      materialId = entity.materialId;
     }
 
     // The box of the entity's geometry.
@@ -149,6 +168,19 @@ namespace Teigha.DatabaseServices
       throw new Exception(ErrorStatus.NotApplicable);
     }
 
+    // The parts of the entity that a graphics marker of its drawing names. The markers come from the engine's drawing
+    // of the entity (and of a solid's faces and edges from the modeler), which the stand-in doesn't make.
+    public FullSubentityPath[] GetSubentityPathsAtGraphicsMarker(SubentityType type, long gsMark, Point3d pickPoint,
+      Matrix3d viewTransform, int numInserts, ObjectId[] entityAndInsertStack)
+    {
+      throw new Exception(ErrorStatus.NotApplicable);
+    }
+
+    public Entity GetSubentity(FullSubentityPath id)
+    {
+      throw new Exception(ErrorStatus.NotApplicable);
+    }
+
     internal override void OnAddedToDatabase()
     {
       if (layerId.IsNull)
@@ -164,6 +196,7 @@ namespace Teigha.DatabaseServices
       filer.WriteDouble(linetypeScale);
       filer.WriteInt32((int)lineWeight);
       filer.WriteBoolean(visible);
+      filer.WriteHardPointerId(materialId);
     }
 
     public override ErrorStatus DwgInFields(DwgFiler filer)
@@ -175,6 +208,7 @@ namespace Teigha.DatabaseServices
       linetypeScale = filer.ReadDouble();
       lineWeight = (LineWeight)filer.ReadInt32();
       visible = filer.ReadBoolean();
+      materialId = filer.ReadHardPointerId();
       return ErrorStatus.OK;
     }
   }

@@ -25,9 +25,23 @@ namespace Teigha.Geometry
     }
 
     // The matrix whose columns are the axes and the origin.
-    private static Matrix3d Affine(Vector3d x, Vector3d y, Vector3d z, Vector3d t)
+    internal static Matrix3d Affine(Vector3d x, Vector3d y, Vector3d z, Vector3d t)
     {
       return new Matrix3d(new double[] { x.X, y.X, z.X, t.X, x.Y, y.Y, z.Y, t.Y, x.Z, y.Z, z.Z, t.Z, 0, 0, 0, 1 });
+    }
+
+    // The 16 elements row by row, as the stand-in's database files a matrix.
+    internal double[] ToElements()
+    {
+      double[] result = new double[16];
+      for (int i = 0; i < 16; i++)
+        result[i] = this[i / 4, i % 4];
+      return result;
+    }
+
+    internal static Matrix3d FromElements(double[] elements)
+    {
+      return new Matrix3d((double[])elements.Clone());
     }
 
     public static Matrix3d Displacement(Vector3d vector)
@@ -181,6 +195,21 @@ namespace Teigha.Geometry
       this.origin = origin;
       this.xAxis = xAxis;
       this.yAxis = yAxis;
+    }
+
+    internal Point3d Origin
+    {
+      get { return origin; }
+    }
+
+    internal Vector3d Xaxis
+    {
+      get { return xAxis; }
+    }
+
+    internal Vector3d Yaxis
+    {
+      get { return yAxis; }
     }
 
     public static bool operator ==(CoordinateSystem3d a, CoordinateSystem3d b)

@@ -29,6 +29,9 @@ namespace Teigha.Runtime
     CantOpenFile,
     BadDwgHeader,
     NoActiveTransactions,
+    // A value out of its range (a dimension's scale below zero, its text height zero or less).
+    MustBeNonNegative,
+    MustBePositive,
   }
 
   // Its message is the status's name with an "e" before it (eNotApplicable), as the engine's is, where no other

@@ -46,6 +46,7 @@ namespace Teigha.Export_Import {
   [Wrapper("DwfPageData::FontResource::Request")]
   public enum DwfFtRequest
   {
+    Common = 0x00,
     Raw = 0x01,
     Subset = 0x02,
     Compressed = 0x04,

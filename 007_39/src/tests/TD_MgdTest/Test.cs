@@ -8,7 +8,6 @@ using Teigha.DatabaseServices;
 using Teigha.Geometry;
 using Teigha.BoundaryRepresentation;
 using Teigha.GraphicsInterface;
-using Teigha.Gi;
 using Teigha.GraphicsSystem;
 using Teigha.Colors;
 
