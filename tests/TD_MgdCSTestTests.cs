@@ -149,6 +149,36 @@ namespace Tests
             Assert.Contains("FAILED" + Environment.NewLine + "result = 1", log);
         }
 
+        // MInsertBlockTest builds a block (origin (1,2,5), a line from the origin to (10,10,10)) and two arrays of
+        // references to it in memory, and saves them; read back, the 2 x 2 array at (10,12,12) spaced 30 by 20 covers
+        // its four copies of the line, each moved by the block's origin to the reference's position.
+        [Fact]
+        public void BlockArrayOfMInsertBlockTestReadsBackWithItsExtents()
+        {
+            string output = NewFolder();
+            SetFolders(output, output);
+
+            string log = DoIt("MInsertBlockTest");
+
+            Assert.Contains("SUCCESS" + Environment.NewLine + "result = 0", log);
+            using (Database db = ReadDrawing(Path.Combine(output, "MInsertBlock_test_TEIGHA.dwg")))
+            {
+                List<Entity> entities = ModelSpace(db);
+                Assert.Equal(2, entities.Count);
+                MInsertBlock array = (MInsertBlock)entities[1];
+                Assert.Equal("Simle Block", array.Name);
+                Assert.Equal(2, array.Rows);
+                Assert.Equal(30, array.ColumnSpacing);
+                Extents3d extents = array.GeometricExtents;
+                Assert.Equal(new Point3d(9, 10, 7), extents.MinPoint);
+                Assert.Equal(new Point3d(49, 40, 17), extents.MaxPoint);
+                DBObjectCollection copies = new DBObjectCollection();
+                array.Explode(copies);
+                Assert.Equal(4, copies.Count);
+                Assert.Equal(new Point3d(39, 30, 7), ((Line)copies[3]).StartPoint);
+            }
+        }
+
         // The export engines can't be had: DWFExportTest sets up its export and fails with the stand-in's message.
         [Fact]
         public void ExportTestFailsWithTheStandInsMessage()

@@ -167,7 +167,7 @@ namespace Teigha.DatabaseServices
 
     // The box of the block's entities placed by the transform given before the block transform, and of the
     // attributes.
-    private Extents3d ExtentsUnder(Matrix3d transform)
+    internal Extents3d ExtentsUnder(Matrix3d transform)
     {
       Extents3d? box = null;
       Matrix3d placement = transform * BlockTransform;
@@ -215,7 +215,13 @@ namespace Teigha.DatabaseServices
     // Copies of the block's entities placed by the block transform.
     public override void Explode(DBObjectCollection entitySet)
     {
-      Matrix3d placement = BlockTransform;
+      ExplodeUnder(Matrix3d.Identity, entitySet);
+    }
+
+    // Copies of the block's entities placed by the transform given after the block transform.
+    internal void ExplodeUnder(Matrix3d transform, DBObjectCollection entitySet)
+    {
+      Matrix3d placement = transform * BlockTransform;
       foreach (Entity entity in BlockEntities)
         entitySet.Add(entity.GetTransformedCopy(placement));
     }

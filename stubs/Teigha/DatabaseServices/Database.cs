@@ -404,6 +404,11 @@ namespace Teigha.DatabaseServices
         Xref(id).ResolveXref();
     }
 
+    public XrefGraph GetHostDwgXrefGraph(bool includeGhosts)
+    {
+      return new XrefGraph(this);
+    }
+
     // Copies the objects into the owner (a block takes entities, a dictionary objects under their keys), mapping each
     // to its copy.
     public void DeepCloneObjects(ObjectIdCollection identifiers, ObjectId id, IdMapping mapping, bool deferXlation)

@@ -105,7 +105,7 @@ namespace TD_MgdTest
                                         int hash = color.GetHashCode();
                                         boolVal = color.Equals(color);
 
-                                        MaterialColor matColor = new MaterialColor(Method.UseCurrent, 7.0, new EntityColor(0, 255, 0));
+                                        MaterialColor matColor = new MaterialColor(Method.Inherit, 7.0, new EntityColor(0, 255, 0));
                                         material.Ambient = matColor;
                                         Assert(!color.Equals(material.Ambient));
                                         MaterialTexture materialTexture = new MaterialTexture();
@@ -187,13 +187,13 @@ namespace TD_MgdTest
 
                                         // NormalMap
                                         MaterialNormalMapComponent material_NormalMap = material.NormalMap;
-                                        material.NormalMap = new MaterialNormalMapComponent(normalMap, NormalMapMethod.Tangent, 5);
+                                        material.NormalMap = new MaterialNormalMapComponent(normalMap, NormalMapMethod.TangentSpaceNormalMap, 5);
                                         hash = material_NormalMap.GetHashCode();
                                         NormalMapMethod normalMapMethod = material_NormalMap.Method;
                                         MaterialMap normMap = material_NormalMap.Map;
                                         double normalMapStrength = material_NormalMap.Strength;
                                         MaterialNormalMapComponent material_NormalMap2 = new MaterialNormalMapComponent(transparencyMap,
-                                                                                    NormalMapMethod.Tangent, 3);
+                                                                                    NormalMapMethod.TangentSpaceNormalMap, 3);
                                         Assert(material_NormalMap.Equals(material_NormalMap));
                                         Assert(!material_NormalMap.Equals(material_NormalMap2));
                                         normMap.Dispose();
