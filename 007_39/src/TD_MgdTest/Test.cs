@@ -311,9 +311,9 @@ namespace TD_MgdTest
               copytable.BlockTableRecordId(2, 2);
               copytable.CellStyleOverrides(1, 0);
               copytable.CellType(1, 1);
-              copytable.SetCellType(1, 1, TableCellType.BlockCellType);
+              copytable.SetCellType(1, 1, TableCellType.BlockCell);
 
-              Assert(TableCellType.TextCellType == copytable.CellType(1, 1));
+              Assert(TableCellType.TextCell == copytable.CellType(1, 1));
               copytable.RecomputeTableBlock(true);
             }
           }

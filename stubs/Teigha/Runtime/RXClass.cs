@@ -8,33 +8,39 @@ namespace Teigha.Runtime
 {
   public class RXClass : RXObject
   {
-    private static readonly Dictionary<Type, RXClass> classes = new Dictionary<Type, RXClass>();
-    private readonly Type type;
+    private static readonly Dictionary<string, RXClass> classes = new Dictionary<string, RXClass>();
 
-    private RXClass(Type type)
+    private RXClass(string name, string dxfName)
     {
-      this.type = type;
+      Name = name;
+      DxfName = dxfName;
     }
 
     internal static RXClass GetClass(Type type)
     {
+      return GetClass(type.Namespace == "Teigha.DatabaseServices" ? "AcDb" + type.Name : type.Name,
+        type.Name.ToUpperInvariant());
+    }
+
+    // A class of the engine that has no type of its own in the stand-in (AcDbSpatialIndex).
+    internal static RXClass GetClass(string name)
+    {
+      return GetClass(name, name.StartsWith("AcDb") ? name.Substring(4).ToUpperInvariant() : name.ToUpperInvariant());
+    }
+
+    private static RXClass GetClass(string name, string dxfName)
+    {
       lock (classes)
       {
-        if (!classes.TryGetValue(type, out RXClass rxClass))
-          classes[type] = rxClass = new RXClass(type);
+        if (!classes.TryGetValue(name, out RXClass rxClass))
+          classes[name] = rxClass = new RXClass(name, dxfName);
         return rxClass;
       }
     }
 
-    public string Name
-    {
-      get { return type.Namespace == "Teigha.DatabaseServices" ? "AcDb" + type.Name : type.Name; }
-    }
+    public string Name { get; }
 
-    public string DxfName
-    {
-      get { return type.Name.ToUpperInvariant(); }
-    }
+    public string DxfName { get; }
 
     public override string ToString()
     {
