@@ -9,7 +9,7 @@ namespace Teigha.Export_Import
   {
     public DWFImport()
     {
-      Properties = new Dictionary("Database", "Stream", "Password", "PaperWidth", "PaperHeight");
+      Properties = new Dictionary("Database", "Stream");
     }
 
     public Dictionary Properties { get; }

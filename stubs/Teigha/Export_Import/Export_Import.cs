@@ -1,7 +1,7 @@
 // Stand-in for Teigha.Export_Import.Export_Import of the Teigha .NET engine (TD_Mgd): the entry points of the export
 // modules (bitmap, PDF, DWF, 3D DWF, STL). Each needs its module of the engine (TD_PdfExport, TD_Dwf7Export, ...),
-// and those render the drawing: none of them can be had here, so each export throws eNotApplicable naming the module
-// (ExportSTL, which answers with a status, answers eNotApplicable), and writes nothing.
+// and those render the drawing: none of them can be had here, so each export throws eNotApplicable naming the module,
+// and writes nothing.
 using Teigha.DatabaseServices;
 using Teigha.GraphicsSystem;
 using Teigha.Runtime;
@@ -38,7 +38,7 @@ namespace Teigha.Export_Import
 
     public static ErrorStatus ExportSTL(Solid3d solid, string fileName, bool asciiFormat, double deviation)
     {
-      return ErrorStatus.NotApplicable;
+      throw ModuleMissing("the STL export", "TD_STLExport");
     }
   }
 }

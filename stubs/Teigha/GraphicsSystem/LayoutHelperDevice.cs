@@ -1,6 +1,6 @@
 // Stand-in for Teigha.GraphicsSystem.LayoutHelperDevice of the Teigha .NET engine (TD_Mgd): a device that shows the
 // views of a database's active layout. It needs a device of a graphics module, and none can be loaded here:
-// SetupActiveLayoutViews throws eNotApplicable.
+// SetupActiveLayoutViews throws eNotApplicable, as Update (drawing the views) would.
 using System.Drawing;
 
 namespace Teigha.GraphicsSystem
@@ -18,16 +18,23 @@ namespace Teigha.GraphicsSystem
       throw new Runtime.Exception(Runtime.ErrorStatus.NotApplicable);
     }
 
+    internal Color[] LogicalPalette { get; private set; }
+
+    internal Rectangle OutputRectangle { get; private set; }
+
     public void SetLogicalPalette(Color[] palette)
     {
+      LogicalPalette = palette;
     }
 
     public void OnSize(Rectangle outputRectangle)
     {
+      OutputRectangle = outputRectangle;
     }
 
     public void Update()
     {
+      throw new Runtime.Exception(Runtime.ErrorStatus.NotApplicable);
     }
   }
 }
