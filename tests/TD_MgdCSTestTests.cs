@@ -12,7 +12,8 @@ namespace Tests
     public class TD_MgdCSTestTests
     {
         // The test classes that compile so far, in the order Program runs them.
-        static readonly string[] TestClasses = { "TD_MgdTest.Test", "TD_MgdTest.TestRegression", "TD_MgdTest.TestGeometry" };
+        static readonly string[] TestClasses = { "TD_MgdTest.Test", "TD_MgdTest.TestRegression", "TD_MgdTest.TestExports",
+            "TD_MgdTest.TestGeometry" };
 
         // Runs the named test as Program does: each test class in turn until one runs it. Returns the log.
         static string DoIt(string testName)
@@ -47,6 +48,7 @@ namespace Tests
         [InlineData("Test_Vector2d_Angle_10703_Test")]
         [InlineData("LineSegmentTest")]
         [InlineData("GeLinear3dIntersectTest")]
+        [InlineData("VectorTest")]
         public void GeometryTestSucceeds(string testName)
         {
             string log = DoIt(testName);
@@ -234,6 +236,49 @@ namespace Tests
             Assert.Contains("DwgFileOpened, " + drawing, log);
             Assert.Contains("WritePoint3d = (1,2,3)" + Environment.NewLine + "WritePoint3d = (4,5,6)", log);
             Assert.Contains("SUCCESS" + Environment.NewLine + "result = 0", log);
+        }
+
+        // MInsertBlockTest builds a block (origin (1,2,5), a line from the origin to (10,10,10)) and two arrays of
+        // references to it in memory, and saves them; read back, the 2 x 2 array at (10,12,12) spaced 30 by 20 covers
+        // its four copies of the line, each moved by the block's origin to the reference's position.
+        [Fact]
+        public void BlockArrayOfMInsertBlockTestReadsBackWithItsExtents()
+        {
+            string output = NewFolder();
+            SetFolders(output, output);
+
+            string log = DoIt("MInsertBlockTest");
+
+            Assert.Contains("SUCCESS" + Environment.NewLine + "result = 0", log);
+            using (Database db = ReadDrawing(Path.Combine(output, "MInsertBlock_test_TEIGHA.dwg")))
+            {
+                List<Entity> entities = ModelSpace(db);
+                Assert.Equal(2, entities.Count);
+                MInsertBlock array = (MInsertBlock)entities[1];
+                Assert.Equal("Simle Block", array.Name);
+                Assert.Equal(2, array.Rows);
+                Assert.Equal(30, array.ColumnSpacing);
+                Extents3d extents = array.GeometricExtents;
+                Assert.Equal(new Point3d(9, 10, 7), extents.MinPoint);
+                Assert.Equal(new Point3d(49, 40, 17), extents.MaxPoint);
+                DBObjectCollection copies = new DBObjectCollection();
+                array.Explode(copies);
+                Assert.Equal(4, copies.Count);
+                Assert.Equal(new Point3d(39, 30, 7), ((Line)copies[3]).StartPoint);
+            }
+        }
+
+        // The export engines can't be had: DWFExportTest sets up its export and fails with the stand-in's message.
+        [Fact]
+        public void ExportTestFailsWithTheStandInsMessage()
+        {
+            string output = NewFolder();
+            SetFolders(output, output);
+
+            string log = DoIt("DWFExportTest");
+
+            Assert.Contains("DWFExportTest eNotApplicable: the DWF export needs the export module TD_Dwf7Export", log);
+            Assert.Contains("FAILED" + Environment.NewLine + "result = 1", log);
         }
 
         // Program's TestAux(PATH, OUTPUT_PATH, LOGFILE) logs the run into LOGFILE in OUTPUT_PATH.

@@ -1,7 +1,8 @@
 // Stand-in for Teigha.DatabaseServices.AttributeDefinition and AttributeReference of the Teigha .NET engine (TD_Mgd):
 // the text of an attribute, tagged, as a block defines it (with its prompt and whether it is constant, preset or to be
 // verified) and as an insert of the block holds it. An attribute may be multiline, holding its text as an MText. A
-// reference set from its definition takes the definition's text, tag and flags, moved by the insert's transform.
+// reference set from its definition takes the definition's properties, text, tag and flags, moved by the insert's
+// transform.
 using Teigha.Geometry;
 using Teigha.Runtime;
 
@@ -238,6 +239,7 @@ namespace Teigha.DatabaseServices
     public bool IsMTextAttribute
     {
       get { return data.isMText; }
+      set { data.isMText = value; }
     }
 
     public MText MTextAttribute
@@ -252,6 +254,7 @@ namespace Teigha.DatabaseServices
 
     public void SetAttributeFromBlock(AttributeDefinition attDef, Matrix3d blockTransform)
     {
+      SetPropertiesFrom(attDef);
       Position = attDef.Position;
       AlignmentPoint = attDef.AlignmentPoint;
       Normal = attDef.Normal;
@@ -259,6 +262,7 @@ namespace Teigha.DatabaseServices
       WidthFactor = attDef.WidthFactor;
       Rotation = attDef.Rotation;
       Oblique = attDef.Oblique;
+      Thickness = attDef.Thickness;
       TextString = attDef.TextString;
       TextStyleId = attDef.TextStyleId;
       HorizontalMode = attDef.HorizontalMode;

@@ -1,8 +1,11 @@
 // Stand-in for Teigha.DatabaseServices.DimStyleTable and DimStyleTableRecord of the Teigha .NET engine (TD_Mgd): the
-// dimension styles. A style keeps its name, its arrows and whether the ends take their own blocks (Dimsah): each arrow
-// is a block (Dimblk for both ends, Dimblk1 and Dimblk2 for each, and the leader's), named by the dimension variables
-// (Dimblks, ...) without the leading underscore of the arrows' blocks; naming an arrow the database has no block for
-// adds that block (the null block is the default arrow, named "").
+// dimension styles. A style keeps its name and the dimension variables set on it; the others have the values of a
+// new drawing's Standard style (DimensionVariables). Among them are its arrows and whether the ends take their own
+// blocks (Dimsah): each arrow is a block (Dimblk for both ends, Dimblk1 and Dimblk2 for each, and the leader's), named
+// by the dimension variables (Dimblks, ...) without the leading underscore of the arrows' blocks; naming an arrow the
+// database has no block for adds that block (the null block is the default arrow, named "").
+using Teigha.Colors;
+
 namespace Teigha.DatabaseServices
 {
   public sealed class DimStyleTable : SymbolTable
@@ -15,53 +18,56 @@ namespace Teigha.DatabaseServices
 
   public sealed class DimStyleTableRecord : SymbolTableRecord
   {
-    private ObjectId dimblk;
-    private ObjectId dimblk1;
-    private ObjectId dimblk2;
-    private ObjectId dimldrblk;
+    private readonly DimensionVariables variables = new DimensionVariables();
 
-    public ObjectId Dimblk
+    internal DimensionVariables Variables
     {
-      get { return dimblk; }
-      set { dimblk = value; }
+      get { return variables; }
     }
 
-    public ObjectId Dimblk1
+    internal T Get<T>(string name)
     {
-      get { return dimblk1; }
-      set { dimblk1 = value; }
+      return DimensionVariables.As<T>(variables.TryGet(name, out object value) ? value : DimensionVariables.Default(name));
     }
 
-    public ObjectId Dimblk2
-    {
-      get { return dimblk2; }
-      set { dimblk2 = value; }
-    }
+    public int Dimadec { get { return Get<int>("DIMADEC"); } set { variables.Put("DIMADEC", value); } }
 
-    public bool Dimsah { get; set; }
+    public Color Dimclrd { get { return Get<Color>("DIMCLRD"); } set { variables.Put("DIMCLRD", value); } }
+
+    public Color Dimclrt { get { return Get<Color>("DIMCLRT"); } set { variables.Put("DIMCLRT", value); } }
+
+    public ObjectId Dimtxsty { get { return Get<ObjectId>("DIMTXSTY"); } set { variables.Put("DIMTXSTY", value); } }
+
+    public bool Dimsah { get { return Get<bool>("DIMSAH"); } set { variables.Put("DIMSAH", value); } }
+
+    public ObjectId Dimblk { get { return Get<ObjectId>("DIMBLK"); } set { variables.Put("DIMBLK", value); } }
+
+    public ObjectId Dimblk1 { get { return Get<ObjectId>("DIMBLK1"); } set { variables.Put("DIMBLK1", value); } }
+
+    public ObjectId Dimblk2 { get { return Get<ObjectId>("DIMBLK2"); } set { variables.Put("DIMBLK2", value); } }
 
     public string Dimblks
     {
-      get { return ArrowName(dimblk); }
-      set { dimblk = ArrowBlock(database, value); }
+      get { return ArrowName(Dimblk); }
+      set { Dimblk = ArrowBlock(database, value); }
     }
 
     public string Dimblk1s
     {
-      get { return ArrowName(dimblk1); }
-      set { dimblk1 = ArrowBlock(database, value); }
+      get { return ArrowName(Dimblk1); }
+      set { Dimblk1 = ArrowBlock(database, value); }
     }
 
     public string Dimblk2s
     {
-      get { return ArrowName(dimblk2); }
-      set { dimblk2 = ArrowBlock(database, value); }
+      get { return ArrowName(Dimblk2); }
+      set { Dimblk2 = ArrowBlock(database, value); }
     }
 
     public string Dimldrblks
     {
-      get { return ArrowName(dimldrblk); }
-      set { dimldrblk = ArrowBlock(database, value); }
+      get { return ArrowName(Get<ObjectId>("DIMLDRBLK")); }
+      set { variables.Put("DIMLDRBLK", ArrowBlock(database, value)); }
     }
 
     internal static string ArrowName(ObjectId block)
@@ -88,21 +94,13 @@ namespace Teigha.DatabaseServices
     public override void DwgOutFields(DwgFiler filer)
     {
       base.DwgOutFields(filer);
-      filer.WriteHardPointerId(dimblk);
-      filer.WriteHardPointerId(dimblk1);
-      filer.WriteHardPointerId(dimblk2);
-      filer.WriteHardPointerId(dimldrblk);
-      filer.WriteBoolean(Dimsah);
+      variables.Write(filer);
     }
 
     public override Runtime.ErrorStatus DwgInFields(DwgFiler filer)
     {
       base.DwgInFields(filer);
-      dimblk = filer.ReadHardPointerId();
-      dimblk1 = filer.ReadHardPointerId();
-      dimblk2 = filer.ReadHardPointerId();
-      dimldrblk = filer.ReadHardPointerId();
-      Dimsah = filer.ReadBoolean();
+      variables.Read(filer);
       return Runtime.ErrorStatus.OK;
     }
   }

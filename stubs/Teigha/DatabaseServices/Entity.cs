@@ -1,8 +1,9 @@
 // Stand-in for Teigha.DatabaseServices.Entity of the Teigha .NET engine (TD_Mgd): the base of the objects that have
 // geometry and stand in a block (model space, paper space or a block definition). It keeps the properties all
-// entities share (layer, color, linetype, line weight, visibility); an entity added to a database without a layer
-// takes the database's current ones (SetDatabaseDefaults). Its geometry is its kind's: a kind overrides
-// GeometricExtents and TransformBy where its geometry makes them simple, else they throw eNotApplicable.
+// entities share (layer, color, linetype, line weight, visibility, material, annotation scales); an entity added to a
+// database without a layer takes the database's current ones (SetDatabaseDefaults). Its geometry is its kind's: a
+// kind overrides GeometricExtents and TransformBy where its geometry makes them simple, else they throw
+// eNotApplicable.
 using System.Collections.Generic;
 using Teigha.Colors;
 using Teigha.Geometry;
@@ -21,6 +22,7 @@ namespace Teigha.DatabaseServices
     private AnnotativeStates annotative = AnnotativeStates.False;
     // The names of the annotation scales the entity is drawn at, where it is annotative.
     private List<string> scales = new List<string>();
+    private ObjectId materialId;
 
     // The database whose tables give names to ids: the entity's, else the working one.
     private Database NamingDatabase
@@ -119,6 +121,12 @@ namespace Teigha.DatabaseServices
       return context is AnnotationScale && scales.Contains(context.Name);
     }
 
+    public ObjectId MaterialId
+    {
+      get { return materialId; }
+      set { materialId = value; }
+    }
+
     public ObjectId BlockId
     {
       get { return OwnerId; }
@@ -142,6 +150,18 @@ namespace Teigha.DatabaseServices
       color = sourceDatabase.Cecolor;
       lineWeight = sourceDatabase.Celweight;
       linetypeScale = sourceDatabase.Celtscale;
+    }
+
+    // Takes the properties all entities share from the other entity.
+    public void SetPropertiesFrom(Entity entity)
+    {
+      layerId = entity.layerId;
+      linetypeId = entity.linetypeId;
+      color = entity.color;
+      linetypeScale = entity.linetypeScale;
+      lineWeight = entity.lineWeight;
+      visible = entity.visible;
+      materialId = entity.materialId;
     }
 
     // The box of the entity's geometry.
@@ -212,6 +232,19 @@ namespace Teigha.DatabaseServices
     {
     }
 
+    // The parts of the entity that a graphics marker of its drawing names. The markers come from the engine's drawing
+    // of the entity (and of a solid's faces and edges from the modeler), which the stand-in doesn't make.
+    public FullSubentityPath[] GetSubentityPathsAtGraphicsMarker(SubentityType type, long gsMark, Point3d pickPoint,
+      Matrix3d viewTransform, int numInserts, ObjectId[] entityAndInsertStack)
+    {
+      throw new Exception(ErrorStatus.NotApplicable);
+    }
+
+    public Entity GetSubentity(FullSubentityPath id)
+    {
+      throw new Exception(ErrorStatus.NotApplicable);
+    }
+
     internal override void OnAddedToDatabase()
     {
       if (layerId.IsNull)
@@ -231,6 +264,7 @@ namespace Teigha.DatabaseServices
       filer.WriteInt32(scales.Count);
       foreach (string scale in scales)
         filer.WriteString(scale);
+      filer.WriteHardPointerId(materialId);
     }
 
     public override ErrorStatus DwgInFields(DwgFiler filer)
@@ -246,6 +280,7 @@ namespace Teigha.DatabaseServices
       scales = new List<string>();
       for (int count = filer.ReadInt32(); count > 0; count--)
         scales.Add(filer.ReadString());
+      materialId = filer.ReadHardPointerId();
       return ErrorStatus.OK;
     }
   }

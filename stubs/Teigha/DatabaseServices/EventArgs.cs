@@ -88,6 +88,12 @@ namespace Teigha.DatabaseServices
 
   public class XrefBeginOperationEventArgs : System.EventArgs
   {
+    internal XrefBeginOperationEventArgs(Database from, string fileName)
+    {
+      From = from;
+      FileName = fileName;
+    }
+
     public Database From { get; }
 
     public string FileName { get; }

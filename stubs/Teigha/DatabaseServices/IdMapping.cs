@@ -1,6 +1,7 @@
 // Stand-in for Teigha.DatabaseServices.IdMapping, IdPair and DuplicateRecordCloning of the Teigha .NET engine
-// (TD_Mgd): what a deep clone made of what (Database.DeepCloneObjects): each original's id paired with its copy's; and
-// what a copy into another database does with records of names that are there already.
+// (TD_Mgd): what a deep clone or a wblock clone made of what (Database.DeepCloneObjects, WblockCloneObjects): each
+// original's id paired with its copy's; and what a copy into another database does with records of names that are
+// there already.
 using System.Collections;
 using System.Collections.Generic;
 
@@ -8,12 +9,16 @@ namespace Teigha.DatabaseServices
 {
   public enum DuplicateRecordCloning
   {
+    NotApplicable = 0,
     Ignore = 1,
+    Replace = 2,
+    XrefMangleName = 3,
+    MangleName = 4,
   }
 
   public struct IdPair
   {
-    internal IdPair(ObjectId key, ObjectId value, bool isCloned)
+    public IdPair(ObjectId key, ObjectId value, bool isCloned)
     {
       Key = key;
       Value = value;

@@ -18,6 +18,13 @@ namespace Teigha.DatabaseServices
   {
     TopLeft = 1,
     TopCenter = 2,
+    TopRight = 3,
+    MiddleLeft = 4,
+    MiddleCenter = 5,
+    MiddleRight = 6,
+    BottomLeft = 7,
+    BottomCenter = 8,
+    BottomRight = 9,
   }
 
   public enum FlowDirection

@@ -1,7 +1,9 @@
-// Stand-in for Teigha.DatabaseServices.PlotSettings and PlotSettingsValidator of the Teigha .NET engine (TD_Mgd): how
-// a layout is plotted, and what sets it. The settings keep their standard scale, whose value (paper units per drawing
-// unit, 1/1536 for 1/128" = 1') follows from it, and the units of the paper. A new one fits the plot to the paper, in
-// inches.
+// Stand-in for Teigha.DatabaseServices.PlotSettings of the Teigha .NET engine (TD_Mgd): how a layout (or a named page
+// setup) is plotted: the plot device (its configuration name), the paper (its canonical media name), the origin,
+// whether the plot is centered, the paper units, the custom scale and the standard scale, whose value (paper units
+// per drawing unit, 1/1536 for 1/128" = 1') follows from it. A new one fits the plot to the paper, in inches. Only
+// PlotSettingsValidator changes the device, the centering and the standard scale, as in the engine.
+using Teigha.Geometry;
 using Teigha.Runtime;
 
 namespace Teigha.DatabaseServices
@@ -18,6 +20,11 @@ namespace Teigha.DatabaseServices
 
     internal StdScaleType stdScaleType = StdScaleType.ScaleToFit;
     private PlotPaperUnit plotPaperUnits = PlotPaperUnit.Inches;
+    private string plotConfigurationName = PlotSettingsValidator.NoDevice;
+    private string canonicalMediaName = "";
+    private Point2d plotOrigin;
+    private bool plotCentered;
+    private CustomScale customPrintScale = new CustomScale(1, 1);
 
     public StdScaleType StdScaleType
     {
@@ -34,11 +41,53 @@ namespace Teigha.DatabaseServices
       get { return plotPaperUnits; }
     }
 
+    public string PlotConfigurationName
+    {
+      get { return plotConfigurationName; }
+    }
+
+    public string CanonicalMediaName
+    {
+      get { return canonicalMediaName; }
+    }
+
+    public Point2d PlotOrigin
+    {
+      get { return plotOrigin; }
+    }
+
+    public bool PlotCentered
+    {
+      get { return plotCentered; }
+    }
+
+    public CustomScale CustomPrintScale
+    {
+      get { return customPrintScale; }
+    }
+
+    internal void SetDevice(string configurationName, string mediaName)
+    {
+      plotConfigurationName = configurationName;
+      canonicalMediaName = mediaName;
+    }
+
+    internal void SetCentered(bool centered)
+    {
+      plotCentered = centered;
+    }
+
     public override void DwgOutFields(DwgFiler filer)
     {
       base.DwgOutFields(filer);
       filer.WriteInt32((int)stdScaleType);
       filer.WriteInt32((int)plotPaperUnits);
+      filer.WriteString(plotConfigurationName);
+      filer.WriteString(canonicalMediaName);
+      filer.WritePoint2d(plotOrigin);
+      filer.WriteBoolean(plotCentered);
+      filer.WriteDouble(customPrintScale.Numerator);
+      filer.WriteDouble(customPrintScale.Denominator);
     }
 
     public override ErrorStatus DwgInFields(DwgFiler filer)
@@ -46,17 +95,13 @@ namespace Teigha.DatabaseServices
       base.DwgInFields(filer);
       stdScaleType = (StdScaleType)filer.ReadInt32();
       plotPaperUnits = (PlotPaperUnit)filer.ReadInt32();
+      plotConfigurationName = filer.ReadString();
+      canonicalMediaName = filer.ReadString();
+      plotOrigin = filer.ReadPoint2d();
+      plotCentered = filer.ReadBoolean();
+      double numerator = filer.ReadDouble();
+      customPrintScale = new CustomScale(numerator, filer.ReadDouble());
       return ErrorStatus.OK;
-    }
-  }
-
-  public class PlotSettingsValidator : RXObject
-  {
-    public static PlotSettingsValidator Current { get; } = new PlotSettingsValidator();
-
-    public void SetStdScaleType(PlotSettings plotSettings, StdScaleType scaleType)
-    {
-      plotSettings.stdScaleType = scaleType;
     }
   }
 }

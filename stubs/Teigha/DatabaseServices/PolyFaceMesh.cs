@@ -1,6 +1,6 @@
-// Stand-in for Teigha.DatabaseServices.PolyFaceMesh, PolyFaceMeshVertex and FaceRecord of the Teigha .NET engine
-// (TD_Mgd): a mesh of faces, which owns its vertices (PolyFaceMeshVertex) and, after them, its faces (FaceRecord),
-// each face naming up to four of the vertices by index.
+// Stand-in for Teigha.DatabaseServices.PolyFaceMesh of the Teigha .NET engine (TD_Mgd): a mesh of faces over a list of
+// vertices, which owns both: its vertices (PolyFaceMeshVertex) and its faces (FaceRecord), which name the vertices by
+// number. Enumerating it gives the ids of the vertices, then those of the faces.
 using System.Collections.Generic;
 using Teigha.Geometry;
 using Teigha.Runtime;
@@ -12,54 +12,75 @@ namespace Teigha.DatabaseServices
     private List<PolyFaceMeshVertex> vertices = new List<PolyFaceMeshVertex>();
     private List<FaceRecord> faces = new List<FaceRecord>();
 
-    public void AppendVertex(PolyFaceMeshVertex vertex)
+    public int NumVertices
     {
-      Append(vertex, vertices);
+      get { return vertices.FindAll(v => !v.IsErased).Count; }
     }
 
-    public void AppendFaceRecord(FaceRecord face)
+    public int NumFaces
     {
-      Append(face, faces);
+      get { return faces.FindAll(f => !f.IsErased).Count; }
     }
 
-    private void Append<T>(T part, List<T> parts) where T : Vertex
+    private ObjectId Own(Vertex vertex)
+    {
+      return database == null ? ObjectId.Null : database.AddObject(vertex, ObjectId);
+    }
+
+    public ObjectId AppendVertex(PolyFaceMeshVertex vertex)
     {
       AssertWriteEnabled();
-      parts.Add(part);
-      if (database != null)
-        database.AddObject(part, ObjectId);
+      vertices.Add(vertex);
+      return Own(vertex);
+    }
+
+    public ObjectId AppendFaceRecord(FaceRecord face)
+    {
+      AssertWriteEnabled();
+      faces.Add(face);
+      return Own(face);
     }
 
     internal override void OnAddedToDatabase()
     {
       base.OnAddedToDatabase();
-      foreach (Vertex part in Parts)
-        if (part.database == null)
+      foreach (PolyFaceMeshVertex vertex in vertices)
+        if (vertex.database == null)
         {
-          database.AddObject(part, ObjectId);
-          part.Close();
+          database.AddObject(vertex, ObjectId);
+          vertex.Close();
         }
-    }
-
-    private List<Vertex> Parts
-    {
-      get
-      {
-        List<Vertex> parts = new List<Vertex>(vertices);
-        parts.AddRange(faces);
-        return parts.FindAll(p => !p.IsErased);
-      }
+      foreach (FaceRecord face in faces)
+        if (face.database == null)
+        {
+          database.AddObject(face, ObjectId);
+          face.Close();
+        }
     }
 
     public IEnumerator<ObjectId> GetEnumerator()
     {
-      foreach (Vertex part in Parts)
-        yield return part.ObjectId;
+      foreach (PolyFaceMeshVertex vertex in vertices.ToArray())
+        if (!vertex.IsErased)
+          yield return vertex.ObjectId;
+      foreach (FaceRecord face in faces.ToArray())
+        if (!face.IsErased)
+          yield return face.ObjectId;
     }
 
     System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
     {
       return GetEnumerator();
+    }
+
+    public override Extents3d GeometricExtents
+    {
+      get { return Extents3d.Of(vertices.FindAll(v => !v.IsErased).ConvertAll(v => v.Position)); }
+    }
+
+    public override void TransformBy(Matrix3d transform)
+    {
+      vertices.ForEach(v => v.TransformBy(transform));
     }
 
     // A copy owns copies of the vertices and faces.
@@ -75,9 +96,11 @@ namespace Teigha.DatabaseServices
     {
       base.DwgOutFields(filer);
       filer.WriteInt32(vertices.Count);
-      vertices.ForEach(v => filer.WriteHardOwnershipId(v.ObjectId));
+      foreach (PolyFaceMeshVertex vertex in vertices)
+        filer.WriteHardOwnershipId(vertex.ObjectId);
       filer.WriteInt32(faces.Count);
-      faces.ForEach(f => filer.WriteHardOwnershipId(f.ObjectId));
+      foreach (FaceRecord face in faces)
+        filer.WriteHardOwnershipId(face.ObjectId);
     }
 
     public override ErrorStatus DwgInFields(DwgFiler filer)
@@ -85,83 +108,12 @@ namespace Teigha.DatabaseServices
       base.DwgInFields(filer);
       vertices = new List<PolyFaceMeshVertex>();
       for (int count = filer.ReadInt32(); count > 0; count--)
-        vertices.Add((PolyFaceMeshVertex)filer.ReadHardOwnershipId().Target);
+        if (filer.ReadHardOwnershipId().Target is PolyFaceMeshVertex vertex)
+          vertices.Add(vertex);
       faces = new List<FaceRecord>();
       for (int count = filer.ReadInt32(); count > 0; count--)
-        faces.Add((FaceRecord)filer.ReadHardOwnershipId().Target);
-      return ErrorStatus.OK;
-    }
-  }
-
-  public class PolyFaceMeshVertex : Vertex
-  {
-    private Point3d position;
-
-    internal PolyFaceMeshVertex()
-    {
-    }
-
-    public PolyFaceMeshVertex(Point3d position)
-    {
-      this.position = position;
-    }
-
-    public Point3d Position
-    {
-      get { return position; }
-      set { position = value; }
-    }
-
-    public override void TransformBy(Matrix3d transform)
-    {
-      position = position.TransformBy(transform);
-    }
-
-    public override void DwgOutFields(DwgFiler filer)
-    {
-      base.DwgOutFields(filer);
-      filer.WritePoint3d(position);
-    }
-
-    public override ErrorStatus DwgInFields(DwgFiler filer)
-    {
-      base.DwgInFields(filer);
-      position = filer.ReadPoint3d();
-      return ErrorStatus.OK;
-    }
-  }
-
-  public class FaceRecord : Vertex
-  {
-    private short[] vertexIndices = new short[4];
-
-    internal FaceRecord()
-    {
-    }
-
-    public FaceRecord(short vertex0, short vertex1, short vertex2, short vertex3)
-    {
-      vertexIndices = new[] { vertex0, vertex1, vertex2, vertex3 };
-    }
-
-    public short GetVertexAt(int faceIndex)
-    {
-      return vertexIndices[faceIndex];
-    }
-
-    public override void DwgOutFields(DwgFiler filer)
-    {
-      base.DwgOutFields(filer);
-      foreach (short index in vertexIndices)
-        filer.WriteInt16(index);
-    }
-
-    public override ErrorStatus DwgInFields(DwgFiler filer)
-    {
-      base.DwgInFields(filer);
-      vertexIndices = new short[4];
-      for (int i = 0; i < 4; i++)
-        vertexIndices[i] = filer.ReadInt16();
+        if (filer.ReadHardOwnershipId().Target is FaceRecord face)
+          faces.Add(face);
       return ErrorStatus.OK;
     }
   }

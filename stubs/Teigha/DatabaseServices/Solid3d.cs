@@ -1,6 +1,7 @@
-// Stand-in for Teigha.DatabaseServices.Solid3d and BooleanOperationType of the Teigha .NET engine (TD_Mgd): a 3d solid,
-// whose body is the modeler's (ACIS). The modeler can't be had here: building, combining, cutting a solid and
-// finding its parts throw eNotApplicable, and a solid has no body.
+// Stand-in for Teigha.DatabaseServices.Solid3d and BooleanOperationType of the Teigha .NET engine (TD_Mgd): a 3D solid,
+// whose shape is kept and made by the engine's ACIS modeler (SpaModeler). The modeler can't be had here, so a solid
+// stays empty: making one (a box, sphere, torus, wedge, extrusion), combining, cutting a solid and finding its parts
+// throw eNotApplicable.
 using Teigha.Geometry;
 using Teigha.Runtime;
 
@@ -15,39 +16,50 @@ namespace Teigha.DatabaseServices
 
   public class Solid3d : Entity
   {
+    private static Exception NoModeler()
+    {
+      return new Exception(ErrorStatus.NotApplicable, "eNotApplicable: a 3D solid's shape needs the ACIS modeler "
+        + "(SpaModeler), which the Teigha stand-in can't load");
+    }
+
+    public void CreateBox(double xLen, double yLen, double zLen)
+    {
+      throw NoModeler();
+    }
+
     public void CreateSphere(double radius)
     {
-      throw new Exception(ErrorStatus.NotApplicable);
+      throw NoModeler();
+    }
+
+    public void CreateTorus(double majorRadius, double minorRadius)
+    {
+      throw NoModeler();
     }
 
     public void CreateWedge(double xLen, double yLen, double zLen)
     {
-      throw new Exception(ErrorStatus.NotApplicable);
+      throw NoModeler();
     }
 
     public void Extrude(Region region, double height, double taperAngle)
     {
-      throw new Exception(ErrorStatus.NotApplicable);
+      throw NoModeler();
     }
 
     public void ExtrudeAlongPath(Region region, Curve path, double taperAngle)
     {
-      throw new Exception(ErrorStatus.NotApplicable);
+      throw NoModeler();
     }
 
     public void BooleanOperation(BooleanOperationType operation, Solid3d solid)
     {
-      throw new Exception(ErrorStatus.NotApplicable);
+      throw NoModeler();
     }
 
     public Solid3d Slice(Plane plane, bool getNegHalfToo)
     {
-      throw new Exception(ErrorStatus.NotApplicable);
-    }
-
-    public Entity GetSubentity(FullSubentityPath id)
-    {
-      throw new Exception(ErrorStatus.NotApplicable);
+      throw NoModeler();
     }
   }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the data types of Teigha.GraphicsInterface of the Teigha .NET engine (TD_Mgd) that the drawing
 // primitives and traits take (Geometry, SubEntityTraits): clip boundaries, the edge, face and vertex data of shells
-// and meshes, images, owner-drawn objects, text styles, linetypes, plot style descriptors and material mappers. The
-// stand-in draws with none of them, so they carry nothing so far.
+// and meshes, images, owner-drawn objects, text styles, linetypes and plot style descriptors (a material's mapper is
+// Mapper). The stand-in draws with none of them, so they carry nothing so far.
 namespace Teigha.GraphicsInterface
 {
   public class ClipBoundary
@@ -37,10 +37,6 @@ namespace Teigha.GraphicsInterface
   }
 
   public class PlotStyleDescriptor
-  {
-  }
-
-  public class Mapper
   {
   }
 }

@@ -1,5 +1,7 @@
 // Stand-in for Teigha.GraphicsSystem.ContextForDbDatabase of the Teigha .NET engine (TD_Mgd): the drawing context a
-// device draws a database with, and the background its palette is made for.
+// device draws a database with: the database, the background its palette is made for and whether it draws for
+// plotting. It keeps what is set; the stand-in has no device to draw with.
+using System.Drawing;
 using Teigha.DatabaseServices;
 
 namespace Teigha.GraphicsSystem
@@ -7,6 +9,7 @@ namespace Teigha.GraphicsSystem
   public class ContextForDbDatabase : GraphicsInterface.Context
   {
     private readonly Database database;
+    private bool plotGeneration;
 
     public ContextForDbDatabase(Database database)
     {
@@ -25,7 +28,7 @@ namespace Teigha.GraphicsSystem
 
     public override bool IsPlotGeneration
     {
-      get { return false; }
+      get { return plotGeneration; }
     }
 
     public override bool IsPostScriptOut
@@ -33,6 +36,11 @@ namespace Teigha.GraphicsSystem
       get { return false; }
     }
 
-    public System.Drawing.Color PaletteBackground { get; set; }
+    public Color PaletteBackground { get; set; } = Color.White;
+
+    public void SetPlotGeneration(bool plotGeneration)
+    {
+      this.plotGeneration = plotGeneration;
+    }
   }
 }

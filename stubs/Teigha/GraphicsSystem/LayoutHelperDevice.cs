@@ -1,6 +1,7 @@
 // Stand-in for Teigha.GraphicsSystem.LayoutHelperDevice and View of the Teigha .NET engine (TD_Mgd): the device that
-// shows a layout's views on another device, and a view of a device. They are the renderer's: what they do throws
-// eNotApplicable.
+// shows the views of a database's active layout on another device, and a view of a device. It needs a device of a
+// graphics module, and none can be loaded here: SetupActiveLayoutViews throws eNotApplicable, as what needs the
+// renderer (Update, drawing the views; the active view and its snapshot) would. It keeps its palette and size.
 using System.Drawing;
 using Teigha.Runtime;
 
@@ -8,29 +9,34 @@ namespace Teigha.GraphicsSystem
 {
   public class LayoutHelperDevice : Device
   {
+    private LayoutHelperDevice()
+    {
+    }
+
+    public Color BackgroundColor { get; set; }
+
     public static LayoutHelperDevice SetupActiveLayoutViews(Device device, ContextForDbDatabase context)
     {
       throw new Exception(ErrorStatus.NotApplicable);
     }
+
+    internal Color[] LogicalPalette { get; private set; }
+
+    internal Rectangle OutputRectangle { get; private set; }
 
     public View ActiveView
     {
       get { throw new Exception(ErrorStatus.NotApplicable); }
     }
 
-    public System.Drawing.Color BackgroundColor
+    public void SetLogicalPalette(Color[] palette)
     {
-      set { throw new Exception(ErrorStatus.NotApplicable); }
+      LogicalPalette = palette;
     }
 
-    public void SetLogicalPalette(System.Drawing.Color[] palette)
+    public void OnSize(Rectangle outputRectangle)
     {
-      throw new Exception(ErrorStatus.NotApplicable);
-    }
-
-    public void OnSize(Rectangle rectangle)
-    {
-      throw new Exception(ErrorStatus.NotApplicable);
+      OutputRectangle = outputRectangle;
     }
 
     public void Update()

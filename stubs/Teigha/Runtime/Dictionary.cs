@@ -1,6 +1,6 @@
 // Stand-in for Teigha.Runtime.Dictionary and DictionaryIterator of the Teigha .NET engine (TD_Mgd): the engine's
 // dictionary of run-time objects by name, each name with a number (its id) in the order it was added: the classes
-// (SystemObjects.ClassDictionary), a device's properties.
+// (SystemObjects.ClassDictionary), a device's or an importer's properties.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -11,6 +11,17 @@ namespace Teigha.Runtime
   {
     private readonly List<string> keys = new List<string>();
     private readonly List<RXObject> values = new List<RXObject>();
+
+    public Dictionary()
+    {
+    }
+
+    // A dictionary of those names, each with no object yet (a device's properties).
+    internal Dictionary(params string[] keys)
+    {
+      foreach (string key in keys)
+        AtPut(key, null);
+    }
 
     public bool IsCaseSensitive
     {

@@ -35,6 +35,9 @@ namespace Teigha.Runtime
     NullExtents,
     GeneralModelingFailure,
     FileAccessErr,
+    // A value out of its range (a dimension's scale below zero, its text height zero or less).
+    MustBeNonNegative,
+    MustBePositive,
   }
 
   // Its message is the status's name with an "e" before it (eNotApplicable), as the engine's is, where no other

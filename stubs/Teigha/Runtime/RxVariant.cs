@@ -1,6 +1,6 @@
 // Stand-in for Teigha.Runtime.RxVariant and RxVariantType of the Teigha .NET engine (TD_Mgd): a value of one of the
-// engine's simple types (a device property), which knows its type. Setting it through a typed property changes its
-// type; reading it through another converts the value.
+// engine's simple types (a device's or an importer's property), which knows its type. Setting it through a typed
+// property changes its type; reading it through another converts the value.
 using System;
 
 namespace Teigha.Runtime
@@ -159,6 +159,11 @@ namespace Teigha.Runtime
     {
       get { return Get<string>(); }
       set { Set(RxVariantType.kString, value); }
+    }
+
+    public override string ToString()
+    {
+      return Convert.ToString(value);
     }
   }
 }

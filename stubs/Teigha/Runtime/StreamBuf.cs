@@ -1,20 +1,8 @@
-// Stand-in for Teigha.Runtime.StreamBuf and FileStreamBuf of the Teigha .NET engine (TD_Mgd): the engine's byte
-// streams; a FileStreamBuf reads a file (a plot style table, ...).
+// Stand-in for Teigha.Runtime.StreamBuf of the Teigha .NET engine (TD_Mgd): the base of the engine's byte streams.
+// A file's is a FileStreamBuf.
 namespace Teigha.Runtime
 {
   public abstract class StreamBuf : RXObject
   {
-  }
-
-  public class FileStreamBuf : StreamBuf
-  {
-    public FileStreamBuf(string fileName)
-    {
-      if (!System.IO.File.Exists(fileName))
-        throw new Exception(ErrorStatus.CantOpenFile);
-      FileName = fileName;
-    }
-
-    internal string FileName { get; }
   }
 }
