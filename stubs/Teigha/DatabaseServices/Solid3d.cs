@@ -1,7 +1,7 @@
 // Stand-in for Teigha.DatabaseServices.Solid3d and BooleanOperationType of the Teigha .NET engine (TD_Mgd): a 3D solid,
 // whose shape is kept and made by the engine's ACIS modeler (SpaModeler). The modeler can't be had here, so a solid
-// stays empty: making one (a box, sphere, torus, wedge, extrusion), combining, cutting a solid and finding its parts
-// throw eNotApplicable.
+// stays empty (IsNull): making one (a box, sphere, torus, wedge, extrusion), combining, cutting a solid and finding its
+// parts and their colors throw eNotApplicable.
 using Teigha.Geometry;
 using Teigha.Runtime;
 
@@ -20,6 +20,12 @@ namespace Teigha.DatabaseServices
     {
       return new Exception(ErrorStatus.NotApplicable, "eNotApplicable: a 3D solid's shape needs the ACIS modeler "
         + "(SpaModeler), which the Teigha stand-in can't load");
+    }
+
+    // Whether the solid has no body: none here has one.
+    public bool IsNull
+    {
+      get { return true; }
     }
 
     public void CreateBox(double xLen, double yLen, double zLen)
@@ -53,6 +59,11 @@ namespace Teigha.DatabaseServices
     }
 
     public void BooleanOperation(BooleanOperationType operation, Solid3d solid)
+    {
+      throw NoModeler();
+    }
+
+    public Colors.Color GetSubentityColor(SubentityId subentityId)
     {
       throw NoModeler();
     }

@@ -80,7 +80,8 @@ namespace Teigha.Geometry {
     AcisEntity,
     Ge3dCurveEntity,
     Ge3dSurfaceEntity,
-    ExternalEntityUndefined
+    ExternalEntityUndefined,
+    OdTg
   }
 
   [Wrapper("OdGe::ssiType")]

@@ -7,6 +7,7 @@ using Teigha.GraphicsInterface;
 using Teigha.Colors;
 using Teigha.DatabaseServices;
 using Teigha.BoundaryRepresentation;
+using ErrorStatus = Teigha.Runtime.ErrorStatus;
 
 namespace TD_MgdTest
 {
