@@ -11,9 +11,9 @@ namespace Tests
 {
     public class TD_MgdCSTestTests
     {
-        // The test classes that compile so far, in the order Program runs them.
-        static readonly string[] TestClasses = { "TD_MgdTest.Test", "TD_MgdTest.TestRegression", "TD_MgdTest.TestExports",
-            "TD_MgdTest.TestGeometry" };
+        // The test classes, in the order Program runs them.
+        static readonly string[] TestClasses = { "TD_MgdTest.Test", "TD_MgdTest.TestBrep", "TD_MgdTest.TestModelers",
+            "TD_MgdTest.TestRegression", "TD_MgdTest.TestExports", "TD_MgdTest.TestGeometry" };
 
         // Runs the named test as Program does: each test class in turn until one runs it. Returns the log.
         static string DoIt(string testName)
@@ -308,6 +308,95 @@ namespace Tests
 
             Assert.DoesNotContain("TESTNAME:", log);
             Assert.EndsWith("result = 2" + Environment.NewLine, log);
+        }
+
+        // Runs the program as its command line TD_MgdCSTest TEST PATH OUTPUT_PATH log.txt would; returns what it printed
+        // and, in log, the log it wrote in OUTPUT_PATH.
+        static string RunProgram(string test, string path, string output, out string log)
+        {
+            string printed = Programs.Run("TD_MgdCSTest", test, path, output, "log.txt");
+            log = File.ReadAllText(Path.Combine(output, "log.txt"));
+            return printed;
+        }
+
+        [Fact]
+        public void ProgramWithTooFewArgumentsPrintsItsUsage()
+        {
+            string printed = Programs.Run("TD_MgdCSTest", "VectorTest");
+
+            Assert.StartsWith("Not enough parameters" + Environment.NewLine, printed);
+            Assert.Contains("TD_MgdCSTest ALL PATH", printed);
+            Assert.DoesNotContain("TESTNAME:", printed);
+        }
+
+        // A number is the test's position in the table: 169 is TestRegression's Test_Vector2d_Angle_10703_Test, which the
+        // program runs after the classes before TestRegression have passed it on. No SpaModeler loads here.
+        [Fact]
+        public void ProgramRunsATestByNumber()
+        {
+            string output = NewFolder();
+
+            string printed = RunProgram("169", NewFolder(), output, out string log);
+
+            Assert.Contains("SpaModeler couldn't be loaded", printed);
+            Assert.Contains("TESTNAME:Test_Vector2d_Angle_10703_Test test", log);
+            Assert.EndsWith("SUCCESS" + Environment.NewLine + "result = 0" + Environment.NewLine + Environment.NewLine, log);
+        }
+
+        // SubDMesh_Material_Test of TestModelers builds its meshes in memory and on the drawing of its data folder, and
+        // saves them; read back, the tube holds its 16 vertices and 16 four-sided faces.
+        [Fact]
+        public void ProgramRunsATestByName()
+        {
+            string path = NewFolder(), output = NewFolder();
+            SaveDrawing(Path.Combine(path, "117", "TemplateWithImageMaterial.dwg"));
+
+            RunProgram("SubDMesh_Material_Test", path, output, out string log);
+
+            Assert.Contains("SUCCESS" + Environment.NewLine + "result = 0", log);
+            using (Database db = ReadDrawing(Path.Combine(output, "SubDMesh_Tube_TEIGHA.dwg")))
+            {
+                SubDMesh tube = (SubDMesh)ModelSpace(db)[0];
+                Assert.Equal(16, tube.NumberOfVertices);
+                Assert.Equal(new Point3d(1.5, 1.5, 4), tube.Vertices[14]);
+                Assert.Equal(16 * 5, tube.FaceArray.Count);
+            }
+        }
+
+        // WorldDrawTest, run by the program, draws the drawing of its data folder through the program's own WorldDraw.
+        [Fact]
+        public void ProgramRunsADrawableTestThroughItsOverrides()
+        {
+            string path = NewFolder(), output = NewFolder();
+            SaveDrawing(Path.Combine(path, "4", "Polyline2d_test.dwg"), new Circle(new Point3d(1, 2, 0), Vector3d.ZAxis, 3));
+
+            string printed = RunProgram("WorldDrawTest", path, output, out string log);
+
+            Assert.Equal(3, Occurrences(printed, "WorldGeometry.Circle(center = (1,2,0), radius = 3, normal = (0,0,1))"));
+            Assert.Contains("TESTNAME:WorldDrawTest test", log);
+            Assert.Contains("SUCCESS" + Environment.NewLine + "result = 0", log);
+        }
+
+        // ALL runs every test of the table, each class its own, to the end: each is logged as passed or failed, none
+        // stops the program. (DatabaseToBeDestroyed_9672_Test saves drawings in the current folder.)
+        [Fact]
+        public void ProgramRunsAllTestsToTheEnd()
+        {
+            string output = NewFolder(), current = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = output;
+            string printed, log;
+            try
+            {
+                printed = RunProgram("ALL", NewFolder(), output, out log);
+            }
+            finally
+            {
+                Environment.CurrentDirectory = current;
+            }
+
+            Assert.Equal(190, Occurrences(log, "TESTNAME:"));
+            Assert.Equal(190, Occurrences(log, "result = 0") + Occurrences(log, "result = 1"));
+            Assert.DoesNotContain("result = 3", printed);
         }
     }
 }

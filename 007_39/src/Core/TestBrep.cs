@@ -190,7 +190,7 @@ namespace TD_MgdTest
                     // set
                     Teigha.Geometry.ExternalCurve3d extC = new Teigha.Geometry.ExternalCurve3d();
                     extC.Set(externalCurve, externalCurveKind);
-                    extC.Set(externalCurve, Teigha.Geometry.ExternalEntityKind.kOdTg);
+                    extC.Set(externalCurve, Teigha.Geometry.ExternalEntityKind.OdTg);
                     extC.SetToOwnCurve();
                     Teigha.Geometry.ExternalCurve3d extC2 = new Teigha.Geometry.ExternalCurve3d();
                     // interval
@@ -292,7 +292,7 @@ namespace TD_MgdTest
                       // set
                       Teigha.Geometry.ExternalCurve2d extCur = new Teigha.Geometry.ExternalCurve2d();
                       extCur.Set(externalCurve, externalCurveKind);
-                      extCur.Set(externalCurve, Teigha.Geometry.ExternalEntityKind.kOdTg);
+                      extCur.Set(externalCurve, Teigha.Geometry.ExternalEntityKind.OdTg);
                       extCur.SetToOwnCurve();
                       Teigha.Geometry.ExternalCurve2d extC2 = new Teigha.Geometry.ExternalCurve2d();
                       // interval
@@ -452,7 +452,7 @@ namespace TD_MgdTest
                     // set
                     Teigha.Geometry.ExternalSurface extSurf2 = new Teigha.Geometry.ExternalSurface();
                     extSurf2.Set(externalSurfDef, externalSurfaceKind);
-                    extSurf2.Set(externalSurfDef, Teigha.Geometry.ExternalEntityKind.kOdTg);
+                    extSurf2.Set(externalSurfDef, Teigha.Geometry.ExternalEntityKind.OdTg);
                     extSurf2.SetToOwnSurface();
                     Teigha.Geometry.ExternalSurface extSurf3 = new Teigha.Geometry.ExternalSurface();
 
@@ -480,7 +480,7 @@ namespace TD_MgdTest
                     }
                   }
                   Teigha.Geometry.ExternalBoundedSurface extSurf4 = new Teigha.Geometry.ExternalBoundedSurface();
-                  extSurf4.Set(externalBSurfaceDef, Teigha.Geometry.ExternalEntityKind.kOdTg);
+                  extSurf4.Set(externalBSurfaceDef, Teigha.Geometry.ExternalEntityKind.OdTg);
                   extSurf4.SetToOwnSurface();
                   Teigha.Geometry.ExternalBoundedSurface extSurf5 = new Teigha.Geometry.ExternalBoundedSurface();
                 }

@@ -1,8 +1,8 @@
 using System;
 using Teigha.Geometry;
 using Teigha.BoundaryRepresentation;
-using Teigha.BoundaryRepresentation.IO;
 using Teigha.DatabaseServices;
+using NurbSurface = Teigha.DatabaseServices.NurbSurface;
 
 #pragma warning disable 618
 

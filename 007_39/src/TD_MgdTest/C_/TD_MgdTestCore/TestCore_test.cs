@@ -230,7 +230,7 @@ namespace TD_MgdTest
 
 		// aux methods
 
-		internal Database CreateDatabase(bool b1, bool b2)
+		internal Database CreateDatabase(bool b1 = false, bool b2 = true)
 		{
 			Database db = new Database(b1, b2);
 			HostApplicationServices.WorkingDatabase = db;
