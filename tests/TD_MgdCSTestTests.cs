@@ -201,26 +201,6 @@ namespace Tests
             return log.Split(new[] { text }, StringSplitOptions.None).Length - 1;
         }
 
-        // WorldDrawTest draws each entity of its drawing through the program's own WorldDraw, with the primitive of the
-        // program's WorldGeometry that gives its geometry, once for each of three regen types.
-        [Fact]
-        public void WorldDrawTestDrawsTheEntitiesThroughTheProgramsGeometry()
-        {
-            string path = NewFolder();
-            Point3d[] vertices = { new Point3d(0, 0, 0), new Point3d(4, 0, 0), new Point3d(4, 3, 0) };
-            SaveDrawing(Path.Combine(path, "4", "Polyline2d_test.dwg"),
-                new Polyline2d(Poly2dType.SimplePoly, new Point3dCollection(vertices), 0, false, 0, 0, null),
-                new Circle(new Point3d(1, 2, 0), Vector3d.ZAxis, 3));
-            SetFolders(path, NewFolder());
-
-            string log = DoIt("WorldDrawTest");
-
-            Assert.Equal(3, Occurrences(log,
-                "WorldGeometry.Polyline(value = Teigha.DatabaseServices.Polyline, fromIndex = 0, segments = 2)"));
-            Assert.Equal(3, Occurrences(log, "WorldGeometry.Circle(center = (1,2,0), radius = 3, normal = (0,0,1))"));
-            Assert.Contains("SUCCESS" + Environment.NewLine + "result = 0", log);
-        }
-
         // DWGFilerTest files each entity of the drawing it reads through the program's own DwgFiler, which logs what is
         // written, and logs the database's events.
         [Fact]
@@ -363,15 +343,22 @@ namespace Tests
             }
         }
 
-        // WorldDrawTest, run by the program, draws the drawing of its data folder through the program's own WorldDraw.
+        // WorldDrawTest, run by the program, draws each entity of the drawing of its data folder through the program's
+        // own WorldDraw, with the primitive of the program's WorldGeometry that gives its geometry, once for each of
+        // three regen types.
         [Fact]
         public void ProgramRunsADrawableTestThroughItsOverrides()
         {
             string path = NewFolder(), output = NewFolder();
-            SaveDrawing(Path.Combine(path, "4", "Polyline2d_test.dwg"), new Circle(new Point3d(1, 2, 0), Vector3d.ZAxis, 3));
+            Point3d[] vertices = { new Point3d(0, 0, 0), new Point3d(4, 0, 0), new Point3d(4, 3, 0) };
+            SaveDrawing(Path.Combine(path, "4", "Polyline2d_test.dwg"),
+                new Polyline2d(Poly2dType.SimplePoly, new Point3dCollection(vertices), 0, false, 0, 0, null),
+                new Circle(new Point3d(1, 2, 0), Vector3d.ZAxis, 3));
 
             string printed = RunProgram("WorldDrawTest", path, output, out string log);
 
+            Assert.Equal(3, Occurrences(printed,
+                "WorldGeometry.Polyline(value = Teigha.DatabaseServices.Polyline, fromIndex = 0, segments = 2)"));
             Assert.Equal(3, Occurrences(printed, "WorldGeometry.Circle(center = (1,2,0), radius = 3, normal = (0,0,1))"));
             Assert.Contains("TESTNAME:WorldDrawTest test", log);
             Assert.Contains("SUCCESS" + Environment.NewLine + "result = 0", log);
