@@ -100,8 +100,7 @@ namespace Tests
         [Fact]
         public void InstantiatePluginCreatesThePluginOfABuiltAssembly()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "plugin-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
+            string folder = Programs.NewFolder();
             string path = Path.Combine(folder, "SamplePlugin.dll");
             CompilerParameters options = new CompilerParameters(new[] { typeof(IBraratiaPlugin).Assembly.Location }, path);
             CompilerResults built = new CSharpCodeProvider().CompileAssemblyFromSource(options,

@@ -9,6 +9,14 @@ namespace Tests
         // Where the build put the programs and this test assembly.
         public static readonly string BinDir = Path.GetDirectoryName(typeof(Programs).Assembly.Location);
 
+        // A new empty folder under the temporary folder, for a test's files.
+        public static string NewFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
         // Runs a program's Main as its command line would, and returns what it printed.
         public static string Run(string program, params string[] args)
         {

@@ -57,13 +57,6 @@ namespace Tests
             Assert.Contains("SUCCESS" + Environment.NewLine + "result = 0", log);
         }
 
-        static string NewFolder()
-        {
-            string folder = Path.Combine(Path.GetTempPath(), "td_mgdcstest-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            return folder;
-        }
-
         // Sets the program's folders as TestAux(PATH, OUTPUT_PATH, "") does: the tests' data folders and where the
         // drawings the tests save stay.
         static void SetFolders(string path, string output)
@@ -97,7 +90,7 @@ namespace Tests
         [Fact]
         public void TransactionTestUndoesWhatItsOuterTransactionDidNotCommit()
         {
-            string output = NewFolder();
+            string output = Programs.NewFolder();
             SetFolders(output, output);
 
             string log = DoIt("TransactionTest");
@@ -117,7 +110,7 @@ namespace Tests
         [Fact]
         public void DrawingSavedByLineTestReadsBack()
         {
-            string output = NewFolder();
+            string output = Programs.NewFolder();
             SetFolders(output, output);
 
             string log = DoIt("LineTest");
@@ -142,7 +135,7 @@ namespace Tests
         [Fact]
         public void DrawingSavedByDeepCloneObjectsHoldsTheMovedCopies()
         {
-            string output = NewFolder();
+            string output = Programs.NewFolder();
             SetFolders(output, output);
 
             string log = DoIt("DeepCloneObjects_7694");
@@ -164,10 +157,10 @@ namespace Tests
         [Fact]
         public void TestReadingARealDwgFileFails()
         {
-            string path = NewFolder();
+            string path = Programs.NewFolder();
             Directory.CreateDirectory(Path.Combine(path, "10863"));
             File.WriteAllBytes(Path.Combine(path, "10863", "leader.dwg"), new byte[] { 0x41, 0x43, 0x31, 0x30, 0x32, 0x37, 0, 0 });
-            SetFolders(path, NewFolder());
+            SetFolders(path, Programs.NewFolder());
 
             string log = DoIt("OpenCloseTransaction_10863_Test");
 
@@ -206,10 +199,10 @@ namespace Tests
         [Fact]
         public void DwgFilerTestFilesTheEntitiesThroughTheProgramsFiler()
         {
-            string path = NewFolder();
+            string path = Programs.NewFolder();
             string drawing = Path.Combine(path, "36", "line.dwg");
             SaveDrawing(drawing, new Line(new Point3d(1, 2, 3), new Point3d(4, 5, 6)));
-            SetFolders(path, NewFolder());
+            SetFolders(path, Programs.NewFolder());
 
             string log = DoIt("DWGFilerTest");
 
@@ -224,7 +217,7 @@ namespace Tests
         [Fact]
         public void BlockArrayOfMInsertBlockTestReadsBackWithItsExtents()
         {
-            string output = NewFolder();
+            string output = Programs.NewFolder();
             SetFolders(output, output);
 
             string log = DoIt("MInsertBlockTest");
@@ -252,7 +245,7 @@ namespace Tests
         [Fact]
         public void ExportTestFailsWithTheStandInsMessage()
         {
-            string output = NewFolder();
+            string output = Programs.NewFolder();
             SetFolders(output, output);
 
             string log = DoIt("DWFExportTest");
@@ -265,8 +258,7 @@ namespace Tests
         [Fact]
         public void LogFileIsWrittenInTheOutputFolder()
         {
-            string output = Path.Combine(Path.GetTempPath(), "td_mgdcstest-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(output);
+            string output = Programs.NewFolder();
             Type testAux = Assembly.Load("TD_MgdCSTest").GetType("TD_MgdTest.TestAux");
             object aux = Activator.CreateInstance(testAux, output, output, "log.txt");
             try
@@ -314,9 +306,9 @@ namespace Tests
         [Fact]
         public void ProgramRunsATestByNumber()
         {
-            string output = NewFolder();
+            string output = Programs.NewFolder();
 
-            string printed = RunProgram("169", NewFolder(), output, out string log);
+            string printed = RunProgram("169", Programs.NewFolder(), output, out string log);
 
             Assert.Contains("SpaModeler couldn't be loaded", printed);
             Assert.Contains("TESTNAME:Test_Vector2d_Angle_10703_Test test", log);
@@ -328,7 +320,7 @@ namespace Tests
         [Fact]
         public void ProgramRunsATestByName()
         {
-            string path = NewFolder(), output = NewFolder();
+            string path = Programs.NewFolder(), output = Programs.NewFolder();
             SaveDrawing(Path.Combine(path, "117", "TemplateWithImageMaterial.dwg"));
 
             RunProgram("SubDMesh_Material_Test", path, output, out string log);
@@ -349,7 +341,7 @@ namespace Tests
         [Fact]
         public void ProgramRunsADrawableTestThroughItsOverrides()
         {
-            string path = NewFolder(), output = NewFolder();
+            string path = Programs.NewFolder(), output = Programs.NewFolder();
             Point3d[] vertices = { new Point3d(0, 0, 0), new Point3d(4, 0, 0), new Point3d(4, 3, 0) };
             SaveDrawing(Path.Combine(path, "4", "Polyline2d_test.dwg"),
                 new Polyline2d(Poly2dType.SimplePoly, new Point3dCollection(vertices), 0, false, 0, 0, null),
@@ -369,12 +361,12 @@ namespace Tests
         [Fact]
         public void ProgramRunsAllTestsToTheEnd()
         {
-            string output = NewFolder(), current = Environment.CurrentDirectory;
+            string output = Programs.NewFolder(), current = Environment.CurrentDirectory;
             Environment.CurrentDirectory = output;
             string printed, log;
             try
             {
-                printed = RunProgram("ALL", NewFolder(), output, out log);
+                printed = RunProgram("ALL", Programs.NewFolder(), output, out log);
             }
             finally
             {

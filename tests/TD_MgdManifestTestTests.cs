@@ -18,13 +18,6 @@ namespace Tests
             return Programs.Run("TD_MgdManifestTest", args);
         }
 
-        static string NewFolder()
-        {
-            string folder = Path.Combine(Path.GetTempPath(), "manifest-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            return folder;
-        }
-
         // A managed library with no Win32 resources, written by Reflection.Emit.
         static string MakeLibrary(string folder, string name, string version)
         {
@@ -46,7 +39,7 @@ namespace Tests
         [Fact]
         public void ManifestModeExtractsManifestResource2()
         {
-            string module = Path.Combine(NewFolder(), "Tests.dll");
+            string module = Path.Combine(Programs.NewFolder(), "Tests.dll");
             File.Copy(Path.Combine(BinDir, "Tests.dll"), module);
 
             string output = Run(module, "MANIFEST", MtDir);
@@ -61,7 +54,7 @@ namespace Tests
         [InlineData(null, ">> FAILED: TD_Mgd_ module does not found or was found more then 1 module. Modules = 0")]
         public void ManifestModeWithoutResourceComparesVersionWithTdMgd(string tdMgdVersion, string expected)
         {
-            string folder = NewFolder();
+            string folder = Programs.NewFolder();
             string suffix = Guid.NewGuid().ToString("N");
             string module = MakeLibrary(folder, "Module" + suffix, "1.2.3.0");
             if (tdMgdVersion != null)
