@@ -1,3 +1,4 @@
+// Template of the VSTA IDE stand-in (stubs/VstaIde): the host's application-level add-in, ThisApplication on the application.
 using System;
 using LanlaZa;
 

@@ -1,3 +1,4 @@
+// Template of the VSTA IDE stand-in (stubs/VstaIde): the host's document-level add-in, ThisDocument on its document.
 using System;
 using LanlaZa;
 
