@@ -1,6 +1,8 @@
 using System;
 using System.CodeDom.Compiler;
+using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using LanlaZa;
 using LanlazaDotNetSdk;
 using LanlazaStandIn;
@@ -111,6 +113,41 @@ namespace Tests
 
             Assert.Equal("SamplePlugin", BraratiaInteraction.InstantiatePlugin(path).GetType().FullName);
             Assert.Null(BraratiaInteraction.InstantiatePlugin(Path.Combine(folder, "Missing.dll")));
+        }
+
+        // A plug-in that keeps the application it is handed, and tells when it is unloaded.
+        class Plugin : IBraratiaPlugin
+        {
+            public object Application;
+            public readonly ManualResetEvent Unloaded = new ManualResetEvent(false);
+
+            public void PluginLoaded(object sender, EventArgs e)
+            {
+                Application = sender;
+            }
+
+            public void PluginUnLoading(object sender, EventArgs e)
+            {
+                Unloaded.Set();
+            }
+        }
+
+        [Fact]
+        public void StartPluginConnectsTheApplicationOfTheProcessAndUnloadsOnItsEvent()
+        {
+            int processId = Process.GetCurrentProcess().Id;
+            Plugin plugin = new Plugin();
+
+            Assert.False(new LanlazaPluginManager().StartPlugin(processId + 1, plugin, EventArgs.Empty));
+            Assert.Null(plugin.Application);
+            Assert.True(new LanlazaPluginManager().StartPlugin(processId, plugin, EventArgs.Empty));
+            Assert.Equal("LanlaZa", ((Application)plugin.Application).Caption);
+            // As the application does when it unloads the plug-in (this process is both).
+            using (EventWaitHandle unload = new EventWaitHandle(false, EventResetMode.ManualReset, @"Global\BraratiaUnloadPluginEvent" + processId + "I" + processId))
+            {
+                unload.Set();
+                Assert.True(plugin.Unloaded.WaitOne(10000));
+            }
         }
 
         [Fact]

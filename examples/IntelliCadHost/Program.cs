@@ -3,8 +3,11 @@
 // Then it makes the native application's calls to its VSTA integration (005).
 using System;
 using System.CodeDom.Compiler;
+using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using LanlaZa;
+using LanlazaDotNetSdk;
 using LanlazaStandIn;
 using LanlazaVSTA.Integration;
 using Microsoft.CSharp;
@@ -108,6 +111,33 @@ namespace IntelliCadHost
             Console.WriteLine("Files in " + drawings + ":");
             foreach (string file in Directory.GetFiles(drawings, "*", SearchOption.AllDirectories))
                 Console.WriteLine("  " + file.Substring(drawings.Length + 1));
+
+            // A plug-in of the SDK (002), built to its own assembly, started on the running application; the plug-in
+            // tells the host, through an event of its own, when it is unloaded.
+            string pluginFile = Path.Combine(drawings, "SamplePlugin.dll");
+            new CSharpCodeProvider().CompileAssemblyFromSource(new CompilerParameters(new[] { typeof(IBraratiaPlugin).Assembly.Location, typeof(Application).Assembly.Location }, pluginFile),
+                "public class SamplePlugin : LanlazaDotNetSdk.IBraratiaPlugin {" +
+                " public void PluginLoaded(object sender, System.EventArgs e) {" +
+                "  LanlaZa.Application app = (LanlaZa.Application)sender;" +
+                "  System.Console.WriteLine(\"PluginLoaded: {0}, process {1}, {2} documents\", app.Caption, app.ProcessID, app.Documents.Count);" +
+                "  for (int i = 0; i < app.Documents.Count; i++) System.Console.WriteLine(\"  \" + app.Documents.Item(i).Name); }" +
+                " public void PluginUnLoading(object sender, System.EventArgs e) {" +
+                "  System.Console.WriteLine(\"PluginUnLoading\");" +
+                "  System.Threading.EventWaitHandle.OpenExisting(\"SamplePluginUnloaded\").Set(); } }");
+            IBraratiaPlugin plugin = BraratiaInteraction.InstantiatePlugin(pluginFile);
+            Console.WriteLine("InstantiatePlugin: " + plugin.GetType().FullName);
+            using (EventWaitHandle unloaded = new EventWaitHandle(false, EventResetMode.ManualReset, "SamplePluginUnloaded"))
+            {
+                int processId = cad.Application.ProcessID;
+                Console.WriteLine("StartPlugin: " + new LanlazaPluginManager().StartPlugin(processId, plugin, EventArgs.Empty));
+                // The application unloads the plug-in (the application's process and the plug-in's are this one).
+                using (EventWaitHandle unload = new EventWaitHandle(false, EventResetMode.ManualReset,
+                    @"Global\BraratiaUnloadPluginEvent" + processId + "I" + Process.GetCurrentProcess().Id))
+                {
+                    unload.Set();
+                    unloaded.WaitOne();
+                }
+            }
         }
     }
 }
