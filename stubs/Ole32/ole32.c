@@ -17,17 +17,17 @@ typedef uint16_t OLECHAR;
 
 static HRESULT invoke(const char *method, int argc, void **args, void **out)
 {
-    static void *image;
-    void *(*domain_get)(void) = MONO(mono_domain_get);
-    void *(*assembly_open)(void *, const char *) = MONO(mono_domain_assembly_open);
-    void *(*get_image)(void *) = MONO(mono_assembly_get_image);
-    void *(*class_from_name)(void *, const char *, const char *) = MONO(mono_class_from_name);
+    static void *klass; /* Ole32StandIn.Ole32, found at the first call */
     void *(*get_method)(void *, const char *, int) = MONO(mono_class_get_method_from_name);
     void *(*runtime_invoke)(void *, void *, void **, void **) = MONO(mono_runtime_invoke);
     void *(*unbox)(void *) = MONO(mono_object_unbox);
-    void *klass, *result, *exception = NULL;
+    void *result, *exception = NULL;
     *out = NULL;
-    if (!image) {
+    if (!klass) {
+        void *(*domain_get)(void) = MONO(mono_domain_get);
+        void *(*assembly_open)(void *, const char *) = MONO(mono_domain_assembly_open);
+        void *(*get_image)(void *) = MONO(mono_assembly_get_image);
+        void *(*class_from_name)(void *, const char *, const char *) = MONO(mono_class_from_name);
         Dl_info library;
         char path[4096];
         char *slash;
@@ -41,9 +41,8 @@ static HRESULT invoke(const char *method, int argc, void **args, void **out)
         assembly = assembly_open(domain_get(), path);
         if (!assembly)
             return E_FAIL;
-        image = get_image(assembly);
+        klass = class_from_name(get_image(assembly), "Ole32StandIn", "Ole32");
     }
-    klass = class_from_name(image, "Ole32StandIn", "Ole32");
     result = runtime_invoke(get_method(klass, method, argc), NULL, args, &exception);
     if (exception || !result)
         return E_FAIL;
