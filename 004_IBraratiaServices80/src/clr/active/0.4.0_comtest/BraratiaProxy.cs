@@ -335,8 +335,9 @@ namespace LanlaZa {
 			set;
 		}
 
+		[return: MarshalAs(UnmanagedType.BStr)]
 		[HostMember("GetProjectFilePath", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod)]
-		void GetProjectFilePath([MarshalAs(UnmanagedType.BStr)] string ProjectName);
+		string GetProjectFilePath([MarshalAs(UnmanagedType.BStr)] string ProjectName);
 		[HostMember("SetProjectFilePath", BindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod)]
 		void SetProjectFilePath([MarshalAs(UnmanagedType.BStr)] string ProjectName, [MarshalAs(UnmanagedType.BStr)] string ProjectFilePath);
 	}
