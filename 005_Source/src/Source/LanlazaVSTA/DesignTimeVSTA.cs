@@ -855,6 +855,7 @@ namespace LanlazaVSTA.Integration
             {
                 // log...
                 System.Diagnostics.Trace.Write(e.Message);
+                throw;
             }
         }
 
