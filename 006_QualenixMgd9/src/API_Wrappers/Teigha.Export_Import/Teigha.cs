@@ -521,7 +521,7 @@ namespace Teigha.GraphicsInterface {
     Linear     = 0,
     Rectangle  = 1,
     Disk       = 2,
-    Cylinder   = 2,
+    Cylinder   = 3,
     Sphere     = 4,
   }
 
@@ -908,7 +908,7 @@ namespace Teigha.GraphicsSystem
   public enum AdditionMode
   {
     AddDrawable = 0,
-    UneraseDrawable = 0,
+    UneraseDrawable = 1,
   }
   public enum RenderType
   {
