@@ -688,7 +688,7 @@ namespace TD_MgdTest
 
             // Create a 2DPolyline
             DBObjectCollection localDBObjectCollection1 = new DBObjectCollection();
-            using (Polyline polyline2 = new Polyline())
+            Polyline polyline2 = new Polyline();
             {
               polyline2.AddVertexAt(0, new Point2d(-10, -10), 0, 0, 0);
               polyline2.AddVertexAt(1, new Point2d(-10, 20), 0, 0, 0);
