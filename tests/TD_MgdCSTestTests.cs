@@ -153,6 +153,60 @@ namespace Tests
             }
         }
 
+        // LeaderTest commits the transaction that made its two leaders: the drawing it saves holds them.
+        [Fact]
+        public void DrawingSavedByLeaderTestHoldsItsLeaders()
+        {
+            string output = Programs.NewFolder();
+            SetFolders(output, output);
+
+            string log = DoIt("LeaderTest");
+
+            Assert.Contains("SUCCESS" + Environment.NewLine + "result = 0", log);
+            using (Database db = ReadDrawing(Path.Combine(output, "LeaderTest_TEIGHA.dwg")))
+                Assert.Equal(2, ModelSpace(db).FindAll(entity => entity is Leader).Count);
+        }
+
+        // BlockExplodeTest explodes each block reference of its drawing into model space and commits: the drawing it
+        // saves holds the block's line, placed by the reference, beside the reference.
+        [Fact]
+        public void DrawingSavedByBlockExplodeTestHoldsTheExplodedEntities()
+        {
+            string path = Programs.NewFolder(), output = Programs.NewFolder();
+            string drawing = Path.Combine(path, "90", "block1.dwg");
+            Directory.CreateDirectory(Path.GetDirectoryName(drawing));
+            using (Database db = new Database(true, true))
+            {
+                using (Transaction trans = db.TransactionManager.StartTransaction())
+                {
+                    BlockTable blocks = (BlockTable)trans.GetObject(db.BlockTableId, OpenMode.ForWrite);
+                    BlockTableRecord block = new BlockTableRecord { Name = "Block" };
+                    ObjectId blockId = blocks.Add(block);
+                    trans.AddNewlyCreatedDBObject(block, true);
+                    Line line = new Line(new Point3d(0, 0, 0), new Point3d(1, 0, 0));
+                    block.AppendEntity(line);
+                    trans.AddNewlyCreatedDBObject(line, true);
+                    BlockTableRecord modelSpace = (BlockTableRecord)trans.GetObject(db.CurrentSpaceId, OpenMode.ForWrite);
+                    BlockReference reference = new BlockReference(new Point3d(5, 5, 0), blockId);
+                    modelSpace.AppendEntity(reference);
+                    trans.AddNewlyCreatedDBObject(reference, true);
+                    trans.Commit();
+                }
+                db.SaveAs(drawing, DwgVersion.Current);
+            }
+            SetFolders(path, output);
+
+            string log = DoIt("BlockExplodeTest");
+
+            Assert.Contains("SUCCESS" + Environment.NewLine + "result = 0", log);
+            using (Database db = ReadDrawing(Path.Combine(output, "BlockExplodeTest_TEIGHA.dwg")))
+            {
+                List<Entity> entities = ModelSpace(db);
+                Assert.Equal(2, entities.Count);
+                Assert.Equal(new Point3d(6, 5, 0), ((Line)entities[1]).EndPoint);
+            }
+        }
+
         // The stand-in reads only its own drawings: a test that reads a real DWG file fails with its message.
         [Fact]
         public void TestReadingARealDwgFileFails()

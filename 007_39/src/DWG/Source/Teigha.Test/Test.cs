@@ -408,6 +408,7 @@ namespace TD_MgdTest
               if (4 == i)
                 Assert(lf4.Filter(layer));
             }
+            i++;
           }
         }
 
