@@ -803,6 +803,7 @@ namespace TD_MgdTest
       //       without first having called the correct number of Push methods, the results are undefined.
       public override bool PopModelTransform()
       {
+        modelMatrix.Pop();
         return true;
       }
 
