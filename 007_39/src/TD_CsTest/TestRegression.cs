@@ -378,7 +378,7 @@ namespace TD_MgdTest
                                                        blkTemplate01,
                                                        blkTemplate02);
                     rotDim02.DimensionStyle = dim03ObjId;
-                    using (DimStyleTableRecord style = (DimStyleTableRecord)tr.GetObject(dim03ObjId, OpenMode.ForRead))
+                    using (DimStyleTableRecord style = (DimStyleTableRecord)tr.GetObject(dim03ObjId, OpenMode.ForWrite))
                     {
                       Assert(blkTemplate01 == ("_" + style.Dimblks));
                       Assert(blkTemplate01 == ("_" + style.Dimblk1s));
