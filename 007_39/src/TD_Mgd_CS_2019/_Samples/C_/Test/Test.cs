@@ -420,6 +420,7 @@ namespace TD_MgdTest
             leader2.AppendVertex(new Point3d(20, 10, 0));
             leader2.AppendVertex(new Point3d(25, 10, 0));
           }
+          pTrans.Commit();
         }
         SaveAs(pDb, String.Format("LeaderTest_"));
       }
