@@ -305,6 +305,7 @@ namespace TD_MgdTest
               }
             }
           }
+          trans.Commit();
         }
         SaveAs(db, string.Format("BlockExplodeTest_"));
       }
