@@ -66,7 +66,7 @@ namespace TD_MgdTest
           PrintAllProps(ellipse5, true);
           Teigha.DatabaseServices.Ellipse ellipse6 = new Teigha.DatabaseServices.Ellipse(new Teigha.Geometry.Point3d(2.0, 1.0, 1.0),
             new Teigha.Geometry.Vector3d(0.0, 1.0, 1.0),
-            new Teigha.Geometry.Vector3d(0.0, 1.0, 0.0),
+            new Teigha.Geometry.Vector3d(1.0, 0.0, 0.0),
             0.8, 0.0, 1.0);
           btr.AppendEntity(ellipse6);
           tm.AddNewlyCreatedDBObject(ellipse6, true);
