@@ -309,7 +309,7 @@ namespace TD_MgdTest
 			{
 				//Adjust the entity's properties to match the ones used
 				//by the database by default
-				using (Database db = bBTR.Database)
+				Database db = bBTR.Database;
 				{
 					e.SetDatabaseDefaults(db);
 				}
