@@ -28,12 +28,28 @@ namespace Tests
             return Path.Combine(folder, name + ".dll");
         }
 
+        // Runs the program from the folder given, as a command line started there would.
+        static string RunIn(string folder, params string[] args)
+        {
+            string current = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = folder;
+            try
+            {
+                return Run(args);
+            }
+            finally
+            {
+                Environment.CurrentDirectory = current;
+            }
+        }
+
         [Fact]
         public void AssemblyModeLoadsAnAssemblyTheBuildMade()
         {
             string output = Run(Path.Combine(BinDir, "TD_MgdManifestTest.exe"), "ASSEMBLY");
 
             Assert.Equal(">> SUCCESS", output.Trim());
+            Assert.Equal(">> SUCCESS", RunIn(BinDir, "TD_MgdManifestTest.exe", "ASSEMBLY").Trim());
         }
 
         [Fact]
@@ -46,6 +62,10 @@ namespace Tests
 
             Assert.Equal(">> SUCCESS", output.Trim());
             Assert.Contains("<assemblyIdentity name=\"Tests\"", File.ReadAllText(module + ".manifest"));
+            File.Delete(module + ".manifest");
+
+            Assert.Equal(">> SUCCESS", RunIn(Path.GetDirectoryName(module), "Tests.dll", "MANIFEST", MtDir).Trim());
+            Assert.True(File.Exists(module + ".manifest"));
         }
 
         [Theory]

@@ -85,6 +85,7 @@ namespace TD_MgdManifestTest
                 ReportFailure("Couldn't find input file.");
                 return;
             }
+            sFileName = Path.GetFullPath(sFileName);
 
             if (sTestType == "MANIFEST")
             {
