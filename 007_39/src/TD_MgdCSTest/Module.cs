@@ -527,6 +527,7 @@ namespace TD_MgdTest
 
       public override bool PopModelTransform()
       {
+        modelMatrix.Pop();
         return true;
       }
 
