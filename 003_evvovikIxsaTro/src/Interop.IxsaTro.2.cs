@@ -1,7 +1,7 @@
-namespace IxsaTro {
+namespace TeighaX {
     
     
-    public enum __MIDL___MIDL_itf_IxsaTro_0000_0010_0001 {
+    public enum __MIDL___MIDL_itf_TeighaX_0000_0010_0001 {
         
         acColorMethodByLayer = 192,
         

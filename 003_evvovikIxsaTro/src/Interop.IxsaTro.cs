@@ -1,4 +1,4 @@
-namespace IxsaTro
+namespace TeighaX
 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
@@ -40,13 +40,13 @@ namespace IxsaTro
         [DispId(((int)(1028)))]
         void Delete();
         
-        [System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.LONG_PTR")]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.LONG_PTR")]
         [DispId(((int)(1029)))]
         int ObjectID
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [DispId(((int)(1029)))]
-            [return: System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.LONG_PTR")]
+            [return: System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.LONG_PTR")]
             get;
         }
         
@@ -83,12 +83,12 @@ namespace IxsaTro
         AcadDictionary GetExtensionDictionary();
         
         [DispId(((int)(1034)))]
-        [System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.LONG_PTR")]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.LONG_PTR")]
         int OwnerID
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [DispId(((int)(1034)))]
-            [return: System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.LONG_PTR")]
+            [return: System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.LONG_PTR")]
             get;
         }
         
@@ -164,18 +164,18 @@ namespace IxsaTro
             set;
         }
         
-        [System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_NOUNITS")]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_NOUNITS")]
         [DispId(((int)(1283)))]
         double LinetypeScale
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [DispId(((int)(1283)))]
-            [return: System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_NOUNITS")]
+            [return: System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_NOUNITS")]
             get;
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [DispId(((int)(1283)))]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [param: System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_NOUNITS")]
+            [param: System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_NOUNITS")]
             set;
         }
         
@@ -251,7 +251,7 @@ namespace IxsaTro
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         [DispId(((int)(1298)))]
-        object IntersectWith([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object IntersectObject, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.AcExtendOption")] AcExtendOption option);
+        object IntersectWith([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object IntersectObject, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.AcExtendOption")] AcExtendOption option);
         
         [DispId(((int)(1299)))]
         string PlotStyleName
@@ -267,18 +267,18 @@ namespace IxsaTro
             set;
         }
         
-        [System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_LWEIGHT")]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_LWEIGHT")]
         [DispId(((int)(1300)))]
         ACAD_LWEIGHT Lineweight
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [DispId(((int)(1300)))]
-            [return: System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_LWEIGHT")]
+            [return: System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_LWEIGHT")]
             get;
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [DispId(((int)(1300)))]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [param: System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_LWEIGHT")]
+            [param: System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_LWEIGHT")]
             set;
         }
         
@@ -324,20 +324,20 @@ namespace IxsaTro
             get;
         }
         
-        [System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_COLOR")]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_COLOR")]
         [DispId(((int)(1280)))]
         ACAD_COLOR color
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
             [DispId(((int)(1280)))]
-            [return: System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_COLOR")]
+            [return: System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_COLOR")]
             get;
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
             [DispId(((int)(1280)))]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [param: System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_COLOR")]
+            [param: System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_COLOR")]
             set;
         }
         

@@ -1,6 +1,6 @@
 // Stands in for a drawing database of the TeighaX server (AcadDatabase): the objects of one drawing by handle
 // and its header variables, held in memory, with each object read and written as DXF-like groups.
-namespace IxsaTro
+namespace TeighaX
 {
     using System;
     using System.Collections.Generic;

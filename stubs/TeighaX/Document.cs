@@ -1,5 +1,5 @@
 // Stands in for a document of the TeighaX server (AcadDocument): one drawing and the collections over it.
-namespace IxsaTro
+namespace TeighaX
 {
     using System;
     using System.Collections;
@@ -81,7 +81,7 @@ namespace IxsaTro
         // Writes the selected objects as a new drawing, with a preview where the preferences ask for one.
         public void Wblock(string fileName, AcadSelectionSet selectionSet)
         {
-            Database target = IxsaTro.Database.New();
+            Database target = TeighaX.Database.New();
             target.Import(((SelectionSet)selectionSet).Items, target.ModelSpace);
             DrawingFile.Write(target, fileName, application.Settings.Saving.SavePreviewThumbnail);
         }

@@ -3,7 +3,7 @@
 // each object from its group 0 on. A file the server writes starts with a 17-byte header, the 13 bytes
 // "TeighaXPlain\n" and the int32 offset of the preview section, and ends with that section: a 16-byte
 // sentinel, the int32 size of the preview and the preview (a BMP), where a DWG file keeps its thumbnail.
-namespace IxsaTro
+namespace TeighaX
 {
     using System;
     using System.IO;

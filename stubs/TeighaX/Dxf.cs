@@ -1,5 +1,5 @@
 // Helpers of the TeighaX server stand-in: DXF-like groups as text, vectors, and drawing units.
-namespace IxsaTro
+namespace TeighaX
 {
     using System;
     using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Stands in for the entities of a TeighaX drawing, each read and written as its DXF-like groups.
-namespace IxsaTro
+namespace TeighaX
 {
     using System;
     using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Stands in for the TeighaX server's application object (AcadApplication), its documents and preferences.
-namespace IxsaTro
+namespace TeighaX
 {
     using System.Collections.Generic;
 

@@ -1,6 +1,6 @@
 // The members of 003's interop interfaces IAcadPolyfaceMesh and IAcadTableStyle that no job calls on the
 // TeighaX server stand-in. C# wants every member of an implemented interface; these answer E_NOTIMPL.
-namespace IxsaTro
+namespace TeighaX
 {
     internal partial class PolyfaceMesh
     {

@@ -1,6 +1,6 @@
 // Stands in for the non-graphical objects of a TeighaX drawing: layers, blocks, dictionaries, table styles,
 // groups and layouts, each read and written as its DXF-like groups.
-namespace IxsaTro
+namespace TeighaX
 {
     using System;
     using System.Collections;

@@ -1,5 +1,5 @@
 // Stands in for QualenixBagFiler, the TeighaX server's class that files an object out as DXF groups.
-namespace IxsaTro
+namespace TeighaX
 {
     using System.Collections.Generic;
     using System.Linq;

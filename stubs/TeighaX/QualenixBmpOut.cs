@@ -1,6 +1,6 @@
 // Stands in for QualenixBmpOut, the TeighaX server's class that writes a drawing as a BMP raster. The
 // stand-in has no renderer: it writes a blank raster of the size asked (640 x 480 where none is asked).
-namespace IxsaTro
+namespace TeighaX
 {
     using System.IO;
 

@@ -1,7 +1,7 @@
 // Stands in for QualenixDwfTemplate, the TeighaX server's class that exports a drawing's layouts as DWF.
 // The stand-in has no renderer: a page lists the entities of its layout (type, handle, layer) rather than
 // drawing them, after the DWF header of the version and the page's data, as text (odDwfAscii) or binary.
-namespace IxsaTro
+namespace TeighaX
 {
     using System;
     using System.Collections.Generic;

@@ -1,6 +1,6 @@
 // Stands in for QualenixHostApp, the creatable host class of the TeighaX ActiveX server (a CAD system
 // behind COM that can't be had here). Each host holds one application of the in-memory stand-in.
-namespace IxsaTro
+namespace TeighaX
 {
     public class QualenixHostApp : IQualenixHostApp3
     {

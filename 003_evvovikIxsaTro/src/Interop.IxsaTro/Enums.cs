@@ -1,4 +1,4 @@
-namespace IxsaTro
+namespace TeighaX
 {
     // Enums of the TeighaX interop that 001 and 003 name. The repository holds none of their values, so each
     // lists only the members 001 uses, and the enums that 003 only names as member types list none.

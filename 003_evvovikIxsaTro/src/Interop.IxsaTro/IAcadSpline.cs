@@ -1,4 +1,4 @@
-namespace IxsaTro
+namespace TeighaX
 {
     // The spline interface of the TeighaX interop: the members that AcadSplineClass implements explicitly.
     // The repository holds no GUID for it, so it is declared as a plain interface.

@@ -1,4 +1,4 @@
-namespace IxsaTro
+namespace TeighaX
 {
     using System;
     using System.Diagnostics.CodeAnalysis;
@@ -7,7 +7,7 @@ namespace IxsaTro
     using System.Runtime.InteropServices;
     using System.Security;
 
-    [ComSourceInterfaces("IxsaTro.IAcadObjectEvents\0\0"), ComImport]
+    [ComSourceInterfaces("TeighaX.IAcadObjectEvents\0\0"), ComImport]
     [ClassInterface(ClassInterfaceType.None), Guid("3875CFE0-F56F-4BD7-AC2B-44BE6BC74A0A"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class QualenixLineTypeClass : IQualenixLineType, QualenixLineType, IAcadObjectEvents_Event
     {

@@ -1,4 +1,4 @@
-namespace IxsaTro
+namespace TeighaX
 {
     using System;
     using System.Diagnostics.CodeAnalysis;
@@ -7,7 +7,7 @@ namespace IxsaTro
     using System.Runtime.InteropServices;
     using System.Security;
 
-    [ClassInterface(ClassInterfaceType.None), Guid("F466DC1C-E29B-4804-BBEA-9FD0026E6F2B"), ComSourceInterfaces("IxsaTro.IAcadObjectEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("F466DC1C-E29B-4804-BBEA-9FD0026E6F2B"), ComSourceInterfaces("TeighaX.IAcadObjectEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class QualenixOleClass : IQualenixOle, QualenixOle, IAcadObjectEvents_Event
     {
         [DispId(0x475), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
@@ -29,7 +29,7 @@ namespace IxsaTro
         public virtual extern void GetBoundingBox([MarshalAs(UnmanagedType.Struct)] out object MinPoint, [MarshalAs(UnmanagedType.Struct)] out object MaxPoint);
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x512)]
-        public virtual extern object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [ComAliasName("IxsaTro.AcExtendOption"), In] AcExtendOption option);
+        public virtual extern object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [ComAliasName("TeighaX.AcExtendOption"), In] AcExtendOption option);
         [return: MarshalAs(UnmanagedType.IDispatch)]
         [DispId(0x50c), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object Mirror([MarshalAs(UnmanagedType.Struct), In] object Point1, [MarshalAs(UnmanagedType.Struct), In] object Point2);

@@ -1,11 +1,11 @@
-namespace IxsaTro { 
+namespace TeighaX { 
     using System; 
     using System.Runtime.InteropServices; 
     using System.Runtime.CompilerServices; 
     
     [Guid("189335CD-53A5-45CA-B806-49A73E218B49")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    [ComSourceInterfaces("IxsaTro.IAcadObjectEvents\0\0")]
+    [ComSourceInterfaces("TeighaX.IAcadObjectEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class AcadDim3PointAngularClass : IAcadDim3PointAngular, 
@@ -127,6 +127,6 @@ namespace IxsaTro {
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern  object IntersectWith(
             [In()] [MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, 
-            [In()] [ComAliasName("IxsaTro.AcExtendOption")] AcExtendOption option);
+            [In()] [ComAliasName("TeighaX.AcExtendOption")] AcExtendOption option);
     }
 }

@@ -1,9 +1,9 @@
-namespace IxsaTro
+namespace TeighaX
 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("53FCD880-2124-4361-A5F8-CDE795989047"), ComSourceInterfaces("IxsaTro.IAcadObjectEvents\0\0"), TypeLibType((short) 2), ClassInterface((short) 0)]
+    [ComImport, Guid("53FCD880-2124-4361-A5F8-CDE795989047"), ComSourceInterfaces("TeighaX.IAcadObjectEvents\0\0"), TypeLibType((short) 2), ClassInterface((short) 0)]
     public class AcadSplineClass : IQualenixSpline, AcadSpline, IAcadObjectEvents_Event, IAcadSpline
     {
         [DispId(0x402), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -87,10 +87,10 @@ namespace IxsaTro
         extern void IAcadSpline.GetBoundingBox([MarshalAs(UnmanagedType.Struct)] out object MinPoint, [MarshalAs(UnmanagedType.Struct)] out object MaxPoint);
         [DispId(0x512), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In, ComAliasName("IxsaTro.AcExtendOption")] AcExtendOption option);
+        public virtual extern object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In, ComAliasName("TeighaX.AcExtendOption")] AcExtendOption option);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        extern object IAcadSpline.IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In, ComAliasName("IxsaTro.AcExtendOption")] AcExtendOption option);
+        extern object IAcadSpline.IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In, ComAliasName("TeighaX.AcExtendOption")] AcExtendOption option);
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetControlPoint([In] int Index, [In, MarshalAs(UnmanagedType.Struct)] object controlPoint);
         [DispId(15), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -149,16 +149,16 @@ namespace IxsaTro
         extern void IAcadSpline.Reverse();
         extern string IAcadSpline.Handle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         extern string IAcadSpline.ObjectName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
-        [ComAliasName("IxsaTro.LONG_PTR")]
-        extern int IAcadSpline.ObjectID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: ComAliasName("IxsaTro.LONG_PTR")] get; }
+        [ComAliasName("TeighaX.LONG_PTR")]
+        extern int IAcadSpline.ObjectID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: ComAliasName("TeighaX.LONG_PTR")] get; }
         extern object IAcadSpline.Application { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
         extern AcadDatabase IAcadSpline.Database { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(((short) 0x40))] [return: MarshalAs(UnmanagedType.Interface)] get; }
         extern bool IAcadSpline.HasExtensionDictionary { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern AcadDictionary IAcadSpline.GetExtensionDictionary();
-        [ComAliasName("IxsaTro.LONG_PTR")]
-        extern int IAcadSpline.OwnerID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: ComAliasName("IxsaTro.LONG_PTR")] get; }
+        [ComAliasName("TeighaX.LONG_PTR")]
+        extern int IAcadSpline.OwnerID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: ComAliasName("TeighaX.LONG_PTR")] get; }
         extern object IAcadSpline.Document { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(((short) 0x40))]
         extern void IAcadSpline.Erase();
@@ -167,18 +167,18 @@ namespace IxsaTro
         extern AcadAcCmColor IAcadSpline.TrueColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
         extern string IAcadSpline.Layer { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         extern string IAcadSpline.Linetype { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
-        [ComAliasName("IxsaTro.ACAD_NOUNITS")]
-        extern double IAcadSpline.LinetypeScale { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: ComAliasName("IxsaTro.ACAD_NOUNITS")] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, ComAliasName("IxsaTro.ACAD_NOUNITS")] set; }
+        [ComAliasName("TeighaX.ACAD_NOUNITS")]
+        extern double IAcadSpline.LinetypeScale { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: ComAliasName("TeighaX.ACAD_NOUNITS")] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, ComAliasName("TeighaX.ACAD_NOUNITS")] set; }
         extern bool IAcadSpline.Visible { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
         extern string IAcadSpline.PlotStyleName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
-        [ComAliasName("IxsaTro.ACAD_LWEIGHT")]
-        extern ACAD_LWEIGHT IAcadSpline.Lineweight { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: ComAliasName("IxsaTro.ACAD_LWEIGHT")] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, ComAliasName("IxsaTro.ACAD_LWEIGHT")] set; }
+        [ComAliasName("TeighaX.ACAD_LWEIGHT")]
+        extern ACAD_LWEIGHT IAcadSpline.Lineweight { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: ComAliasName("TeighaX.ACAD_LWEIGHT")] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, ComAliasName("TeighaX.ACAD_LWEIGHT")] set; }
         extern AcadHyperlinks IAcadSpline.Hyperlinks { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         extern string IAcadSpline.Material { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         extern string IAcadSpline.EntityName { [TypeLibFunc(((short) 0x40)), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         extern int IAcadSpline.EntityType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(((short) 0x40))] get; }
-        [ComAliasName("IxsaTro.ACAD_COLOR")]
-        extern ACAD_COLOR IAcadSpline.color { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(((short) 0x40))] [return: ComAliasName("IxsaTro.ACAD_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(((short) 0x40))] [param: In, ComAliasName("IxsaTro.ACAD_COLOR")] set; }
+        [ComAliasName("TeighaX.ACAD_COLOR")]
+        extern ACAD_COLOR IAcadSpline.color { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(((short) 0x40))] [return: ComAliasName("TeighaX.ACAD_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(((short) 0x40))] [param: In, ComAliasName("TeighaX.ACAD_COLOR")] set; }
         extern int IAcadSpline.NumberOfControlPoints { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         extern object IAcadSpline.ControlPoints { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
         extern int IAcadSpline.NumberOfFitPoints { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }

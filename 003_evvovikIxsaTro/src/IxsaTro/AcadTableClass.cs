@@ -1,4 +1,4 @@
-namespace IxsaTro
+namespace TeighaX
 {
     using System;
     using System.Runtime.CompilerServices;
@@ -9,7 +9,7 @@ namespace IxsaTro
     [ComImport()]
     [Guid("937D55E3-0722-4BD0-891B-12A7C375D4A9")]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComSourceInterfaces("IxsaTro.IAcadObjectEvents" + "\u0000\u0000")]
+    [ComSourceInterfaces("TeighaX.IAcadObjectEvents" + "\u0000\u0000")]
     public class AcadTableClass : IAcadTable, AcadTable, IAcadObjectEvents_Event
     {
         
@@ -95,7 +95,7 @@ namespace IxsaTro
         [DispId(1298)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object IntersectWith([In()] [MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In()] [ComAliasName("IxsaTro.AcExtendOption")] AcExtendOption option);
+        public virtual extern object IntersectWith([In()] [MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In()] [ComAliasName("TeighaX.AcExtendOption")] AcExtendOption option);
         
         [DispId(10)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -123,16 +123,16 @@ namespace IxsaTro
         
         [DispId(33)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: ComAliasName("IxsaTro.AcCellAlignment")]
-        public virtual extern AcCellAlignment GetAlignment([In()] [ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+        [return: ComAliasName("TeighaX.AcCellAlignment")]
+        public virtual extern AcCellAlignment GetAlignment([In()] [ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
         
         [DispId(34)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetAlignment([In()] int rowTypes, [In()] [ComAliasName("IxsaTro.AcCellAlignment")] AcCellAlignment cellAlignment);
+        public virtual extern void SetAlignment([In()] int rowTypes, [In()] [ComAliasName("TeighaX.AcCellAlignment")] AcCellAlignment cellAlignment);
         
         [DispId(35)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern bool GetBackgroundColorNone([In()] [ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+        public virtual extern bool GetBackgroundColorNone([In()] [ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
         
         [DispId(36)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -141,7 +141,7 @@ namespace IxsaTro
         [DispId(37)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern AcadAcCmColor GetBackgroundColor([In()] [ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+        public virtual extern AcadAcCmColor GetBackgroundColor([In()] [ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
         
         [DispId(38)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -150,7 +150,7 @@ namespace IxsaTro
         [DispId(39)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern AcadAcCmColor GetContentColor([In()] [ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+        public virtual extern AcadAcCmColor GetContentColor([In()] [ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
         
         [DispId(40)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -159,7 +159,7 @@ namespace IxsaTro
         [DispId(41)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string GetTextStyle([In()] [ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+        public virtual extern string GetTextStyle([In()] [ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
         
         [DispId(42)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -167,7 +167,7 @@ namespace IxsaTro
         
         [DispId(43)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern double GetTextHeight([In()] [ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+        public virtual extern double GetTextHeight([In()] [ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
         
         [DispId(44)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -175,17 +175,17 @@ namespace IxsaTro
         
         [DispId(45)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: ComAliasName("IxsaTro.ACAD_LWEIGHT")]
-        public virtual extern ACAD_LWEIGHT GetGridLineWeight([In()] [ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType gridLineType, [In()] [ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+        [return: ComAliasName("TeighaX.ACAD_LWEIGHT")]
+        public virtual extern ACAD_LWEIGHT GetGridLineWeight([In()] [ComAliasName("TeighaX.AcGridLineType")] AcGridLineType gridLineType, [In()] [ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
         
         [DispId(46)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetGridLineWeight([In()] int gridLineTypes, [In()] int rowTypes, [In()] [ComAliasName("IxsaTro.ACAD_LWEIGHT")] ACAD_LWEIGHT Lineweight);
+        public virtual extern void SetGridLineWeight([In()] int gridLineTypes, [In()] int rowTypes, [In()] [ComAliasName("TeighaX.ACAD_LWEIGHT")] ACAD_LWEIGHT Lineweight);
         
         [DispId(47)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern AcadAcCmColor GetGridColor([In()] [ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType gridLineType, [In()] [ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+        public virtual extern AcadAcCmColor GetGridColor([In()] [ComAliasName("TeighaX.AcGridLineType")] AcGridLineType gridLineType, [In()] [ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
         
         [DispId(48)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -193,7 +193,7 @@ namespace IxsaTro
         
         [DispId(49)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern bool GetGridVisibility([In()] [ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType gridLineType, [In()] [ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+        public virtual extern bool GetGridVisibility([In()] [ComAliasName("TeighaX.AcGridLineType")] AcGridLineType gridLineType, [In()] [ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
         
         [DispId(50)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -205,12 +205,12 @@ namespace IxsaTro
         
         [DispId(53)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: ComAliasName("IxsaTro.AcCellType")]
+        [return: ComAliasName("TeighaX.AcCellType")]
         public virtual extern AcCellType GetCellType([In()] int row, [In()] int col);
         
         [DispId(54)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetCellType([In()] int row, [In()] int col, [In()] [ComAliasName("IxsaTro.AcCellType")] AcCellType CellType);
+        public virtual extern void SetCellType([In()] int row, [In()] int col, [In()] [ComAliasName("TeighaX.AcCellType")] AcCellType CellType);
         
         [DispId(55)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -224,12 +224,12 @@ namespace IxsaTro
         
         [DispId(58)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: ComAliasName("IxsaTro.AcCellAlignment")]
+        [return: ComAliasName("TeighaX.AcCellAlignment")]
         public virtual extern AcCellAlignment GetCellAlignment([In()] int row, [In()] int col);
         
         [DispId(59)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetCellAlignment([In()] int row, [In()] int col, [In()] [ComAliasName("IxsaTro.AcCellAlignment")] AcCellAlignment cellAlignment);
+        public virtual extern void SetCellAlignment([In()] int row, [In()] int col, [In()] [ComAliasName("TeighaX.AcCellAlignment")] AcCellAlignment cellAlignment);
         
         [DispId(60)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -268,7 +268,7 @@ namespace IxsaTro
         
         [DispId(68)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: ComAliasName("IxsaTro.AcRowType")]
+        [return: ComAliasName("TeighaX.AcRowType")]
         public virtual extern AcRowType GetRowType([In()] int row);
         
         [DispId(69)]
@@ -299,12 +299,12 @@ namespace IxsaTro
         
         [DispId(75)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: ComAliasName("IxsaTro.AcRotationAngle")]
+        [return: ComAliasName("TeighaX.AcRotationAngle")]
         public virtual extern AcRotationAngle GetTextRotation([In()] int row, [In()] int col);
         
         [DispId(76)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetTextRotation([In()] int row, [In()] int col, [In()] [ComAliasName("IxsaTro.AcRotationAngle")] AcRotationAngle TextRotation);
+        public virtual extern void SetTextRotation([In()] int row, [In()] int col, [In()] [ComAliasName("TeighaX.AcRotationAngle")] AcRotationAngle TextRotation);
         
         [DispId(77)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -316,12 +316,12 @@ namespace IxsaTro
         
         [DispId(79)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: ComAliasName("IxsaTro.LONG_PTR")]
+        [return: ComAliasName("TeighaX.LONG_PTR")]
         public virtual extern int GetBlockTableRecordId([In()] int row, [In()] int col);
         
         [DispId(80)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetBlockTableRecordId([In()] int row, [In()] int col, [In()] [ComAliasName("IxsaTro.LONG_PTR")] int blkId, [In()] bool bAutoFit);
+        public virtual extern void SetBlockTableRecordId([In()] int row, [In()] int col, [In()] [ComAliasName("TeighaX.LONG_PTR")] int blkId, [In()] bool bAutoFit);
         
         [DispId(81)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -342,25 +342,25 @@ namespace IxsaTro
         [DispId(112)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string GetBlockAttributeValue([In()] int row, [In()] int col, [In()] [ComAliasName("IxsaTro.LONG_PTR")] int attdefId);
+        public virtual extern string GetBlockAttributeValue([In()] int row, [In()] int col, [In()] [ComAliasName("TeighaX.LONG_PTR")] int attdefId);
         
         [DispId(113)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetBlockAttributeValue([In()] int row, [In()] int col, [In()] [ComAliasName("IxsaTro.LONG_PTR")] int attdefId, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrValue);
+        public virtual extern void SetBlockAttributeValue([In()] int row, [In()] int col, [In()] [ComAliasName("TeighaX.LONG_PTR")] int attdefId, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrValue);
         
         [DispId(85)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: ComAliasName("IxsaTro.ACAD_LWEIGHT")]
-        public virtual extern ACAD_LWEIGHT GetCellGridLineWeight([In()] int row, [In()] int col, [In()] [ComAliasName("IxsaTro.AcCellEdgeMask")] AcCellEdgeMask edge);
+        [return: ComAliasName("TeighaX.ACAD_LWEIGHT")]
+        public virtual extern ACAD_LWEIGHT GetCellGridLineWeight([In()] int row, [In()] int col, [In()] [ComAliasName("TeighaX.AcCellEdgeMask")] AcCellEdgeMask edge);
         
         [DispId(86)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetCellGridLineWeight([In()] int row, [In()] int col, [In()] int edges, [In()] [ComAliasName("IxsaTro.ACAD_LWEIGHT")] ACAD_LWEIGHT Lineweight);
+        public virtual extern void SetCellGridLineWeight([In()] int row, [In()] int col, [In()] int edges, [In()] [ComAliasName("TeighaX.ACAD_LWEIGHT")] ACAD_LWEIGHT Lineweight);
         
         [DispId(87)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern AcadAcCmColor GetCellGridColor([In()] int row, [In()] int col, [In()] [ComAliasName("IxsaTro.AcCellEdgeMask")] AcCellEdgeMask edge);
+        public virtual extern AcadAcCmColor GetCellGridColor([In()] int row, [In()] int col, [In()] [ComAliasName("TeighaX.AcCellEdgeMask")] AcCellEdgeMask edge);
         
         [DispId(88)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -368,7 +368,7 @@ namespace IxsaTro
         
         [DispId(89)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern bool GetCellGridVisibility([In()] int row, [In()] int col, [In()] [ComAliasName("IxsaTro.AcCellEdgeMask")] AcCellEdgeMask edge);
+        public virtual extern bool GetCellGridVisibility([In()] int row, [In()] int col, [In()] [ComAliasName("TeighaX.AcCellEdgeMask")] AcCellEdgeMask edge);
         
         [DispId(90)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -404,12 +404,12 @@ namespace IxsaTro
         
         [DispId(114)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: ComAliasName("IxsaTro.LONG_PTR")]
+        [return: ComAliasName("TeighaX.LONG_PTR")]
         public virtual extern int GetFieldId([In()] int row, [In()] int col);
         
         [DispId(115)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetFieldId([In()] int row, [In()] int col, [In()] [ComAliasName("IxsaTro.LONG_PTR")] int fieldId);
+        public virtual extern void SetFieldId([In()] int row, [In()] int col, [In()] [ComAliasName("TeighaX.LONG_PTR")] int fieldId);
         
         [DispId(102)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -431,7 +431,7 @@ namespace IxsaTro
         [DispId(106)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object SelectSubRegion([In()] [MarshalAs(UnmanagedType.Struct)] object wpt1, [In()] [MarshalAs(UnmanagedType.Struct)] object wpt2, [In()] [MarshalAs(UnmanagedType.Struct)] object wvwVec, [In()] [MarshalAs(UnmanagedType.Struct)] object wvwxVec, [In()] [ComAliasName("IxsaTro.AcSelectType")] AcSelectType seltype, [In()] bool bIncludeCurrentSelection, out int rowMin, out int rowMax, out int colMin, out int colMax);
+        public virtual extern object SelectSubRegion([In()] [MarshalAs(UnmanagedType.Struct)] object wpt1, [In()] [MarshalAs(UnmanagedType.Struct)] object wpt2, [In()] [MarshalAs(UnmanagedType.Struct)] object wvwVec, [In()] [MarshalAs(UnmanagedType.Struct)] object wvwxVec, [In()] [ComAliasName("TeighaX.AcSelectType")] AcSelectType seltype, [In()] bool bIncludeCurrentSelection, out int rowMin, out int rowMax, out int colMin, out int colMax);
         
         [DispId(107)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -452,16 +452,16 @@ namespace IxsaTro
         
         [DispId(117)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void GetDataType([In()] [ComAliasName("IxsaTro.AcRowType")] AcRowType rowType, [ComAliasName("IxsaTro.AcValueDataType")] out AcValueDataType pDataType, [ComAliasName("IxsaTro.AcValueUnitType")] out AcValueUnitType pUnitType);
+        public virtual extern void GetDataType([In()] [ComAliasName("TeighaX.AcRowType")] AcRowType rowType, [ComAliasName("TeighaX.AcValueDataType")] out AcValueDataType pDataType, [ComAliasName("TeighaX.AcValueUnitType")] out AcValueUnitType pUnitType);
         
         [DispId(118)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetDataType([In()] int rowTypes, [In()] [ComAliasName("IxsaTro.AcValueDataType")] AcValueDataType dataType, [In()] [ComAliasName("IxsaTro.AcValueUnitType")] AcValueUnitType unitType);
+        public virtual extern void SetDataType([In()] int rowTypes, [In()] [ComAliasName("TeighaX.AcValueDataType")] AcValueDataType dataType, [In()] [ComAliasName("TeighaX.AcValueUnitType")] AcValueUnitType unitType);
         
         [DispId(119)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string GetFormat([In()] [ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+        public virtual extern string GetFormat([In()] [ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
         
         [DispId(120)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -469,15 +469,15 @@ namespace IxsaTro
         
         [DispId(121)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void FormatValue([In()] int row, [In()] int col, [ComAliasName("IxsaTro.AcFormatOption")] AcFormatOption nOption, [MarshalAs(UnmanagedType.BStr)] ref string pVal);
+        public virtual extern void FormatValue([In()] int row, [In()] int col, [ComAliasName("TeighaX.AcFormatOption")] AcFormatOption nOption, [MarshalAs(UnmanagedType.BStr)] ref string pVal);
         
         [DispId(1946)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void GetCellDataType([In()] int row, [In()] int col, [ComAliasName("IxsaTro.AcValueDataType")] out AcValueDataType pDataType, [ComAliasName("IxsaTro.AcValueUnitType")] out AcValueUnitType pUnitType);
+        public virtual extern void GetCellDataType([In()] int row, [In()] int col, [ComAliasName("TeighaX.AcValueDataType")] out AcValueDataType pDataType, [ComAliasName("TeighaX.AcValueUnitType")] out AcValueUnitType pUnitType);
         
         [DispId(1947)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetCellDataType([In()] int row, [In()] int col, [ComAliasName("IxsaTro.AcValueDataType")] AcValueDataType dataType, [ComAliasName("IxsaTro.AcValueUnitType")] AcValueUnitType unitType);
+        public virtual extern void SetCellDataType([In()] int row, [In()] int col, [ComAliasName("TeighaX.AcValueDataType")] AcValueDataType dataType, [ComAliasName("TeighaX.AcValueUnitType")] AcValueUnitType unitType);
         
         [DispId(1948)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -499,7 +499,7 @@ namespace IxsaTro
         
         [DispId(2208)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetCellValueFromText([In()] int row, [In()] int col, [In()] [MarshalAs(UnmanagedType.BStr)] string val, [In()] [ComAliasName("IxsaTro.AcParseOption")] AcParseOption nOption);
+        public virtual extern void SetCellValueFromText([In()] int row, [In()] int col, [In()] [MarshalAs(UnmanagedType.BStr)] string val, [In()] [ComAliasName("TeighaX.AcParseOption")] AcParseOption nOption);
         
         [DispId(2209)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -557,7 +557,7 @@ namespace IxsaTro
         
         [DispId(2225)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetValueFromText([In()] int nRow, [In()] int nCol, [In()] int nContent, [In()] [MarshalAs(UnmanagedType.BStr)] string szText, [In()] [ComAliasName("IxsaTro.AcParseOption")] AcParseOption nOption);
+        public virtual extern void SetValueFromText([In()] int nRow, [In()] int nCol, [In()] int nContent, [In()] [MarshalAs(UnmanagedType.BStr)] string szText, [In()] [ComAliasName("TeighaX.AcParseOption")] AcParseOption nOption);
         
         [DispId(2227)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -579,30 +579,30 @@ namespace IxsaTro
         
         [DispId(2232)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: ComAliasName("IxsaTro.LONG_PTR")]
+        [return: ComAliasName("TeighaX.LONG_PTR")]
         public virtual extern int GetFieldId2([In()] int nRow, [In()] int nCol, [In()] int nContent);
         
         [DispId(2233)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetFieldId2([In()] int nRow, [In()] int nCol, [In()] int nContent, [In()] [ComAliasName("IxsaTro.LONG_PTR")] int acDbObjectId, [In()] AcCellOption nflag);
+        public virtual extern void SetFieldId2([In()] int nRow, [In()] int nCol, [In()] int nContent, [In()] [ComAliasName("TeighaX.LONG_PTR")] int acDbObjectId, [In()] AcCellOption nflag);
         
         [DispId(2241)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: ComAliasName("IxsaTro.LONG_PTR")]
+        [return: ComAliasName("TeighaX.LONG_PTR")]
         public virtual extern int GetBlockTableRecordId2([In()] int nRow, [In()] int nCol, [In()] int nContent);
         
         [DispId(2242)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetBlockTableRecordId2([In()] int nRow, [In()] int nCol, [In()] int nContent, [In()] [ComAliasName("IxsaTro.LONG_PTR")] int blkId, [In()] bool autoFit);
+        public virtual extern void SetBlockTableRecordId2([In()] int nRow, [In()] int nCol, [In()] int nContent, [In()] [ComAliasName("TeighaX.LONG_PTR")] int blkId, [In()] bool autoFit);
         
         [DispId(2243)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string GetBlockAttributeValue2([In()] int nRow, [In()] int nCol, [In()] int nContent, [In()] [ComAliasName("IxsaTro.LONG_PTR")] int blkId);
+        public virtual extern string GetBlockAttributeValue2([In()] int nRow, [In()] int nCol, [In()] int nContent, [In()] [ComAliasName("TeighaX.LONG_PTR")] int blkId);
         
         [DispId(2244)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetBlockAttributeValue2([In()] int nRow, [In()] int nCol, [In()] int nContent, [In()] [ComAliasName("IxsaTro.LONG_PTR")] int blkId, [In()] [MarshalAs(UnmanagedType.BStr)] string Value);
+        public virtual extern void SetBlockAttributeValue2([In()] int nRow, [In()] int nCol, [In()] int nContent, [In()] [ComAliasName("TeighaX.LONG_PTR")] int blkId, [In()] [MarshalAs(UnmanagedType.BStr)] string Value);
         
         [DispId(2247)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -632,11 +632,11 @@ namespace IxsaTro
         
         [DispId(2262)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void GetDataType2([In()] int nRow, [In()] int nCol, [In()] int nContent, [ComAliasName("IxsaTro.AcValueDataType")] out AcValueDataType pDataType, [ComAliasName("IxsaTro.AcValueUnitType")] out AcValueUnitType pUnitType);
+        public virtual extern void GetDataType2([In()] int nRow, [In()] int nCol, [In()] int nContent, [ComAliasName("TeighaX.AcValueDataType")] out AcValueDataType pDataType, [ComAliasName("TeighaX.AcValueUnitType")] out AcValueUnitType pUnitType);
         
         [DispId(2263)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetDataType2([In()] int nRow, [In()] int nCol, [In()] int nContent, [In()] [ComAliasName("IxsaTro.AcValueDataType")] AcValueDataType dataType, [In()] [ComAliasName("IxsaTro.AcValueUnitType")] AcValueUnitType unitType);
+        public virtual extern void SetDataType2([In()] int nRow, [In()] int nCol, [In()] int nContent, [In()] [ComAliasName("TeighaX.AcValueDataType")] AcValueDataType dataType, [In()] [ComAliasName("TeighaX.AcValueUnitType")] AcValueUnitType unitType);
         
         [DispId(2264)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -685,46 +685,46 @@ namespace IxsaTro
         
         [DispId(2281)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: ComAliasName("IxsaTro.ACAD_LWEIGHT")]
-        public virtual extern ACAD_LWEIGHT GetGridLineWeight2([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType);
+        [return: ComAliasName("TeighaX.ACAD_LWEIGHT")]
+        public virtual extern ACAD_LWEIGHT GetGridLineWeight2([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType);
         
         [DispId(2288)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetGridLineWeight2([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType, [In()] [ComAliasName("IxsaTro.ACAD_LWEIGHT")] ACAD_LWEIGHT Lineweight);
+        public virtual extern void SetGridLineWeight2([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType, [In()] [ComAliasName("TeighaX.ACAD_LWEIGHT")] ACAD_LWEIGHT Lineweight);
         
         [DispId(2289)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: ComAliasName("IxsaTro.LONG_PTR")]
-        public virtual extern int GetGridLinetype([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType);
+        [return: ComAliasName("TeighaX.LONG_PTR")]
+        public virtual extern int GetGridLinetype([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType);
         
         [DispId(2290)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetGridLinetype([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType, [In()] [ComAliasName("IxsaTro.LONG_PTR")] int idLinetype);
+        public virtual extern void SetGridLinetype([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType, [In()] [ComAliasName("TeighaX.LONG_PTR")] int idLinetype);
         
         [DispId(2291)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern AcadAcCmColor GetGridColor2([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType);
+        public virtual extern AcadAcCmColor GetGridColor2([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType);
         
         [DispId(2292)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetGridColor2([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType, [In()] [MarshalAs(UnmanagedType.Interface)] AcadAcCmColor pColor);
+        public virtual extern void SetGridColor2([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType, [In()] [MarshalAs(UnmanagedType.Interface)] AcadAcCmColor pColor);
         
         [DispId(2293)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern bool GetGridVisibility2([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType);
+        public virtual extern bool GetGridVisibility2([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType);
         
         [DispId(2294)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetGridVisibility2([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType, [In()] bool bVisible);
+        public virtual extern void SetGridVisibility2([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType, [In()] bool bVisible);
         
         [DispId(2295)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern double GetGridDoubleLineSpacing([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType);
+        public virtual extern double GetGridDoubleLineSpacing([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType);
         
         [DispId(2296)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetGridDoubleLineSpacing([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType, [In()] double fSpacing);
+        public virtual extern void SetGridDoubleLineSpacing([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType, [In()] double fSpacing);
         
         [DispId(2309)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -764,11 +764,11 @@ namespace IxsaTro
         
         [DispId(2340)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern AcGridLineStyle GetGridLineStyle([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType);
+        public virtual extern AcGridLineStyle GetGridLineStyle([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType);
         
         [DispId(2341)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetGridLineStyle([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineTypes, [In()] AcGridLineStyle nLineStyle);
+        public virtual extern void SetGridLineStyle([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineTypes, [In()] AcGridLineStyle nLineStyle);
         
         [DispId(2345)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -855,10 +855,10 @@ namespace IxsaTro
         
         [DispId(2376)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern int GetGridLinetype32([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType);
+        public virtual extern int GetGridLinetype32([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType);
         
         [DispId(2377)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetGridLinetype32([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType, [In()] int idLinetype);
+        public virtual extern void SetGridLinetype32([In()] int nRow, [In()] int nCol, [In()] [ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType, [In()] int idLinetype);
     }
 }

@@ -1,4 +1,4 @@
-namespace IxsaTro {
+namespace TeighaX {
     using System.Runtime.InteropServices;
     
     
@@ -35,10 +35,10 @@ namespace IxsaTro {
         void Delete();
         
         // Original name: get_ObjectID
-        [System.Runtime.InteropServices.ComAliasName("IxsaTro.LONG_PTR")]
+        [System.Runtime.InteropServices.ComAliasName("TeighaX.LONG_PTR")]
         [System.Runtime.InteropServices.DispIdAttribute(1029)]
         int ObjectID {[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [return: System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.LONG_PTR")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.LONG_PTR")]
         get;}
         
         // Original name: get_Application
@@ -66,10 +66,10 @@ namespace IxsaTro {
         AcadDictionary GetExtensionDictionary();
         
         // Original name: get_OwnerID
-        [System.Runtime.InteropServices.ComAliasName("IxsaTro.LONG_PTR")]
+        [System.Runtime.InteropServices.ComAliasName("TeighaX.LONG_PTR")]
         [System.Runtime.InteropServices.DispIdAttribute(1034)]
         int OwnerID {[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [return: System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.LONG_PTR")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.LONG_PTR")]
         get;}
         
         // Original name: get_Document
@@ -126,13 +126,13 @@ namespace IxsaTro {
         
         // Original name: get_LinetypeScale
         [System.Runtime.InteropServices.DispIdAttribute(1283)]
-        [System.Runtime.InteropServices.ComAliasName("IxsaTro.ACAD_NOUNITS")]
+        [System.Runtime.InteropServices.ComAliasName("TeighaX.ACAD_NOUNITS")]
         double LinetypeScale {[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [return: System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_NOUNITS")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_NOUNITS")]
         get;
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [param: System.Runtime.InteropServices.InAttribute()]
-        [param: System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_NOUNITS")]
+        [param: System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_NOUNITS")]
         set;}
         
         // Original name: get_Visible
@@ -217,7 +217,7 @@ namespace IxsaTro {
         [System.Runtime.InteropServices.DispIdAttribute(1298)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        object IntersectWith([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object IntersectObject, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.AcExtendOption")] AcExtendOption option);
+        object IntersectWith([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object IntersectObject, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.AcExtendOption")] AcExtendOption option);
         
         // Original name: get_PlotStyleName
         [System.Runtime.InteropServices.DispIdAttribute(1299)]
@@ -230,13 +230,13 @@ namespace IxsaTro {
         set;}
         
         // Original name: get_Lineweight
-        [System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_LWEIGHT")]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_LWEIGHT")]
         [System.Runtime.InteropServices.DispIdAttribute(1300)]
         ACAD_LWEIGHT Lineweight {[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [return: System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_LWEIGHT")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_LWEIGHT")]
         get;
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [param: System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_LWEIGHT")]
+        [param: System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_LWEIGHT")]
         [param: System.Runtime.InteropServices.InAttribute()]
         set;}
         
@@ -270,15 +270,15 @@ namespace IxsaTro {
         get;}
         
         // Original name: get_color
-        [System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_COLOR")]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_COLOR")]
         [System.Runtime.InteropServices.DispIdAttribute(1280)]
         ACAD_COLOR color {[System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [return: System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_COLOR")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_COLOR")]
         get;
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [param: System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_COLOR")]
+        [param: System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_COLOR")]
         [param: System.Runtime.InteropServices.InAttribute()]
         set;}
         
@@ -309,13 +309,13 @@ namespace IxsaTro {
         set;}
         
         // Original name: get_Rotation
-        [System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_ANGLE")]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_ANGLE")]
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         double Rotation {[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [return: System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_ANGLE")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_ANGLE")]
         get;
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [param: System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_ANGLE")]
+        [param: System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_ANGLE")]
         [param: System.Runtime.InteropServices.InAttribute()]
         set;}
         
@@ -377,13 +377,13 @@ namespace IxsaTro {
         void ClipBoundary([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object boundry);
         
         // Original name: get_ScaleFactor
-        [System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_NOUNITS")]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_NOUNITS")]
         [System.Runtime.InteropServices.DispIdAttribute(12)]
         double ScaleFactor {[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [return: System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_NOUNITS")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_NOUNITS")]
         get;
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [param: System.Runtime.InteropServices.ComAliasNameAttribute("IxsaTro.ACAD_NOUNITS")]
+        [param: System.Runtime.InteropServices.ComAliasNameAttribute("TeighaX.ACAD_NOUNITS")]
         [param: System.Runtime.InteropServices.InAttribute()]
         set;}
         

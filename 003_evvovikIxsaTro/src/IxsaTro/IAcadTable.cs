@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace IxsaTro;
+namespace TeighaX;
 
 [Guid("62AE6596-74E9-4FC1-9F31-CB9567E550F9")]
 [ComImport]
@@ -90,7 +90,7 @@ public interface IAcadTable : IAcadEntity
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(1298)]
 	[return: MarshalAs(UnmanagedType.Struct)]
-	object IntersectWith([In][MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In][ComAliasName("IxsaTro.AcExtendOption")] AcExtendOption option);
+	object IntersectWith([In][MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In][ComAliasName("TeighaX.AcExtendOption")] AcExtendOption option);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(10)]
@@ -118,16 +118,16 @@ public interface IAcadTable : IAcadEntity
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(33)]
-	[return: ComAliasName("IxsaTro.AcCellAlignment")]
-	AcCellAlignment GetAlignment([In][ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+	[return: ComAliasName("TeighaX.AcCellAlignment")]
+	AcCellAlignment GetAlignment([In][ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(34)]
-	void SetAlignment([In] int rowTypes, [In][ComAliasName("IxsaTro.AcCellAlignment")] AcCellAlignment cellAlignment);
+	void SetAlignment([In] int rowTypes, [In][ComAliasName("TeighaX.AcCellAlignment")] AcCellAlignment cellAlignment);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(35)]
-	bool GetBackgroundColorNone([In][ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+	bool GetBackgroundColorNone([In][ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(36)]
@@ -136,7 +136,7 @@ public interface IAcadTable : IAcadEntity
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(37)]
 	[return: MarshalAs(UnmanagedType.Interface)]
-	AcadAcCmColor GetBackgroundColor([In][ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+	AcadAcCmColor GetBackgroundColor([In][ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(38)]
@@ -145,7 +145,7 @@ public interface IAcadTable : IAcadEntity
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(39)]
 	[return: MarshalAs(UnmanagedType.Interface)]
-	AcadAcCmColor GetContentColor([In][ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+	AcadAcCmColor GetContentColor([In][ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(40)]
@@ -154,7 +154,7 @@ public interface IAcadTable : IAcadEntity
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(41)]
 	[return: MarshalAs(UnmanagedType.BStr)]
-	string GetTextStyle([In][ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+	string GetTextStyle([In][ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(42)]
@@ -162,7 +162,7 @@ public interface IAcadTable : IAcadEntity
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(43)]
-	double GetTextHeight([In][ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+	double GetTextHeight([In][ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(44)]
@@ -170,17 +170,17 @@ public interface IAcadTable : IAcadEntity
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(45)]
-	[return: ComAliasName("IxsaTro.ACAD_LWEIGHT")]
-	ACAD_LWEIGHT GetGridLineWeight([In][ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType gridLineType, [In][ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+	[return: ComAliasName("TeighaX.ACAD_LWEIGHT")]
+	ACAD_LWEIGHT GetGridLineWeight([In][ComAliasName("TeighaX.AcGridLineType")] AcGridLineType gridLineType, [In][ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(46)]
-	void SetGridLineWeight([In] int gridLineTypes, [In] int rowTypes, [In][ComAliasName("IxsaTro.ACAD_LWEIGHT")] ACAD_LWEIGHT Lineweight);
+	void SetGridLineWeight([In] int gridLineTypes, [In] int rowTypes, [In][ComAliasName("TeighaX.ACAD_LWEIGHT")] ACAD_LWEIGHT Lineweight);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(47)]
 	[return: MarshalAs(UnmanagedType.Interface)]
-	AcadAcCmColor GetGridColor([In][ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType gridLineType, [In][ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+	AcadAcCmColor GetGridColor([In][ComAliasName("TeighaX.AcGridLineType")] AcGridLineType gridLineType, [In][ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(48)]
@@ -188,7 +188,7 @@ public interface IAcadTable : IAcadEntity
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(49)]
-	bool GetGridVisibility([In][ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType gridLineType, [In][ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+	bool GetGridVisibility([In][ComAliasName("TeighaX.AcGridLineType")] AcGridLineType gridLineType, [In][ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(50)]
@@ -200,12 +200,12 @@ public interface IAcadTable : IAcadEntity
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(53)]
-	[return: ComAliasName("IxsaTro.AcCellType")]
+	[return: ComAliasName("TeighaX.AcCellType")]
 	AcCellType GetCellType([In] int row, [In] int col);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(54)]
-	void SetCellType([In] int row, [In] int col, [In][ComAliasName("IxsaTro.AcCellType")] AcCellType CellType);
+	void SetCellType([In] int row, [In] int col, [In][ComAliasName("TeighaX.AcCellType")] AcCellType CellType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(55)]
@@ -219,12 +219,12 @@ public interface IAcadTable : IAcadEntity
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(58)]
-	[return: ComAliasName("IxsaTro.AcCellAlignment")]
+	[return: ComAliasName("TeighaX.AcCellAlignment")]
 	AcCellAlignment GetCellAlignment([In] int row, [In] int col);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(59)]
-	void SetCellAlignment([In] int row, [In] int col, [In][ComAliasName("IxsaTro.AcCellAlignment")] AcCellAlignment cellAlignment);
+	void SetCellAlignment([In] int row, [In] int col, [In][ComAliasName("TeighaX.AcCellAlignment")] AcCellAlignment cellAlignment);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(60)]
@@ -263,7 +263,7 @@ public interface IAcadTable : IAcadEntity
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(68)]
-	[return: ComAliasName("IxsaTro.AcRowType")]
+	[return: ComAliasName("TeighaX.AcRowType")]
 	AcRowType GetRowType([In] int row);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
@@ -294,12 +294,12 @@ public interface IAcadTable : IAcadEntity
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(75)]
-	[return: ComAliasName("IxsaTro.AcRotationAngle")]
+	[return: ComAliasName("TeighaX.AcRotationAngle")]
 	AcRotationAngle GetTextRotation([In] int row, [In] int col);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(76)]
-	void SetTextRotation([In] int row, [In] int col, [In][ComAliasName("IxsaTro.AcRotationAngle")] AcRotationAngle TextRotation);
+	void SetTextRotation([In] int row, [In] int col, [In][ComAliasName("TeighaX.AcRotationAngle")] AcRotationAngle TextRotation);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(77)]
@@ -311,12 +311,12 @@ public interface IAcadTable : IAcadEntity
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(79)]
-	[return: ComAliasName("IxsaTro.LONG_PTR")]
+	[return: ComAliasName("TeighaX.LONG_PTR")]
 	int GetBlockTableRecordId([In] int row, [In] int col);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(80)]
-	void SetBlockTableRecordId([In] int row, [In] int col, [In][ComAliasName("IxsaTro.LONG_PTR")] int blkId, [In] bool bAutoFit);
+	void SetBlockTableRecordId([In] int row, [In] int col, [In][ComAliasName("TeighaX.LONG_PTR")] int blkId, [In] bool bAutoFit);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(81)]
@@ -337,25 +337,25 @@ public interface IAcadTable : IAcadEntity
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(112)]
 	[return: MarshalAs(UnmanagedType.BStr)]
-	string GetBlockAttributeValue([In] int row, [In] int col, [In][ComAliasName("IxsaTro.LONG_PTR")] int attdefId);
+	string GetBlockAttributeValue([In] int row, [In] int col, [In][ComAliasName("TeighaX.LONG_PTR")] int attdefId);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(113)]
-	void SetBlockAttributeValue([In] int row, [In] int col, [In][ComAliasName("IxsaTro.LONG_PTR")] int attdefId, [In][MarshalAs(UnmanagedType.BStr)] string bstrValue);
+	void SetBlockAttributeValue([In] int row, [In] int col, [In][ComAliasName("TeighaX.LONG_PTR")] int attdefId, [In][MarshalAs(UnmanagedType.BStr)] string bstrValue);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(85)]
-	[return: ComAliasName("IxsaTro.ACAD_LWEIGHT")]
-	ACAD_LWEIGHT GetCellGridLineWeight([In] int row, [In] int col, [In][ComAliasName("IxsaTro.AcCellEdgeMask")] AcCellEdgeMask edge);
+	[return: ComAliasName("TeighaX.ACAD_LWEIGHT")]
+	ACAD_LWEIGHT GetCellGridLineWeight([In] int row, [In] int col, [In][ComAliasName("TeighaX.AcCellEdgeMask")] AcCellEdgeMask edge);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(86)]
-	void SetCellGridLineWeight([In] int row, [In] int col, [In] int edges, [In][ComAliasName("IxsaTro.ACAD_LWEIGHT")] ACAD_LWEIGHT Lineweight);
+	void SetCellGridLineWeight([In] int row, [In] int col, [In] int edges, [In][ComAliasName("TeighaX.ACAD_LWEIGHT")] ACAD_LWEIGHT Lineweight);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(87)]
 	[return: MarshalAs(UnmanagedType.Interface)]
-	AcadAcCmColor GetCellGridColor([In] int row, [In] int col, [In][ComAliasName("IxsaTro.AcCellEdgeMask")] AcCellEdgeMask edge);
+	AcadAcCmColor GetCellGridColor([In] int row, [In] int col, [In][ComAliasName("TeighaX.AcCellEdgeMask")] AcCellEdgeMask edge);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(88)]
@@ -363,7 +363,7 @@ public interface IAcadTable : IAcadEntity
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(89)]
-	bool GetCellGridVisibility([In] int row, [In] int col, [In][ComAliasName("IxsaTro.AcCellEdgeMask")] AcCellEdgeMask edge);
+	bool GetCellGridVisibility([In] int row, [In] int col, [In][ComAliasName("TeighaX.AcCellEdgeMask")] AcCellEdgeMask edge);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(90)]
@@ -399,12 +399,12 @@ public interface IAcadTable : IAcadEntity
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(114)]
-	[return: ComAliasName("IxsaTro.LONG_PTR")]
+	[return: ComAliasName("TeighaX.LONG_PTR")]
 	int GetFieldId([In] int row, [In] int col);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(115)]
-	void SetFieldId([In] int row, [In] int col, [In][ComAliasName("IxsaTro.LONG_PTR")] int fieldId);
+	void SetFieldId([In] int row, [In] int col, [In][ComAliasName("TeighaX.LONG_PTR")] int fieldId);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(102)]
@@ -426,7 +426,7 @@ public interface IAcadTable : IAcadEntity
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(106)]
 	[return: MarshalAs(UnmanagedType.Struct)]
-	object SelectSubRegion([In][MarshalAs(UnmanagedType.Struct)] object wpt1, [In][MarshalAs(UnmanagedType.Struct)] object wpt2, [In][MarshalAs(UnmanagedType.Struct)] object wvwVec, [In][MarshalAs(UnmanagedType.Struct)] object wvwxVec, [In][ComAliasName("IxsaTro.AcSelectType")] AcSelectType seltype, [In] bool bIncludeCurrentSelection, out int rowMin, out int rowMax, out int colMin, out int colMax);
+	object SelectSubRegion([In][MarshalAs(UnmanagedType.Struct)] object wpt1, [In][MarshalAs(UnmanagedType.Struct)] object wpt2, [In][MarshalAs(UnmanagedType.Struct)] object wvwVec, [In][MarshalAs(UnmanagedType.Struct)] object wvwxVec, [In][ComAliasName("TeighaX.AcSelectType")] AcSelectType seltype, [In] bool bIncludeCurrentSelection, out int rowMin, out int rowMax, out int colMin, out int colMax);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(107)]
@@ -447,16 +447,16 @@ public interface IAcadTable : IAcadEntity
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(117)]
-	void GetDataType([In][ComAliasName("IxsaTro.AcRowType")] AcRowType rowType, [ComAliasName("IxsaTro.AcValueDataType")] out AcValueDataType pDataType, [ComAliasName("IxsaTro.AcValueUnitType")] out AcValueUnitType pUnitType);
+	void GetDataType([In][ComAliasName("TeighaX.AcRowType")] AcRowType rowType, [ComAliasName("TeighaX.AcValueDataType")] out AcValueDataType pDataType, [ComAliasName("TeighaX.AcValueUnitType")] out AcValueUnitType pUnitType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(118)]
-	void SetDataType([In] int rowTypes, [In][ComAliasName("IxsaTro.AcValueDataType")] AcValueDataType dataType, [In][ComAliasName("IxsaTro.AcValueUnitType")] AcValueUnitType unitType);
+	void SetDataType([In] int rowTypes, [In][ComAliasName("TeighaX.AcValueDataType")] AcValueDataType dataType, [In][ComAliasName("TeighaX.AcValueUnitType")] AcValueUnitType unitType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(119)]
 	[return: MarshalAs(UnmanagedType.BStr)]
-	string GetFormat([In][ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+	string GetFormat([In][ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(120)]
@@ -464,15 +464,15 @@ public interface IAcadTable : IAcadEntity
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(121)]
-	void FormatValue([In] int row, [In] int col, [ComAliasName("IxsaTro.AcFormatOption")] AcFormatOption nOption, [MarshalAs(UnmanagedType.BStr)] ref string pVal);
+	void FormatValue([In] int row, [In] int col, [ComAliasName("TeighaX.AcFormatOption")] AcFormatOption nOption, [MarshalAs(UnmanagedType.BStr)] ref string pVal);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(1946)]
-	void GetCellDataType([In] int row, [In] int col, [ComAliasName("IxsaTro.AcValueDataType")] out AcValueDataType pDataType, [ComAliasName("IxsaTro.AcValueUnitType")] out AcValueUnitType pUnitType);
+	void GetCellDataType([In] int row, [In] int col, [ComAliasName("TeighaX.AcValueDataType")] out AcValueDataType pDataType, [ComAliasName("TeighaX.AcValueUnitType")] out AcValueUnitType pUnitType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(1947)]
-	void SetCellDataType([In] int row, [In] int col, [ComAliasName("IxsaTro.AcValueDataType")] AcValueDataType dataType, [ComAliasName("IxsaTro.AcValueUnitType")] AcValueUnitType unitType);
+	void SetCellDataType([In] int row, [In] int col, [ComAliasName("TeighaX.AcValueDataType")] AcValueDataType dataType, [ComAliasName("TeighaX.AcValueUnitType")] AcValueUnitType unitType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(1948)]
@@ -494,7 +494,7 @@ public interface IAcadTable : IAcadEntity
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2208)]
-	void SetCellValueFromText([In] int row, [In] int col, [In][MarshalAs(UnmanagedType.BStr)] string val, [In][ComAliasName("IxsaTro.AcParseOption")] AcParseOption nOption);
+	void SetCellValueFromText([In] int row, [In] int col, [In][MarshalAs(UnmanagedType.BStr)] string val, [In][ComAliasName("TeighaX.AcParseOption")] AcParseOption nOption);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2209)]
@@ -552,7 +552,7 @@ public interface IAcadTable : IAcadEntity
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2225)]
-	void SetValueFromText([In] int nRow, [In] int nCol, [In] int nContent, [In][MarshalAs(UnmanagedType.BStr)] string szText, [In][ComAliasName("IxsaTro.AcParseOption")] AcParseOption nOption);
+	void SetValueFromText([In] int nRow, [In] int nCol, [In] int nContent, [In][MarshalAs(UnmanagedType.BStr)] string szText, [In][ComAliasName("TeighaX.AcParseOption")] AcParseOption nOption);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2227)]
@@ -574,30 +574,30 @@ public interface IAcadTable : IAcadEntity
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2232)]
-	[return: ComAliasName("IxsaTro.LONG_PTR")]
+	[return: ComAliasName("TeighaX.LONG_PTR")]
 	int GetFieldId2([In] int nRow, [In] int nCol, [In] int nContent);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2233)]
-	void SetFieldId2([In] int nRow, [In] int nCol, [In] int nContent, [In][ComAliasName("IxsaTro.LONG_PTR")] int acDbObjectId, [In] AcCellOption nflag);
+	void SetFieldId2([In] int nRow, [In] int nCol, [In] int nContent, [In][ComAliasName("TeighaX.LONG_PTR")] int acDbObjectId, [In] AcCellOption nflag);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2241)]
-	[return: ComAliasName("IxsaTro.LONG_PTR")]
+	[return: ComAliasName("TeighaX.LONG_PTR")]
 	int GetBlockTableRecordId2([In] int nRow, [In] int nCol, [In] int nContent);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2242)]
-	void SetBlockTableRecordId2([In] int nRow, [In] int nCol, [In] int nContent, [In][ComAliasName("IxsaTro.LONG_PTR")] int blkId, [In] bool autoFit);
+	void SetBlockTableRecordId2([In] int nRow, [In] int nCol, [In] int nContent, [In][ComAliasName("TeighaX.LONG_PTR")] int blkId, [In] bool autoFit);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2243)]
 	[return: MarshalAs(UnmanagedType.BStr)]
-	string GetBlockAttributeValue2([In] int nRow, [In] int nCol, [In] int nContent, [In][ComAliasName("IxsaTro.LONG_PTR")] int blkId);
+	string GetBlockAttributeValue2([In] int nRow, [In] int nCol, [In] int nContent, [In][ComAliasName("TeighaX.LONG_PTR")] int blkId);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2244)]
-	void SetBlockAttributeValue2([In] int nRow, [In] int nCol, [In] int nContent, [In][ComAliasName("IxsaTro.LONG_PTR")] int blkId, [In][MarshalAs(UnmanagedType.BStr)] string Value);
+	void SetBlockAttributeValue2([In] int nRow, [In] int nCol, [In] int nContent, [In][ComAliasName("TeighaX.LONG_PTR")] int blkId, [In][MarshalAs(UnmanagedType.BStr)] string Value);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2247)]
@@ -627,11 +627,11 @@ public interface IAcadTable : IAcadEntity
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2262)]
-	void GetDataType2([In] int nRow, [In] int nCol, [In] int nContent, [ComAliasName("IxsaTro.AcValueDataType")] out AcValueDataType pDataType, [ComAliasName("IxsaTro.AcValueUnitType")] out AcValueUnitType pUnitType);
+	void GetDataType2([In] int nRow, [In] int nCol, [In] int nContent, [ComAliasName("TeighaX.AcValueDataType")] out AcValueDataType pDataType, [ComAliasName("TeighaX.AcValueUnitType")] out AcValueUnitType pUnitType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2263)]
-	void SetDataType2([In] int nRow, [In] int nCol, [In] int nContent, [In][ComAliasName("IxsaTro.AcValueDataType")] AcValueDataType dataType, [In][ComAliasName("IxsaTro.AcValueUnitType")] AcValueUnitType unitType);
+	void SetDataType2([In] int nRow, [In] int nCol, [In] int nContent, [In][ComAliasName("TeighaX.AcValueDataType")] AcValueDataType dataType, [In][ComAliasName("TeighaX.AcValueUnitType")] AcValueUnitType unitType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2264)]
@@ -680,46 +680,46 @@ public interface IAcadTable : IAcadEntity
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2281)]
-	[return: ComAliasName("IxsaTro.ACAD_LWEIGHT")]
-	ACAD_LWEIGHT GetGridLineWeight2([In] int nRow, [In] int nCol, [In][ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType);
+	[return: ComAliasName("TeighaX.ACAD_LWEIGHT")]
+	ACAD_LWEIGHT GetGridLineWeight2([In] int nRow, [In] int nCol, [In][ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2288)]
-	void SetGridLineWeight2([In] int nRow, [In] int nCol, [In][ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType, [In][ComAliasName("IxsaTro.ACAD_LWEIGHT")] ACAD_LWEIGHT Lineweight);
+	void SetGridLineWeight2([In] int nRow, [In] int nCol, [In][ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType, [In][ComAliasName("TeighaX.ACAD_LWEIGHT")] ACAD_LWEIGHT Lineweight);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2289)]
-	[return: ComAliasName("IxsaTro.LONG_PTR")]
-	int GetGridLinetype([In] int nRow, [In] int nCol, [In][ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType);
+	[return: ComAliasName("TeighaX.LONG_PTR")]
+	int GetGridLinetype([In] int nRow, [In] int nCol, [In][ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2290)]
-	void SetGridLinetype([In] int nRow, [In] int nCol, [In][ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType, [In][ComAliasName("IxsaTro.LONG_PTR")] int idLinetype);
+	void SetGridLinetype([In] int nRow, [In] int nCol, [In][ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType, [In][ComAliasName("TeighaX.LONG_PTR")] int idLinetype);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2291)]
 	[return: MarshalAs(UnmanagedType.Interface)]
-	AcadAcCmColor GetGridColor2([In] int nRow, [In] int nCol, [In][ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType);
+	AcadAcCmColor GetGridColor2([In] int nRow, [In] int nCol, [In][ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2292)]
-	void SetGridColor2([In] int nRow, [In] int nCol, [In][ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType, [In][MarshalAs(UnmanagedType.Interface)] AcadAcCmColor pColor);
+	void SetGridColor2([In] int nRow, [In] int nCol, [In][ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType, [In][MarshalAs(UnmanagedType.Interface)] AcadAcCmColor pColor);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2293)]
-	bool GetGridVisibility2([In] int nRow, [In] int nCol, [In][ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType);
+	bool GetGridVisibility2([In] int nRow, [In] int nCol, [In][ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2294)]
-	void SetGridVisibility2([In] int nRow, [In] int nCol, [In][ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType, [In] bool bVisible);
+	void SetGridVisibility2([In] int nRow, [In] int nCol, [In][ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType, [In] bool bVisible);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2295)]
-	double GetGridDoubleLineSpacing([In] int nRow, [In] int nCol, [In][ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType);
+	double GetGridDoubleLineSpacing([In] int nRow, [In] int nCol, [In][ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2296)]
-	void SetGridDoubleLineSpacing([In] int nRow, [In] int nCol, [In][ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType, [In] double fSpacing);
+	void SetGridDoubleLineSpacing([In] int nRow, [In] int nCol, [In][ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType, [In] double fSpacing);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2309)]
@@ -759,11 +759,11 @@ public interface IAcadTable : IAcadEntity
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2340)]
-	AcGridLineStyle GetGridLineStyle([In] int nRow, [In] int nCol, [In][ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType);
+	AcGridLineStyle GetGridLineStyle([In] int nRow, [In] int nCol, [In][ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2341)]
-	void SetGridLineStyle([In] int nRow, [In] int nCol, [In][ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineTypes, [In] AcGridLineStyle nLineStyle);
+	void SetGridLineStyle([In] int nRow, [In] int nCol, [In][ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineTypes, [In] AcGridLineStyle nLineStyle);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2345)]
@@ -850,9 +850,9 @@ public interface IAcadTable : IAcadEntity
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2376)]
-	int GetGridLinetype32([In] int nRow, [In] int nCol, [In][ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType);
+	int GetGridLinetype32([In] int nRow, [In] int nCol, [In][ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(2377)]
-	void SetGridLinetype32([In] int nRow, [In] int nCol, [In][ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType nGridLineType, [In] int idLinetype);
+	void SetGridLinetype32([In] int nRow, [In] int nCol, [In][ComAliasName("TeighaX.AcGridLineType")] AcGridLineType nGridLineType, [In] int idLinetype);
 }

@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using System.IO;
 
-using IxsaTro;
+using TeighaX;
 
 namespace ActiveXRegressionTest
 {
@@ -239,7 +239,7 @@ namespace ActiveXRegressionTest
             AcadDocument doc = acApp.Documents.Add("");
             IAcadBlocks pBlocks = doc.Blocks;
 
-            IxsaTro.AcadBlock pBlock = (IxsaTro.AcadBlock)pBlocks.Add(new double[] { 0.0, 0.0, 0.0 }, "BlockName");
+            TeighaX.AcadBlock pBlock = (TeighaX.AcadBlock)pBlocks.Add(new double[] { 0.0, 0.0, 0.0 }, "BlockName");
         }
 
         [Test]

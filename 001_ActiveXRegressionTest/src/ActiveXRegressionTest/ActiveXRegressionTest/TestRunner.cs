@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 
-using IxsaTro;
+using TeighaX;
 
 namespace ActiveXRegressionTest
 {

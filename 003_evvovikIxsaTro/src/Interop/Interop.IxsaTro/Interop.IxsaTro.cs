@@ -1,4 +1,4 @@
-namespace IxsaTro
+namespace TeighaX
 {
     using System;
     using System.Collections;
@@ -8,7 +8,7 @@ namespace IxsaTro
 
 
     [ClassInterface(ClassInterfaceType.None)]
-    [ComSourceInterfaces("IxsaTro.IAcadObjectEvents\0\0")]
+    [ComSourceInterfaces("TeighaX.IAcadObjectEvents\0\0")]
     [Guid("C436DB81-C656-418D-ADCF-68B4E533D867")]
     [DefaultMember("Item")]
     [ComImport]
@@ -51,7 +51,7 @@ namespace IxsaTro
     }
 
     [Guid("F00FFCF9-BF7B-43CA-98FF-E69D852B34BD")]
-    [ComSourceInterfaces("IxsaTro.IAcadObjectEvents\0\0")]
+    [ComSourceInterfaces("TeighaX.IAcadObjectEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class AcadSectionSettingsClass : IAcadSectionSettings, AcadSectionSettings, IAcadObjectEvents_Event
@@ -76,6 +76,6 @@ namespace IxsaTro
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern IAcadSectionTypeSettings GetSectionTypeSettings([In, ComAliasName("IxsaTro.AcSectionType")] AcSectionType secType);
+        public virtual extern IAcadSectionTypeSettings GetSectionTypeSettings([In, ComAliasName("TeighaX.AcSectionType")] AcSectionType secType);
     }
 }

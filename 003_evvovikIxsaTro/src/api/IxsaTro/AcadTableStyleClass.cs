@@ -1,4 +1,4 @@
-namespace IxsaTro {
+namespace TeighaX {
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("8C30A79A-547C-4ACD-BA62-76E772B4DFED")]
@@ -30,7 +30,7 @@ namespace IxsaTro {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(9)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        public virtual extern string GetTextStyle([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+        public virtual extern string GetTextStyle([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(10)]
@@ -38,7 +38,7 @@ namespace IxsaTro {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(11)]
-        public virtual extern double GetTextHeight([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+        public virtual extern double GetTextHeight([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(12)]
@@ -46,17 +46,17 @@ namespace IxsaTro {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(13)]
-        [return: System.Runtime.InteropServices.ComAliasName("IxsaTro.AcCellAlignment")]
-        public virtual extern AcCellAlignment GetAlignment([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+        [return: System.Runtime.InteropServices.ComAliasName("TeighaX.AcCellAlignment")]
+        public virtual extern AcCellAlignment GetAlignment([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(14)]
-        public virtual extern void SetAlignment([System.Runtime.InteropServices.In()] int rowTypes, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcCellAlignment")] AcCellAlignment cellAlignment);
+        public virtual extern void SetAlignment([System.Runtime.InteropServices.In()] int rowTypes, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcCellAlignment")] AcCellAlignment cellAlignment);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(15)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern AcadAcCmColor GetColor([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+        public virtual extern AcadAcCmColor GetColor([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(16)]
@@ -65,7 +65,7 @@ namespace IxsaTro {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(17)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern AcadAcCmColor GetBackgroundColor([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+        public virtual extern AcadAcCmColor GetBackgroundColor([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(18)]
@@ -73,7 +73,7 @@ namespace IxsaTro {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(19)]
-        public virtual extern bool GetBackgroundColorNone([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+        public virtual extern bool GetBackgroundColorNone([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(20)]
@@ -81,17 +81,17 @@ namespace IxsaTro {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(21)]
-        [return: System.Runtime.InteropServices.ComAliasName("IxsaTro.ACAD_LWEIGHT")]
-        public virtual extern ACAD_LWEIGHT GetGridLineWeight([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType gridLineType, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+        [return: System.Runtime.InteropServices.ComAliasName("TeighaX.ACAD_LWEIGHT")]
+        public virtual extern ACAD_LWEIGHT GetGridLineWeight([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcGridLineType")] AcGridLineType gridLineType, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(22)]
-        public virtual extern void SetGridLineWeight([System.Runtime.InteropServices.In()] int gridLineTypes, [System.Runtime.InteropServices.In()] int rowTypes, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.ACAD_LWEIGHT")] ACAD_LWEIGHT Lineweight);
+        public virtual extern void SetGridLineWeight([System.Runtime.InteropServices.In()] int gridLineTypes, [System.Runtime.InteropServices.In()] int rowTypes, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.ACAD_LWEIGHT")] ACAD_LWEIGHT Lineweight);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(23)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern AcadAcCmColor GetGridColor([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType gridLineType, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+        public virtual extern AcadAcCmColor GetGridColor([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcGridLineType")] AcGridLineType gridLineType, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(24)]
@@ -99,7 +99,7 @@ namespace IxsaTro {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(25)]
-        public virtual extern bool GetGridVisibility([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType gridLineType, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+        public virtual extern bool GetGridVisibility([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcGridLineType")] AcGridLineType gridLineType, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(26)]
@@ -107,16 +107,16 @@ namespace IxsaTro {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(27)]
-        public virtual extern void GetDataType([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcRowType")] AcRowType rowType, [System.Runtime.InteropServices.ComAliasName("IxsaTro.AcValueDataType")] out AcValueDataType pDataType, [System.Runtime.InteropServices.ComAliasName("IxsaTro.AcValueUnitType")] out AcValueUnitType pUnitType);
+        public virtual extern void GetDataType([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcRowType")] AcRowType rowType, [System.Runtime.InteropServices.ComAliasName("TeighaX.AcValueDataType")] out AcValueDataType pDataType, [System.Runtime.InteropServices.ComAliasName("TeighaX.AcValueUnitType")] out AcValueUnitType pUnitType);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(28)]
-        public virtual extern void SetDataType([System.Runtime.InteropServices.In()] int rowTypes, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcValueDataType")] AcValueDataType nDataType, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcValueUnitType")] AcValueUnitType nUnitType);
+        public virtual extern void SetDataType([System.Runtime.InteropServices.In()] int rowTypes, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcValueDataType")] AcValueDataType nDataType, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcValueUnitType")] AcValueUnitType nUnitType);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(29)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        public virtual extern string GetFormat([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcRowType")] AcRowType rowType);
+        public virtual extern string GetFormat([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcRowType")] AcRowType rowType);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(30)]
@@ -153,12 +153,12 @@ namespace IxsaTro {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(39)]
-        [return: System.Runtime.InteropServices.ComAliasName("IxsaTro.LONG_PTR")]
+        [return: System.Runtime.InteropServices.ComAliasName("TeighaX.LONG_PTR")]
         public virtual extern int GetTextStyleId([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(40)]
-        public virtual extern void SetTextStyleId([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.LONG_PTR")] int val);
+        public virtual extern void SetTextStyleId([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.LONG_PTR")] int val);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(41)]
@@ -170,12 +170,12 @@ namespace IxsaTro {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(43)]
-        [return: System.Runtime.InteropServices.ComAliasName("IxsaTro.AcCellAlignment")]
+        [return: System.Runtime.InteropServices.ComAliasName("TeighaX.AcCellAlignment")]
         public virtual extern AcCellAlignment GetAlignment2([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(44)]
-        public virtual extern void SetAlignment2([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcCellAlignment")] AcCellAlignment cellAlignment);
+        public virtual extern void SetAlignment2([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcCellAlignment")] AcCellAlignment cellAlignment);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(45)]
@@ -197,11 +197,11 @@ namespace IxsaTro {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(51)]
-        public virtual extern void GetDataType2([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle, [System.Runtime.InteropServices.ComAliasName("IxsaTro.AcValueDataType")] out AcValueDataType pDataType, [System.Runtime.InteropServices.ComAliasName("IxsaTro.AcValueUnitType")] out AcValueUnitType pUnitType);
+        public virtual extern void GetDataType2([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle, [System.Runtime.InteropServices.ComAliasName("TeighaX.AcValueDataType")] out AcValueDataType pDataType, [System.Runtime.InteropServices.ComAliasName("TeighaX.AcValueUnitType")] out AcValueUnitType pUnitType);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(52)]
-        public virtual extern void SetDataType2([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcValueDataType")] AcValueDataType nDataType, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcValueUnitType")] AcValueUnitType nUnitType);
+        public virtual extern void SetDataType2([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcValueDataType")] AcValueDataType nDataType, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcValueUnitType")] AcValueUnitType nUnitType);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(53)]
@@ -213,7 +213,7 @@ namespace IxsaTro {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(65)]
-        public virtual extern void SetTemplateId([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.LONG_PTR")] int val, [System.Runtime.InteropServices.ComAliasName("IxsaTro.AcMergeCellStyleOption")] AcMergeCellStyleOption option);
+        public virtual extern void SetTemplateId([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.LONG_PTR")] int val, [System.Runtime.InteropServices.ComAliasName("TeighaX.AcMergeCellStyleOption")] AcMergeCellStyleOption option);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(62)]
@@ -225,7 +225,7 @@ namespace IxsaTro {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(66)]
-        public virtual extern void SetTemplateId32([System.Runtime.InteropServices.In()] int val, [System.Runtime.InteropServices.ComAliasName("IxsaTro.AcMergeCellStyleOption")] AcMergeCellStyleOption option);
+        public virtual extern void SetTemplateId32([System.Runtime.InteropServices.In()] int val, [System.Runtime.InteropServices.ComAliasName("TeighaX.AcMergeCellStyleOption")] AcMergeCellStyleOption option);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1610809404)]
@@ -253,29 +253,29 @@ namespace IxsaTro {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(55)]
-        [return: System.Runtime.InteropServices.ComAliasName("IxsaTro.ACAD_LWEIGHT")]
-        public virtual extern ACAD_LWEIGHT GetGridLineWeight2([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType gridLineType);
+        [return: System.Runtime.InteropServices.ComAliasName("TeighaX.ACAD_LWEIGHT")]
+        public virtual extern ACAD_LWEIGHT GetGridLineWeight2([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcGridLineType")] AcGridLineType gridLineType);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(56)]
-        public virtual extern void SetGridLineWeight2([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType gridLineTypes, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.ACAD_LWEIGHT")] ACAD_LWEIGHT Lineweight);
+        public virtual extern void SetGridLineWeight2([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcGridLineType")] AcGridLineType gridLineTypes, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.ACAD_LWEIGHT")] ACAD_LWEIGHT Lineweight);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(57)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern AcadAcCmColor GetGridColor2([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType gridLineType);
+        public virtual extern AcadAcCmColor GetGridColor2([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcGridLineType")] AcGridLineType gridLineType);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(58)]
-        public virtual extern void SetGridColor2([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType gridLineTypes, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] AcadAcCmColor pColor);
+        public virtual extern void SetGridColor2([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcGridLineType")] AcGridLineType gridLineTypes, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] AcadAcCmColor pColor);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(59)]
-        public virtual extern bool GetGridVisibility2([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType gridLineType);
+        public virtual extern bool GetGridVisibility2([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcGridLineType")] AcGridLineType gridLineType);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(60)]
-        public virtual extern void SetGridVisibility2([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("IxsaTro.AcGridLineType")] AcGridLineType gridLineTypes, [System.Runtime.InteropServices.In()] bool bValue);
+        public virtual extern void SetGridVisibility2([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrCellStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.ComAliasName("TeighaX.AcGridLineType")] AcGridLineType gridLineTypes, [System.Runtime.InteropServices.In()] bool bValue);
 
         [System.Runtime.InteropServices.DispId(1024)]
         public virtual extern string Handle {

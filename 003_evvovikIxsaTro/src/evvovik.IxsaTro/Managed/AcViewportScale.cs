@@ -1,4 +1,4 @@
-namespace IxsaTro
+namespace TeighaX
 {
     using System.Runtime.InteropServices;
 

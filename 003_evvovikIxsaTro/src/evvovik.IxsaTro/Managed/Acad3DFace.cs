@@ -1,4 +1,4 @@
-namespace IxsaTro
+namespace TeighaX
 {
     using System.Runtime.InteropServices;
 
@@ -56,7 +56,7 @@ namespace IxsaTro
 
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(0x512)]
-        public virtual extern object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In, ComAliasName("IxsaTro.AcExtendOption")] AcExtendOption option);
+        public virtual extern object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In, ComAliasName("TeighaX.AcExtendOption")] AcExtendOption option);
         [DispId(0x50f)]
         public virtual extern void TransformBy([In, MarshalAs(UnmanagedType.Struct)] object TransformationMatrix);
         [DispId(0x510)]

@@ -1,4 +1,4 @@
-namespace IxsaTro
+namespace TeighaX
 {
     using System.Runtime.InteropServices;
 
@@ -54,7 +54,7 @@ namespace IxsaTro
         public virtual extern void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
         [DispId(0x512)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In, ComAliasName("IxsaTro.AcExtendOption")] AcExtendOption option);
+        public virtual extern object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In, ComAliasName("TeighaX.AcExtendOption")] AcExtendOption option);
         [DispId(0x403)]
         public virtual extern void SetXData([In, MarshalAs(UnmanagedType.Struct)] object XDataType, [In, MarshalAs(UnmanagedType.Struct)] object XDataValue);
     }

@@ -1,4 +1,4 @@
-namespace IxsaTro
+namespace TeighaX
 {
     using System;
     using System.Diagnostics.CodeAnalysis;
@@ -74,7 +74,7 @@ namespace IxsaTro
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x512)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In, ComAliasName("IxsaTro.AcExtendOption")] AcExtendOption option);
+        public virtual extern object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In, ComAliasName("TeighaX.AcExtendOption")] AcExtendOption option);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x12)]
         public virtual extern void GetGridSpacing(out double XSpacing, out double YSpacing);

@@ -1,4 +1,4 @@
-namespace IxsaTro
+namespace TeighaX
 {
     using System;
     using System.Runtime.CompilerServices;
@@ -44,7 +44,7 @@ namespace IxsaTro
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x511)]
         void GetBoundingBox([MarshalAs(UnmanagedType.Struct)] out object MinPoint, [MarshalAs(UnmanagedType.Struct)] out object MaxPoint);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x512)][return: MarshalAs(UnmanagedType.Struct)]
-        object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In, ComAliasName("IxsaTro.AcExtendOption")] AcExtendOption option);
+        object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In, ComAliasName("TeighaX.AcExtendOption")] AcExtendOption option);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)][return: MarshalAs(UnmanagedType.Struct)]
         object Offset([In] double Distance);
     }

@@ -1,10 +1,10 @@
-using IxsaTro;
+using TeighaX;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System;
 #pragma warning disable 108
 
-namespace IxsaTro
+namespace TeighaX
 {
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -94,7 +94,7 @@ namespace IxsaTro
         [DispId(1298)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern Object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] Object IntersectObject, [In, ComAliasName("IxsaTro.AcExtendOption")] AcExtendOption option);
+        public virtual extern Object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] Object IntersectObject, [In, ComAliasName("TeighaX.AcExtendOption")] AcExtendOption option);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60050000)]
@@ -126,11 +126,11 @@ namespace IxsaTro
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IAcadPolyfaceMesh.Delete();
         
-        [ComAliasName("IxsaTro.LONG_PTR")]
+        [ComAliasName("TeighaX.LONG_PTR")]
         extern int IAcadPolyfaceMesh.ObjectID
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: ComAliasName("IxsaTro.LONG_PTR")]
+            [return: ComAliasName("TeighaX.LONG_PTR")]
             get;
         }
         
@@ -159,11 +159,11 @@ namespace IxsaTro
         [return: MarshalAs(UnmanagedType.Interface)]
         extern AcadDictionary IAcadPolyfaceMesh.GetExtensionDictionary();
         
-        [ComAliasName("IxsaTro.LONG_PTR")]
+        [ComAliasName("TeighaX.LONG_PTR")]
         extern int IAcadPolyfaceMesh.OwnerID
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: ComAliasName("IxsaTro.LONG_PTR")]
+            [return: ComAliasName("TeighaX.LONG_PTR")]
             get;
         }
         
@@ -223,15 +223,15 @@ namespace IxsaTro
             set;
         }
 
-        [ComAliasName("IxsaTro.ACAD_NOUNITS")]
+        [ComAliasName("TeighaX.ACAD_NOUNITS")]
         extern double IAcadPolyfaceMesh.LinetypeScale
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: ComAliasName("IxsaTro.ACAD_NOUNITS")]
+            [return: ComAliasName("TeighaX.ACAD_NOUNITS")]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
-            [param: ComAliasName("IxsaTro.ACAD_NOUNITS")]
+            [param: ComAliasName("TeighaX.ACAD_NOUNITS")]
             set;
         }
         
@@ -290,7 +290,7 @@ namespace IxsaTro
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        extern object IAcadPolyfaceMesh.IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In, ComAliasName("IxsaTro.AcExtendOption")] AcExtendOption option);
+        extern object IAcadPolyfaceMesh.IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In, ComAliasName("TeighaX.AcExtendOption")] AcExtendOption option);
         
         #endregion
 
@@ -305,15 +305,15 @@ namespace IxsaTro
             set;
         }
         
-        [ComAliasName("IxsaTro.ACAD_LWEIGHT")]
+        [ComAliasName("TeighaX.ACAD_LWEIGHT")]
         extern ACAD_LWEIGHT IAcadPolyfaceMesh.Lineweight
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: ComAliasName("IxsaTro.ACAD_LWEIGHT")]
+            [return: ComAliasName("TeighaX.ACAD_LWEIGHT")]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
-            [param: ComAliasName("IxsaTro.ACAD_LWEIGHT")]
+            [param: ComAliasName("TeighaX.ACAD_LWEIGHT")]
             set;
         }
         
@@ -350,17 +350,17 @@ namespace IxsaTro
             get;
         }
 
-        [ComAliasName("IxsaTro.ACAD_COLOR")]
+        [ComAliasName("TeighaX.ACAD_COLOR")]
         extern ACAD_COLOR IAcadPolyfaceMesh.color
         {
             [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: ComAliasName("IxsaTro.ACAD_COLOR")]
+            [return: ComAliasName("TeighaX.ACAD_COLOR")]
             get;
             [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
-            [param: ComAliasName("IxsaTro.ACAD_COLOR")]
+            [param: ComAliasName("TeighaX.ACAD_COLOR")]
             set;
         }
         #endregion

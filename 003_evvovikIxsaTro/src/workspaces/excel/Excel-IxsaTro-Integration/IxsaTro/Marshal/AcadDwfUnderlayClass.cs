@@ -2,10 +2,10 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace IxsaTro
+namespace TeighaX
 {
 	[ClassInterface(ClassInterfaceType.None)]
-	[ComSourceInterfaces("IxsaTro.IAcadObjectEvents\0\0")]
+	[ComSourceInterfaces("TeighaX.IAcadObjectEvents\0\0")]
 	[Guid("C9C8F317-3919-43BE-AB3B-43A8780E0BF0")]
 	[ComImport]
 	public class AcadDwfUnderlayClass : IAcadUnderlay, AcadDwfUnderlay, IAcadObjectEvents_Event, IAcadDwfUnderlay
@@ -92,7 +92,7 @@ namespace IxsaTro
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1298)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object IntersectWith([In][MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [ComAliasName("IxsaTro.AcExtendOption"), In] AcExtendOption option);
+		public virtual extern object IntersectWith([In][MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [ComAliasName("TeighaX.AcExtendOption"), In] AcExtendOption option);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(11)]
@@ -121,11 +121,11 @@ namespace IxsaTro
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void IAcadDwfUnderlay.Delete();
 
-		[ComAliasName("IxsaTro.LONG_PTR")]
+		[ComAliasName("TeighaX.LONG_PTR")]
 		extern int IAcadDwfUnderlay.ObjectID
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: ComAliasName("IxsaTro.LONG_PTR")]
+			[return: ComAliasName("TeighaX.LONG_PTR")]
 			get;
 		}
 
@@ -154,11 +154,11 @@ namespace IxsaTro
 		[return: MarshalAs(UnmanagedType.Interface)]
 		extern AcadDictionary IAcadDwfUnderlay.GetExtensionDictionary();
 
-		[ComAliasName("IxsaTro.LONG_PTR")]
+		[ComAliasName("TeighaX.LONG_PTR")]
 		extern int IAcadDwfUnderlay.OwnerID
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: ComAliasName("IxsaTro.LONG_PTR")]
+			[return: ComAliasName("TeighaX.LONG_PTR")]
 			get;
 		}
 
@@ -218,15 +218,15 @@ namespace IxsaTro
 			set;
 		}
 
-		[ComAliasName("IxsaTro.ACAD_NOUNITS")]
+		[ComAliasName("TeighaX.ACAD_NOUNITS")]
 		extern double IAcadDwfUnderlay.LinetypeScale
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: ComAliasName("IxsaTro.ACAD_NOUNITS")]
+			[return: ComAliasName("TeighaX.ACAD_NOUNITS")]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param: In]
-			[param: ComAliasName("IxsaTro.ACAD_NOUNITS")]
+			[param: ComAliasName("TeighaX.ACAD_NOUNITS")]
 			set;
 		}
 
@@ -285,7 +285,7 @@ namespace IxsaTro
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		extern object IAcadDwfUnderlay.IntersectWith([In][MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [ComAliasName("IxsaTro.AcExtendOption"), In] AcExtendOption option);
+		extern object IAcadDwfUnderlay.IntersectWith([In][MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [ComAliasName("TeighaX.AcExtendOption"), In] AcExtendOption option);
 
 		extern string IAcadDwfUnderlay.PlotStyleName
 		{
@@ -298,15 +298,15 @@ namespace IxsaTro
 			set;
 		}
 
-		[ComAliasName("IxsaTro.ACAD_LWEIGHT")]
+		[ComAliasName("TeighaX.ACAD_LWEIGHT")]
 		extern ACAD_LWEIGHT IAcadDwfUnderlay.Lineweight
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: ComAliasName("IxsaTro.ACAD_LWEIGHT")]
+			[return: ComAliasName("TeighaX.ACAD_LWEIGHT")]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param: In]
-			[param: ComAliasName("IxsaTro.ACAD_LWEIGHT")]
+			[param: ComAliasName("TeighaX.ACAD_LWEIGHT")]
 			set;
 		}
 
@@ -343,17 +343,17 @@ namespace IxsaTro
 			get;
 		}
 
-		[ComAliasName("IxsaTro.ACAD_COLOR")]
+		[ComAliasName("TeighaX.ACAD_COLOR")]
 		extern ACAD_COLOR IAcadDwfUnderlay.color
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
-			[return: ComAliasName("IxsaTro.ACAD_COLOR")]
+			[return: ComAliasName("TeighaX.ACAD_COLOR")]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[param: In]
-			[param: ComAliasName("IxsaTro.ACAD_COLOR")]
+			[param: ComAliasName("TeighaX.ACAD_COLOR")]
 			set;
 		}
 
@@ -386,15 +386,15 @@ namespace IxsaTro
 			set;
 		}
 
-		[ComAliasName("IxsaTro.ACAD_ANGLE")]
+		[ComAliasName("TeighaX.ACAD_ANGLE")]
 		extern double IAcadDwfUnderlay.Rotation
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: ComAliasName("IxsaTro.ACAD_ANGLE")]
+			[return: ComAliasName("TeighaX.ACAD_ANGLE")]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param: In]
-			[param: ComAliasName("IxsaTro.ACAD_ANGLE")]
+			[param: ComAliasName("TeighaX.ACAD_ANGLE")]
 			set;
 		}
 
@@ -459,15 +459,15 @@ namespace IxsaTro
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void IAcadDwfUnderlay.ClipBoundary([In][MarshalAs(UnmanagedType.Struct)] object boundry);
 
-		[ComAliasName("IxsaTro.ACAD_NOUNITS")]
+		[ComAliasName("TeighaX.ACAD_NOUNITS")]
 		extern double IAcadDwfUnderlay.ScaleFactor
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: ComAliasName("IxsaTro.ACAD_NOUNITS")]
+			[return: ComAliasName("TeighaX.ACAD_NOUNITS")]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param: In]
-			[param: ComAliasName("IxsaTro.ACAD_NOUNITS")]
+			[param: ComAliasName("TeighaX.ACAD_NOUNITS")]
 			set;
 		}
 

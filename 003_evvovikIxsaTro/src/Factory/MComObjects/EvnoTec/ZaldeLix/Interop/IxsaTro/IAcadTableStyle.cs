@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace IxsaTro;
+namespace TeighaX;
 
 #pragma warning disable
 
@@ -50,7 +50,7 @@ public interface IAcadTableStyle : IAcadObject
     void SetTextHeight([In] int rowTypes, [In] double TextHeight);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [return: ComAliasName("IxsaTro.AcCellAlignment")]
+    [return: ComAliasName("TeighaX.AcCellAlignment")]
     [DispId(13)]
     AcCellAlignment GetAlignment([In] AcRowType rowType);
 
@@ -85,13 +85,13 @@ public interface IAcadTableStyle : IAcadObject
     void SetBackgroundColorNone([In] int rowTypes, [In] bool bValue);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [return: ComAliasName("IxsaTro.ACAD_LWEIGHT")]
+    [return: ComAliasName("TeighaX.ACAD_LWEIGHT")]
     [DispId(21)]
     ACAD_LWEIGHT GetGridLineWeight([In] AcGridLineType gridLineType, [In] AcRowType rowType);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(22)]
-    void SetGridLineWeight([In] int gridLineTypes, [In] int rowTypes, [In] [ComAliasName("IxsaTro.ACAD_LWEIGHT")] ACAD_LWEIGHT Lineweight);
+    void SetGridLineWeight([In] int gridLineTypes, [In] int rowTypes, [In] [ComAliasName("TeighaX.ACAD_LWEIGHT")] ACAD_LWEIGHT Lineweight);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
@@ -158,12 +158,12 @@ public interface IAcadTableStyle : IAcadObject
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(39)]
-    [return: ComAliasName("IxsaTro.LONG_PTR")]
+    [return: ComAliasName("TeighaX.LONG_PTR")]
     int GetTextStyleId([In] [MarshalAs(UnmanagedType.BStr)] string bstrCellStyle);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(40)]
-    void SetTextStyleId([In] [MarshalAs(UnmanagedType.BStr)] string bstrCellStyle, [In] [ComAliasName("IxsaTro.LONG_PTR")] int val);
+    void SetTextStyleId([In] [MarshalAs(UnmanagedType.BStr)] string bstrCellStyle, [In] [ComAliasName("TeighaX.LONG_PTR")] int val);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(41)]
@@ -174,13 +174,13 @@ public interface IAcadTableStyle : IAcadObject
     void SetTextHeight2([In] [MarshalAs(UnmanagedType.BStr)] string bstrCellStyle, [In] double Height);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [return: ComAliasName("IxsaTro.AcCellAlignment")]
+    [return: ComAliasName("TeighaX.AcCellAlignment")]
     [DispId(43)]
     AcCellAlignment GetAlignment2([In] [MarshalAs(UnmanagedType.BStr)] string bstrCellStyle);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(44)]
-    void SetAlignment2([In] [MarshalAs(UnmanagedType.BStr)] string bstrCellStyle, [In] [ComAliasName("IxsaTro.AcCellAlignment")] AcCellAlignment cellAlignment);
+    void SetAlignment2([In] [MarshalAs(UnmanagedType.BStr)] string bstrCellStyle, [In] [ComAliasName("TeighaX.AcCellAlignment")] AcCellAlignment cellAlignment);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
@@ -202,11 +202,11 @@ public interface IAcadTableStyle : IAcadObject
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(51)]
-    void GetDataType2([In] [MarshalAs(UnmanagedType.BStr)] string bstrCellStyle, [ComAliasName("IxsaTro.AcValueDataType")] out AcValueDataType pDataType, [ComAliasName("IxsaTro.AcValueUnitType")] out AcValueUnitType pUnitType);
+    void GetDataType2([In] [MarshalAs(UnmanagedType.BStr)] string bstrCellStyle, [ComAliasName("TeighaX.AcValueDataType")] out AcValueDataType pDataType, [ComAliasName("TeighaX.AcValueUnitType")] out AcValueUnitType pUnitType);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(52)]
-    void SetDataType2([In] [MarshalAs(UnmanagedType.BStr)] string bstrCellStyle, [In] [ComAliasName("IxsaTro.AcValueDataType")] AcValueDataType nDataType, [In] [ComAliasName("IxsaTro.AcValueUnitType")] AcValueUnitType nUnitType);
+    void SetDataType2([In] [MarshalAs(UnmanagedType.BStr)] string bstrCellStyle, [In] [ComAliasName("TeighaX.AcValueDataType")] AcValueDataType nDataType, [In] [ComAliasName("TeighaX.AcValueUnitType")] AcValueUnitType nUnitType);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(53)]
@@ -241,7 +241,7 @@ public interface IAcadTableStyle : IAcadObject
     void EnableMergeAll([In] [MarshalAs(UnmanagedType.BStr)] string bstrCellStyle, [In] bool bEnable);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [return: ComAliasName("IxsaTro.ACAD_LWEIGHT")]
+    [return: ComAliasName("TeighaX.ACAD_LWEIGHT")]
     [DispId(55)]
     ACAD_LWEIGHT GetGridLineWeight2([In] [MarshalAs(UnmanagedType.BStr)] string bstrCellStyle, [In] AcGridLineType gridLineType);
 
@@ -268,7 +268,7 @@ public interface IAcadTableStyle : IAcadObject
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(65)]
-    void SetTemplateId([ComAliasName("IxsaTro.LONG_PTR")][In] int val,[ComAliasName("IxsaTro.AcMergeCellStyleOption")] AcMergeCellStyleOption option);
+    void SetTemplateId([ComAliasName("TeighaX.LONG_PTR")][In] int val,[ComAliasName("TeighaX.AcMergeCellStyleOption")] AcMergeCellStyleOption option);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(62)]
@@ -280,7 +280,7 @@ public interface IAcadTableStyle : IAcadObject
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(66)]
-    void SetTemplateId32([In] int val, [ComAliasName("IxsaTro.AcMergeCellStyleOption")] AcMergeCellStyleOption option);
+    void SetTemplateId32([In] int val, [ComAliasName("TeighaX.AcMergeCellStyleOption")] AcMergeCellStyleOption option);
 
     string Name
     {
