@@ -2,9 +2,10 @@ namespace TeighaX
 {
     using System.Collections;
 
-    // The interfaces named after the TeighaX interop's coclasses and collections that 001 and 003 name, or reach
-    // as the types of the members they call. Each extends the dispatch interface of its name where one is
-    // declared; the others hold only the members that 001 uses. No GUIDs: the repository holds none for them.
+    // The interfaces named after the TeighaX interop's coclasses and collections that ActiveXRegressionTest and the
+    // interop name, or reach as the types of the members they call. Each extends the dispatch interface of its name
+    // where one is declared; the others hold only the members that ActiveXRegressionTest uses. No GUIDs: the
+    // repository holds none for them.
 
     public interface AcadDocument : IAcadDocument
     {

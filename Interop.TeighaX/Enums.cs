@@ -1,7 +1,8 @@
 namespace TeighaX
 {
-    // Enums of the TeighaX interop that 001 and 003 name. The repository holds none of their values, so each
-    // lists only the members 001 uses, and the enums that 003 only names as member types list none.
+    // Enums of the TeighaX interop that ActiveXRegressionTest and the interop name. The repository holds none of their
+    // values, so each lists only the members ActiveXRegressionTest uses, and the enums that the interop only names as
+    // member types list none.
 
     public enum AcSelect
     {

@@ -2,8 +2,9 @@ namespace TeighaX
 {
     using System.Collections;
 
-    // Interfaces of the TeighaX interop that 001 and 003 name. The repository holds no GUID or DispId for them,
-    // so they are plain interfaces, each with only the members that 001 and 003 use.
+    // Interfaces of the TeighaX interop that ActiveXRegressionTest and the interop name. The repository holds no GUID or
+    // DispId for them, so they are plain interfaces, each with only the members that ActiveXRegressionTest and the
+    // interop use.
 
     public interface IQualenixHostApp3
     {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-    // The application's calls to its VSTA integration (005), with the application's and the VSTA IDE's stand-ins.
+    // The application's calls to its VSTA integration, with the application's and the VSTA IDE's stand-ins.
     public class VstaIntegrationTests : IDisposable
     {
         private readonly CadApplication cad = new CadApplication("LanlaZa test");

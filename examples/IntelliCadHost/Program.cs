@@ -1,6 +1,6 @@
-// Plays the VSTA host of the IntelliCAD-style application: it loads 004's entry points as VSTA would, hands them the
+// Plays the VSTA host of the IntelliCAD-style application: it loads the proxies' entry points as VSTA would, hands them the
 // application's stand-in and its active document, and uses the add-in's view of them.
-// Then it makes the native application's calls to its VSTA integration (005).
+// Then it makes the native application's calls to its VSTA integration (LanlazaVSTA).
 using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics;
@@ -112,7 +112,7 @@ namespace IntelliCadHost
             foreach (string file in Directory.GetFiles(drawings, "*", SearchOption.AllDirectories))
                 Console.WriteLine("  " + file.Substring(drawings.Length + 1));
 
-            // A plug-in of the SDK (002), built to its own assembly, started on the running application; the plug-in
+            // A plug-in of the SDK, built to its own assembly, started on the running application; the plug-in
             // tells the host, through an event of its own, when it is unloaded.
             string pluginFile = Path.Combine(drawings, "SamplePlugin.dll");
             new CSharpCodeProvider().CompileAssemblyFromSource(new CompilerParameters(new[] { typeof(IBraratiaPlugin).Assembly.Location, typeof(Application).Assembly.Location }, pluginFile),

@@ -1,5 +1,5 @@
 // Stand-in for the IntelliCAD-style CAD application's object model, which can't be had here.
-// A HostItem is one in-memory object of that model, seen through one of 004's interfaces: it answers only the
+// A HostItem is one in-memory object of that model, seen through one of the proxies' interfaces: it answers only the
 // members that are called, keeps the properties that are set, keeps event handlers, and runs the methods that
 // the stand-in gives it. Anything else is refused with a NotSupportedException.
 using System;

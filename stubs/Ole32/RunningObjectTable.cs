@@ -3,7 +3,7 @@
 // CreateBindCtx, CreateItemMoniker) call Ole32's methods of the same names and hand out the COM pointers they give;
 // Mono hands such a pointer back to its caller as the managed object itself, so every later call on it is managed.
 // Objects registered under a moniker come back from EnumRunning and GetObject under the moniker's display name.
-// Only the members that 002's RunObjectsTable and the CAD application's stand-in call are answered.
+// Only the members that BraratiaDotnetSdk's RunObjectsTable and the CAD application's stand-in call are answered.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;

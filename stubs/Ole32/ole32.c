@@ -1,4 +1,4 @@
-/* Stand-in for Windows' ole32.dll, which can't be had here: the entry points that 002's RunObjectsTable and the CAD
+/* Stand-in for Windows' ole32.dll, which can't be had here: the entry points that the SDK's RunObjectsTable and the CAD
  * application's stand-in import. Each calls the method of the same name of Ole32StandIn.Ole32, in the managed
  * assembly beside this library (Ole32StandIn.dll, RunningObjectTable.cs), through Mono's embedding API, which the
  * mono program exports, and hands out the COM pointer of the managed object that it gives. */

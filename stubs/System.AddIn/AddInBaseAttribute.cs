@@ -1,4 +1,4 @@
-// Replacement for System.AddIn (not in Mono): the add-in base attribute that 004's entry points carry.
+// Replacement for System.AddIn (not in Mono): the add-in base attribute that IBraratiaServices80's entry points carry.
 using System;
 
 namespace System.AddIn

@@ -1,4 +1,4 @@
-// Replacement for System.AddIn's hosting side (not in Mono), as far as the VSTA integration (005) uses it: finding an
+// Replacement for System.AddIn's hosting side (not in Mono), as far as the VSTA integration uses it: finding an
 // add-in in a built assembly, activating it, and the external process that debugged add-ins run in.
 // There are no pipeline segments here: the add-in's type is activated as the host's view of it directly.
 using System.Collections.ObjectModel;

@@ -43,9 +43,9 @@ namespace TeighaX
             }
         }
 
-        // Paths reach the server as 001 builds them for Windows, and Mono reads '\' as a plain character.
+        // Paths reach the server as the test program builds them for Windows, and Mono reads '\' as a plain character.
         // A drawing is read under its path as given where a file stands there, else with '\' read as '/'
-        // (the bug folders lie as on Windows). Files are written under the path as given, where 001's own
+        // (the bug folders lie as on Windows). Files are written under the path as given, where the test program's own
         // File calls look for them.
         static string Local(string path)
         {

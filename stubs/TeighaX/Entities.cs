@@ -217,7 +217,7 @@ namespace TeighaX
             get { return Units.Factor(Db.Block(BlockName).Units, Db.InsUnits); }
         }
 
-        // The X scale factor in the drawing's units, as 001's test 10696 has the server answer it.
+        // The X scale factor in the drawing's units, as ActiveXRegressionTest's test 10696 has the server answer it.
         public double XEffectiveScaleFactor
         {
             get { return XScaleFactor / InsUnitsFactor; }

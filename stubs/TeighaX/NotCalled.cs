@@ -1,4 +1,4 @@
-// The members of 003's interop interfaces IAcadPolyfaceMesh and IAcadTableStyle that no job calls on the
+// The members of the interop's interfaces IAcadPolyfaceMesh and IAcadTableStyle that no job calls on the
 // TeighaX server stand-in. C# wants every member of an implemented interface; these answer E_NOTIMPL.
 namespace TeighaX
 {

@@ -1,5 +1,5 @@
 // Stand-in for the VSTA runtime's proxy dispatch, which no registry serves: VSTA hands a host object to the add-in as
-// an instance of one of 004's proxy classes (LanlaZa.Point, ...), whose own bodies throw. Each call on it is routed by
+// an instance of one of the proxy classes (LanlaZa.Point, ...), whose own bodies throw. Each call on it is routed by
 // the member's [HostMember] name and BindingFlags to the host object behind it.
 using System;
 using System.Reflection;

@@ -1,5 +1,5 @@
 // Stand-in for the VSTA runtime (Microsoft.VisualStudio.Tools.Applications.Runtime), which no registry serves:
-// the attributes that map 004's proxies onto the host's object model, and the entry-point interfaces the host calls.
+// the attributes that map the VSTA proxies onto the host's object model, and the entry-point interfaces the host calls.
 using System;
 using System.Reflection;
 

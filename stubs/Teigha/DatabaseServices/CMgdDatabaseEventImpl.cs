@@ -1,5 +1,5 @@
 // Stand-in for Teigha.DatabaseServices.CMgdDatabaseEventImpl of the Teigha .NET engine (TD_Mgd): the managed side of
-// the database events that are not a database's own, which 006's Module1 raises from the native side.
+// the database events that are not a database's own, which TD_Mgd's Module1 raises from the native side.
 using System;
 
 namespace Teigha.DatabaseServices

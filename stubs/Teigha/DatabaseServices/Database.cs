@@ -139,7 +139,7 @@ namespace Teigha.DatabaseServices
         BuildDefaultDrawing();
     }
 
-    // The wrapper of a native database (006's Module1 makes one for the database events).
+    // The wrapper of a native database (TD_Mgd's Module1 makes one for the database events).
     internal Database(IntPtr unmanagedPointer, bool autoDelete)
       : this(false, true)
     {

@@ -1,5 +1,5 @@
-// Stand-in for the event arguments of Teigha.DatabaseServices of the Teigha .NET engine (TD_Mgd) that 006's delegates
-// name, and the delegates 006 doesn't have. Those of the events the database stand-in raises carry what it tells.
+// Stand-in for the event arguments of Teigha.DatabaseServices of the Teigha .NET engine (TD_Mgd) that TD_Mgd's delegates
+// name, and the delegates TD_Mgd doesn't have. Those of the events the database stand-in raises carry what it tells.
 namespace Teigha.DatabaseServices
 {
   public delegate void DatabaseIOEventHandler(object sender, DatabaseIOEventArgs e);

@@ -1,4 +1,4 @@
-// Stand-in for the overrules of Teigha.DatabaseServices of the Teigha .NET engine (TD_Mgd) that 006's Module1 hands
+// Stand-in for the overrules of Teigha.DatabaseServices of the Teigha .NET engine (TD_Mgd) that TD_Mgd's Module1 hands
 // its native overrules' calls to: geometry, grips, highlighting, objects, object snaps, properties, subentities and
 // transformation. Plain so far, but for the grip overrule: the grip points of an entity it is registered for come
 // from its GetGripPoints, whose base gives the entity's own.

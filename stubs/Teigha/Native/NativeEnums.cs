@@ -1,4 +1,4 @@
-// Stand-in declarations of the native enums of the ODA libraries that TD_Mgd's Module1 (006: cfg.cs and
+// Stand-in declarations of the native enums of the ODA libraries that TD_Mgd's Module1 (cfg.cs and
 // Generated/Teigha.cs) passes on or returns, with the members it names. Those libraries can't be had here; nothing
 // here is used at run time.
 

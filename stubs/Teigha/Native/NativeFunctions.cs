@@ -1,5 +1,5 @@
 // Stand-in declarations of the native functions of the Teigha .NET engine's native part (TD_Mgd's C++ side and the
-// ODA libraries under it) that TD_Mgd's Module1 (006: cfg.cs and Generated/Teigha.cs) calls: P/Invoke declarations of
+// ODA libraries under it) that TD_Mgd's Module1 (cfg.cs and Generated/Teigha.cs) calls: P/Invoke declarations of
 // that native library, each signature read from Module1's calls. The library can't be had here, and nothing here is
 // called at run time.
 using System.Runtime.InteropServices;

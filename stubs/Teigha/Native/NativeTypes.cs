@@ -1,6 +1,6 @@
 // Stand-in declarations of the native classes of the ODA libraries (and of the C++ standard library they use) that
-// TD_Mgd's Module1 (006: cfg.cs and Generated/Teigha.cs) handles through pointers. Those libraries can't be had here:
-// each is a placeholder in the shape of 006's own native placeholders (e.g. OdMgHostApplicationServices), with
+// TD_Mgd's Module1 (cfg.cs and Generated/Teigha.cs) handles through pointers. Those libraries can't be had here:
+// each is a placeholder in the shape of TD_Mgd's own native placeholders (e.g. OdMgHostApplicationServices), with
 // nothing in it. Nothing here is used at run time.
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

@@ -1,7 +1,7 @@
 // Stand-in declarations of the native classes of the Teigha .NET engine's own native part (TD_Mgd's C++ side:
-// the overrule, reactor and stream implementations) that Module1 (006: cfg.cs and Generated/Teigha.cs) handles through
-// pointers, in the namespaces 006 gives its own (e.g. Teigha.DatabaseServices.OdMgHostApplicationServices). That part
-// can't be had here: each is a placeholder in the shape of 006's, with nothing in it. Nothing here is used at run time.
+// the overrule, reactor and stream implementations) that Module1 (cfg.cs and Generated/Teigha.cs) handles through
+// pointers, in the namespaces TD_Mgd gives its own (e.g. Teigha.DatabaseServices.OdMgHostApplicationServices). That part
+// can't be had here: each is a placeholder in the shape of TD_Mgd's, with nothing in it. Nothing here is used at run time.
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Microsoft.VisualC;

@@ -9,7 +9,7 @@ namespace Teigha.Runtime
     InvalidInput,
     // What was asked for needs a module that is not loaded here (the modeler).
     NotApplicable,
-    // The operation is not served through the DWG API (006's Module1 throws it).
+    // The operation is not served through the DWG API (TD_Mgd's Module1 throws it).
     NotSupportedInDwgApi,
     // The database's own errors: an object changed while not open for write, opened after it was erased, a name
     // or key that is not there or is there already, an object that is in a database already or not yet, an id

@@ -1,5 +1,5 @@
 // Stand-in for Teigha.Runtime.ModuleEventArgs of the Teigha .NET engine (TD_Mgd): the arguments of the module events
-// (006 names it in GsToBeUnloadedEventHandler).
+// (TD_Mgd names it in GsToBeUnloadedEventHandler).
 namespace Teigha.Runtime
 {
   public class ModuleEventArgs : System.EventArgs
