@@ -309,10 +309,7 @@ namespace TD_MgdTest
 			{
 				//Adjust the entity's properties to match the ones used
 				//by the database by default
-				Database db = bBTR.Database;
-				{
-					e.SetDatabaseDefaults(db);
-				}
+				e.SetDatabaseDefaults(bBTR.Database);
 
 				//Add reference to the specified block
 				ObjectId insObjId = bBTR.AppendEntity(e);
