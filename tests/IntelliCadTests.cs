@@ -41,7 +41,7 @@ namespace Tests
             {
                 if (application == null)
                     return null;
-                return primaryType == typeof(Application) ? application : (object)application.ActiveDocument;
+                return primaryType == typeof(Application) ? application : application.ActiveDocument;
             }
         }
 

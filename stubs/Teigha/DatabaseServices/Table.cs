@@ -508,7 +508,7 @@ namespace Teigha.DatabaseServices
     {
       CellData cell = new CellData { Text = filer.ReadString() };
       int alignment = filer.ReadInt32();
-      cell.Alignment = alignment == 0 ? (CellAlignment?)null : (CellAlignment)alignment;
+      cell.Alignment = alignment == 0 ? null : (CellAlignment)alignment;
       long background = filer.ReadInt64(), content = filer.ReadInt64();
       cell.Background = background == -1 ? null : Color.FromPacked(background);
       cell.Content = content == -1 ? null : Color.FromPacked(content);
