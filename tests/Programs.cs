@@ -34,5 +34,20 @@ namespace Tests
             }
             return output.ToString();
         }
+
+        // Runs a program's Main from the folder given, as a command line started there would.
+        public static string RunIn(string folder, string program, params string[] args)
+        {
+            string current = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = folder;
+            try
+            {
+                return Run(program, args);
+            }
+            finally
+            {
+                Environment.CurrentDirectory = current;
+            }
+        }
     }
 }

@@ -415,17 +415,9 @@ namespace Tests
         [Fact]
         public void ProgramRunsAllTestsToTheEnd()
         {
-            string output = Programs.NewFolder(), current = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = output;
-            string printed, log;
-            try
-            {
-                printed = RunProgram("ALL", Programs.NewFolder(), output, out log);
-            }
-            finally
-            {
-                Environment.CurrentDirectory = current;
-            }
+            string output = Programs.NewFolder();
+            string printed = Programs.RunIn(output, "TD_MgdCSTest", "ALL", Programs.NewFolder(), output, "log.txt");
+            string log = File.ReadAllText(Path.Combine(output, "log.txt"));
 
             Assert.Equal(190, Occurrences(log, "TESTNAME:"));
             Assert.Equal(190, Occurrences(log, "result = 0") + Occurrences(log, "result = 1"));

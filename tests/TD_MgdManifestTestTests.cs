@@ -28,28 +28,13 @@ namespace Tests
             return Path.Combine(folder, name + ".dll");
         }
 
-        // Runs the program from the folder given, as a command line started there would.
-        static string RunIn(string folder, params string[] args)
-        {
-            string current = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = folder;
-            try
-            {
-                return Run(args);
-            }
-            finally
-            {
-                Environment.CurrentDirectory = current;
-            }
-        }
-
         [Fact]
         public void AssemblyModeLoadsAnAssemblyTheBuildMade()
         {
             string output = Run(Path.Combine(BinDir, "TD_MgdManifestTest.exe"), "ASSEMBLY");
 
             Assert.Equal(">> SUCCESS", output.Trim());
-            Assert.Equal(">> SUCCESS", RunIn(BinDir, "TD_MgdManifestTest.exe", "ASSEMBLY").Trim());
+            Assert.Equal(">> SUCCESS", Programs.RunIn(BinDir, "TD_MgdManifestTest", "TD_MgdManifestTest.exe", "ASSEMBLY").Trim());
         }
 
         [Fact]
@@ -64,7 +49,7 @@ namespace Tests
             Assert.Contains("<assemblyIdentity name=\"Tests\"", File.ReadAllText(module + ".manifest"));
             File.Delete(module + ".manifest");
 
-            Assert.Equal(">> SUCCESS", RunIn(Path.GetDirectoryName(module), "Tests.dll", "MANIFEST", MtDir).Trim());
+            Assert.Equal(">> SUCCESS", Programs.RunIn(Path.GetDirectoryName(module), "TD_MgdManifestTest", "Tests.dll", "MANIFEST", MtDir).Trim());
             Assert.True(File.Exists(module + ".manifest"));
         }
 
