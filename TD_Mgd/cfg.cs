@@ -27,6 +27,10 @@ internal partial class Module1
 
 	internal unsafe static void delete(void* a, void* b = null)
 	{
+		if (b == null)
+		{
+			odrxFree(a);
+		}
 	}
 
 	internal unsafe static void ReleaseLinkerReactor(OdRxDLinkerReactor* a)
