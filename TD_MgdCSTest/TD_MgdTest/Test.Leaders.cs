@@ -308,15 +308,15 @@ namespace TD_MgdTest
               Point3d pt3 = new Point3d(2.5, 2.0, 0);
 
               Line line3 = new Line(pt1, pt2);
-              objectIds.Add(pBTRec.AppendEntity(line3));
+              ids.Add(pBTRec.AppendEntity(line3));
               pTM.AddNewlyCreatedDBObject(line3, true);
 
               Line line4 = new Line(pt2, pt3);
-              objectIds.Add(pBTRec.AppendEntity(line4));
+              ids.Add(pBTRec.AppendEntity(line4));
               pTM.AddNewlyCreatedDBObject(line4, true);
 
               Line line5 = new Line(pt3, pt1);
-              objectIds.Add(pBTRec.AppendEntity(line5));
+              ids.Add(pBTRec.AppendEntity(line5));
               pTM.AddNewlyCreatedDBObject(line5, true);
 
               Hatch hatch = new Hatch();
